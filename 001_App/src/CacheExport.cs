@@ -1,0 +1,292 @@
+using App.Core;
+using Localization;
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+
+namespace App
+{
+
+    /// <summary>
+    /// Writes parsed entries to a text file in one service's layout, ordered by Unit rank and then
+    /// by numeric Code. Export rewrites Unit and Expression on the PageItem objects it writes, so
+    /// the caller's entries keep the exported spellings afterwards.
+    /// </summary>
+    public static class CacheExport
+    {
+        /// <summary>
+        /// Removes the whole trailing run of CR and LF characters, not just one line break, so
+        /// WriteLine adds exactly one. For example, "a\r\n\r\n" becomes "a". Null or
+        /// whitespace-only input gives an empty string.
+        /// </summary>
+        private static string ReplaceLineBreaks(string value)
+        {
+            if (string.IsNullOrWhiteSpace(value)) return string.Empty;
+            return value.TrimEnd(Environment.NewLine.ToCharArray());
+        }
+
+        /// <summary>
+        /// Orders by the rank of Unit, then by Code read as an unsigned number. Units that map to
+        /// no rank get rank 0 and come first.
+        /// </summary>
+        private static IOrderedEnumerable<KeyValuePair<string, PageItem>> SortByRank(ParseResult pCapsule)
+        {
+            return pCapsule.GetEntries().OrderBy(p => ParseSortRank(p)).ThenBy(p => ParseSortValue(p));
+        }
+
+        private static IOrderedEnumerable<KeyValuePair<string, PageItem>> SortByKey(ParseResult pCapsule)
+        {
+            return pCapsule.GetEntries().OrderBy(p => p.Value.Label);
+        }
+
+        /// <summary>
+        /// A numeric Unit ranks as its own value. The four named texts are compared
+        /// case-insensitively and rank 23 to 26. Anything else ranks 0.
+        /// </summary>
+        private static int ParseSortRank(KeyValuePair<string, PageItem> item)
+        {
+            int rank = 0;
+            if (int.TryParse(item.Value.Unit, out rank)) return rank;
+            if (item.Value.Unit.Equals(StringTable.RankText23(), StringComparison.OrdinalIgnoreCase)) return 23;
+            if (item.Value.Unit.Equals(StringTable.RankText24(), StringComparison.OrdinalIgnoreCase)) return 24;
+            if (item.Value.Unit.Equals(StringTable.RankText25(), StringComparison.OrdinalIgnoreCase)) return 25;
+            if (item.Value.Unit.Equals(StringTable.GetString2108(), StringComparison.OrdinalIgnoreCase)) return 26;
+            return 0;
+        }
+
+        /// <summary>
+        /// A Code that is not numeric sorts as position 0 within its rank.
+        /// </summary>
+        private static ulong ParseSortValue(KeyValuePair<string, PageItem> item)
+        {
+            if (!TextExtensions.IsNumeric(item.Value.Code)) return 0;
+            return Convert.ToUInt64(item.Value.Code);
+        }
+
+        /// <summary>
+        /// File.Create replaces any existing file. The file holds the optional free-text header,
+        /// then the format's column header when withString is set, then one line per entry.
+        /// </summary>
+        public static void Export(ParseResult pCapsule, string filePath, bool withString)
+        {
+            using (FileStream fs = File.Create(filePath))
+            using (BufferedStream bs = new BufferedStream(fs))
+            using (StreamWriter sw = new StreamWriter(bs))
+            {
+                // Every WriteLine is pushed through to the buffered stream at once.
+                sw.AutoFlush = true;
+                if (!string.IsNullOrWhiteSpace(pCapsule.GetHeader()))
+                {
+                    sw.WriteLine(ReplaceLineBreaks(pCapsule.GetHeader()));
+                }
+                if (withString)
+                {
+                    WriteHeader(sw, pCapsule.GetFormat());
+                }
+
+                // OrderBy computes all sort keys when the loop starts, so the Unit rewrites inside
+                // the loop do not change the order.
+                IOrderedEnumerable<KeyValuePair<string, PageItem>> sortedEntries = null;
+                if (pCapsule.GetFormat() != GeneticTestProvider.DiyDodecad)
+                {
+                    sortedEntries = SortByRank(pCapsule);
+                }
+                else
+                {
+                    sortedEntries = SortByKey(pCapsule);
+                }
+
+                foreach (KeyValuePair<string, PageItem> ItemAncestry in sortedEntries)
+                {
+                    // Later cases index the first character of Expression, so a blank value is
+                    // replaced before any case runs.
+                    if (string.IsNullOrWhiteSpace(ItemAncestry.Value.Expression))
+                    {
+                        ItemAncestry.Value.Expression = TextHelpers.DefaultFirstText;
+                    }
+                    // A format with no case here gets only the header lines and no entry lines.
+                    switch (pCapsule.GetFormat())
+                    {
+                        case GeneticTestProvider.FtdnaLegacy:
+                            {
+                                // Entries with any of these five units are left out of this layout
+                                // entirely.
+                                if (ItemAncestry.Value.Unit != StringTable.RankText24() && ItemAncestry.Value.Unit != StringTable.CachedString1944() && ItemAncestry.Value.Unit != StringTable.RankText25() && ItemAncestry.Value.Unit != StringTable.CachedString1942() && ItemAncestry.Value.Unit != StringTable.CachedString1956())
+                                {
+                                    {
+                                        if (ItemAncestry.Value.Unit == StringTable.AltRankText23())
+                                        {
+                                            ItemAncestry.Value.Unit = StringTable.RankText23();
+                                        }
+                                        else if (ItemAncestry.Value.Unit == StringTable.CachedString1942())
+                                        {
+                                            ItemAncestry.Value.Unit = StringTable.RankText24();
+                                        }
+                                        sw.WriteLine(StringTable.LineEnclosure() + ItemAncestry.Value.Label + StringTable.CachedString1957() + ItemAncestry.Value.Unit + StringTable.CachedString1957() + ItemAncestry.Value.Code + StringTable.CachedString1957() + ItemAncestry.Value.Expression.Replace(StringTable.SwapTextFirst(), StringTable.SwapTextSecond()) + StringTable.LineEnclosure());
+                                    }
+                                }
+                                break;
+                            }
+                        case GeneticTestProvider.TwentyThreeAndMe:
+                        case GeneticTestProvider.DiyDodecad:
+                            {
+                                // Alternative unit spellings are folded onto the RankText forms.
+                                // The two texts checked last both become RankText25.
+                                if (ItemAncestry.Value.Unit == StringTable.AltRankText23())
+                                {
+                                    ItemAncestry.Value.Unit = StringTable.RankText23();
+                                }
+                                else if (ItemAncestry.Value.Unit == StringTable.CachedString1942())
+                                {
+                                    ItemAncestry.Value.Unit = StringTable.RankText24();
+                                }
+                                else if (ItemAncestry.Value.Unit == StringTable.CachedString1943() || ItemAncestry.Value.Unit == StringTable.CachedString1944())
+                                {
+                                    ItemAncestry.Value.Unit = StringTable.RankText25();
+                                }
+
+                                sw.WriteLine(ItemAncestry.Value.Label + StringTable.FieldSeparator() + ItemAncestry.Value.Unit + StringTable.FieldSeparator() + ItemAncestry.Value.Code + StringTable.FieldSeparator() + ItemAncestry.Value.Expression.Replace(StringTable.SwapTextFirst(),
+                                    StringTable.SwapTextSecond()));
+                                break;
+                            }
+                        case GeneticTestProvider.Ancestry:
+                            {
+                                string AllSNP = string.Empty;
+                                string AllSNP2 = string.Empty;
+
+                                // This layout maps the other way: RankText spellings become the
+                                // alternative ones, and CachedString1944 is written as
+                                // CachedString1943.
+                                if (ItemAncestry.Value.Unit == StringTable.RankText23())
+                                {
+                                    ItemAncestry.Value.Unit = StringTable.AltRankText23();
+                                }
+                                else if (ItemAncestry.Value.Unit == StringTable.RankText24())
+                                {
+                                    ItemAncestry.Value.Unit = StringTable.CachedString1942();
+                                }
+                                else if (ItemAncestry.Value.Unit == StringTable.RankText25() || ItemAncestry.Value.Unit == StringTable.CachedString1944())
+                                {
+                                    ItemAncestry.Value.Unit = StringTable.CachedString1943();
+                                }
+
+                                // The first and second characters of Expression each get their own
+                                // column. Characters past the second are dropped, and a
+                                // one-character value leaves the second column empty. The swap
+                                // runs opposite to the TwentyThreeAndMe branch, and indexing [0]
+                                // relies on the blank check above.
+                                AllSNP = ItemAncestry.Value.Expression[0].ToString().Replace(StringTable.SwapTextSecond(),
+                                    StringTable.SwapTextFirst());
+                                AllSNP2 = string.Empty;
+                                if (ItemAncestry.Value.Expression.Length > 1)
+                                {
+                                    AllSNP2 = ItemAncestry.Value.Expression[1].ToString().Replace(StringTable.SwapTextSecond(), StringTable.SwapTextFirst());
+                                }
+
+                                sw.WriteLine(ItemAncestry.Value.Label + StringTable.FieldSeparator() + ItemAncestry.Value.Unit + StringTable.FieldSeparator() + ItemAncestry.Value.Code + StringTable.FieldSeparator() + AllSNP + StringTable.FieldSeparator() + AllSNP2);
+
+                                break;
+                            }
+                        case GeneticTestProvider.Genographic:
+                            {
+                                string AllSNPa = string.Empty;
+                                string AllSNPb = string.Empty;
+
+                                // This layout uses AltFieldSeparator and has no Code column. Units
+                                // 1943 and 1944 become CachedString1958.
+                                if (ItemAncestry.Value.Unit == StringTable.AltRankText23())
+                                {
+                                    ItemAncestry.Value.Unit = StringTable.RankText23();
+                                }
+                                else if (ItemAncestry.Value.Unit == StringTable.CachedString1942())
+                                {
+                                    ItemAncestry.Value.Unit = StringTable.RankText24();
+                                }
+                                else if (ItemAncestry.Value.Unit == StringTable.CachedString1943() || ItemAncestry.Value.Unit == StringTable.CachedString1944())
+                                {
+                                    ItemAncestry.Value.Unit = StringTable.CachedString1958();
+                                }
+
+                                // Splits Expression into two single-character columns, the same
+                                // way as the Ancestry branch.
+                                AllSNPa = ItemAncestry.Value.Expression[0].ToString().Replace(StringTable.SwapTextSecond(),
+                                     StringTable.SwapTextFirst());
+                                AllSNPb = string.Empty;
+                                if (ItemAncestry.Value.Expression.Length > 1)
+                                {
+                                    AllSNPb = ItemAncestry.Value.Expression[1].ToString().Replace(StringTable.SwapTextSecond(), StringTable.SwapTextFirst());
+                                }
+
+                                sw.WriteLine(ItemAncestry.Value.Label + StringTable.AltFieldSeparator() + ItemAncestry.Value.Unit + StringTable.AltFieldSeparator() + AllSNPa +
+                                    StringTable.AltFieldSeparator() + AllSNPb);
+
+                                break;
+                            }
+
+                    }
+                }
+            }
+        }
+        /// <summary>
+        /// Copies Expression into each pCapsuleAnniv entry from the pCapsule entry keyed by its
+        /// upper-cased label, then exports pCapsuleAnniv. Unmatched entries keep their own
+        /// Expression, and a blank match becomes DefaultFirstText.
+        /// </summary>
+        public static void MergeValues(ParseResult pCapsule, ParseResult pCapsuleAnniv, string filePath, bool withString)
+        {
+            foreach (KeyValuePair<string, PageItem> ItemAncestry in pCapsuleAnniv.GetEntries())
+            {
+                // Matches only when pCapsule's keys are stored upper-case. ToUpper uses the
+                // current culture.
+                if (pCapsule.GetEntries().ContainsKey(ItemAncestry.Value.Label.ToUpper()))
+                {
+                    PageItem ItemItemAnniv = pCapsule.GetEntries()[ItemAncestry.Value.Label.ToUpper()];
+                    if (!string.IsNullOrWhiteSpace(ItemItemAnniv.Expression))
+                    {
+                        ItemAncestry.Value.Expression = ItemItemAnniv.Expression;
+                    }
+                    else
+                    {
+                        ItemAncestry.Value.Expression = TextHelpers.DefaultFirstText;
+                    }
+                }
+            }
+            Export(pCapsuleAnniv, filePath, withString);
+        }
+        /// <summary>
+        /// Writes the column header row for the format. DiyDodecad and any unlisted format get
+        /// none.
+        /// </summary>
+        private static void WriteHeader(StreamWriter sw, GeneticTestProvider fileType)
+        {
+            switch (fileType)
+            {
+                case GeneticTestProvider.FtdnaLegacy:
+                    {
+                        sw.WriteLine(StringTable.CachedString1947());
+                        break;
+                    }
+                case GeneticTestProvider.TwentyThreeAndMe:
+                    {
+                        sw.WriteLine(StringTable.CachedString1950());
+
+                        break;
+                    }
+                case GeneticTestProvider.Ancestry:
+                    {
+                        sw.WriteLine(StringTable.CachedString1953());
+                        break;
+                    }
+                case GeneticTestProvider.Genographic:
+                    {
+                        sw.WriteLine(StringTable.CachedString1955());
+                        break;
+                    }
+
+            }
+        }
+
+    }
+
+}

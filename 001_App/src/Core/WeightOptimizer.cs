@@ -1,0 +1,518 @@
+using System;
+using System.Collections.Generic;
+using System.Diagnostics.CodeAnalysis;
+using System.Linq;
+using System.Runtime.CompilerServices;
+using System.Threading;
+using System.Threading.Tasks;
+using Accord.Math;
+using Localization;
+using NLoptNet;
+
+namespace App.Core
+{
+    /// <summary>
+    /// Estimates ancestry component proportions from genotype data matched against
+    /// reference allele frequencies, using constrained maximum-likelihood optimization.
+    /// </summary>
+    public class WeightOptimizer
+    {
+        /// <summary>
+        /// Returns an empty list when fewer than minimumMatches markers match, so callers must
+        /// treat empty as too little data rather than zero ancestry.
+        /// </summary>
+        public List<WeightResult> ComputeWeights(Dictionary<string, ParsedEntry> entries, Dictionary<string, Candidate> candidates, List<string> names, int minimumMatches = 100)
+        {
+            if (this.Throttled)
+            {
+                Thread.Sleep(15000);
+            }
+            this.Names = names;
+            this.TotalCount = this.Names.Count;
+            Dictionary<string, ParsedEntry> raw = entries;
+            Dictionary<string, Candidate> sourceCalc = candidates;
+            this.matchedCandidates = new List<Candidate>();
+            using (Dictionary<string, Candidate>.Enumerator enumerator = sourceCalc.GetEnumerator())
+            {
+                while (enumerator.MoveNext())
+                {
+                    KeyValuePair<string, Candidate> jinfo = enumerator.Current;
+                    // Genotype lookup uses the upper-cased key, so entries must be keyed in upper
+                    // case.
+                    string snpnameJ = jinfo.Value.Key.ToUpper();
+                    if (raw.ContainsKey(snpnameJ))
+                    {
+                        ParsedEntry sinfo = raw[snpnameJ];
+                        // Only two-character calls that neither helper rejects become matched
+                        // markers.
+                        if (sinfo.D().Length == 2 && !TextHelpers.IsAffirmative(sinfo.D()) && !TextHelpers.IsDashOption(sinfo.D()))
+                        {
+                            this.matchedCandidates.Add(jinfo.Value);
+                            jinfo.Value.Label = sinfo.b();
+                            // Each count is the number of characters in the call equal to the
+                            // group's first letter, so a call of two matching letters gives 2.
+                            jinfo.Value.FirstMatchCount = sinfo.D().ToUpper().Count((char q) => q == jinfo.Value.FirstGroup.ToUpper()[0]);
+                            jinfo.Value.SecondMatchCount = sinfo.D().ToUpper().Count((char q) => q == jinfo.Value.SecondGroup.ToUpper()[0]);
+                            jinfo.Value.MissingCount = 2 - jinfo.Value.FirstMatchCount;
+                        }
+                        // ExcludedCount is checked separately from matching, and it is never reset
+                        // between calls.
+                        if (TextHelpers.IsValidPair(sinfo.D()))
+                        {
+                            this.ExcludedCount++;
+                        }
+                    }
+                }
+            }
+            this.MatchedCount = this.matchedCandidates.Count;
+            this.CandidateCount = sourceCalc.Count;
+            // Percentage of reference markers found, e.g. 450 of 600 gives 75.0. Zero candidates
+            // divides by zero and gives NaN.
+            this.MatchRate = (double)this.MatchedCount / (double)this.CandidateCount * 100.0;
+            bool flag2 = this.MatchedCount < minimumMatches;
+            List<WeightResult> result;
+            if (flag2)
+            {
+                result = new List<WeightResult>();
+            }
+            else
+            {
+                bool flag3 = this.MatchCounted != null;
+                if (flag3)
+                {
+                    this.MatchCounted(this, candidates.Count, this.matchedCandidates.Count);
+                }
+                // The callback fires only when estimation will actually run.
+                result = this.Estimate(this.matchedCandidates);
+            }
+            return result;
+        }
+
+        private List<WeightResult> Estimate(List<Candidate> list)
+        {
+            this.matchedCandidates = list;
+            this.selectedCount = list.Count;
+            // Computed but never read within this class.
+            this.quarterCount = (int)Math.Ceiling((double)this.selectedCount / 4.0);
+            this.firstFeatures = (from q in list select q.FirstFeatures.ToArray()).ToArray<double[]>();
+            this.secondFeatures = (from q in list select q.SecondFeatures.ToArray()).ToArray<double[]>();
+            this.firstCounts = (from q in list select q.FirstMatchCount).ToArray<int>();
+            this.secondCounts = (from q in list select q.SecondMatchCount).ToArray<int>();
+            List<double> list2 = new List<double>(this.TotalCount);
+            for (int j = 0; j < this.TotalCount; j++)
+            {
+                // Uniform start, e.g. 4 populations start at 0.25 each. The float division loses
+                // precision in the starting values only.
+                float item = 1f / (float)this.TotalCount;
+                list2.Add((double)item);
+            }
+            List<double> list3 = this.Solve(list2.ToArray(), 1E-07, 1000);
+            List<WeightResult> list4 = new List<WeightResult>();
+            for (int i = 0; i < this.Names.Count; i++)
+            {
+                WeightResult weight = new WeightResult();
+                weight.Name = this.Names[i];
+                // Proportions become percentages rounded to two decimals, so the rounded values
+                // need not add to exactly 100.
+                weight.Percentage = Math.Round(list3[i] * 100.0, 2);
+                list4.Add(weight);
+            }
+            return list4;
+        }
+
+        /// <summary>
+        /// Negative log-likelihood of the proportions q. Each marker's mixed frequency is feature
+        /// row · q. Its log is weighted by the opposite group's count, and the two halves are
+        /// summed in parallel.
+        /// </summary>
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        private double ComputeObjective(double[] q)
+        {
+            double[] result = new double[0];
+            double[] result2 = new double[0];
+            double[] result3 = new double[0];
+            double[] result4 = new double[0];
+            double num = 0.0;
+            double num2 = 0.0;
+            Task task = Task.Run(delegate ()
+            {
+                // Negative dot products contribute 0 instead of an undefined log. A dot product of
+                // exactly zero still gives -Infinity.
+                result = Matrix.Apply<double, double>(Matrix.Dot(this.firstFeatures, q), (double x) => (x >= 0.0) ? Math.Log(x) : 0.0);
+                result2 = Elementwise.Multiply(result, this.secondCounts);
+                num = Matrix.Sum(result2);
+            });
+            Task task2 = Task.Run(delegate ()
+            {
+                // This half uses a different floor: values below 1e-8 contribute the constant
+                // 1e-20, not the log.
+                result3 = Matrix.Apply<double, double>(Matrix.Dot(this.secondFeatures, q), (double x) => (x >= 1E-08) ? Math.Log(x) : 1E-20);
+                result4 = Elementwise.Multiply(result3, this.firstCounts);
+                num2 = Matrix.Sum(result4);
+            });
+            bool flag = this.Throttled;
+            if (flag)
+            {
+                Thread.Sleep(this.DelayMilliseconds);
+            }
+            Task.WaitAll(new Task[]
+            {
+                task,
+                task2
+            });
+            // Negated because the solver minimises.
+            return -(num + num2);
+        }
+
+        private static double[][] CreateMatrix(int x, int y)
+        {
+            double[][] array = new double[x][];
+            for (int i = 0; i < x; i++)
+            {
+                array[i] = new double[y];
+            }
+            return array;
+        }
+
+        /// <summary>
+        /// y is ignored. Only a length-x vector is allocated.
+        /// </summary>
+        private static double[] CreateVector(int x, int y)
+        {
+            return new double[x];
+        }
+
+        /// <summary>
+        /// Row-parallel product. This is safe because each task writes only its own row of c.
+        /// </summary>
+        private static double[][] Multiply(double[][] x, double[][] y)
+        {
+            int num = x.Length;
+            int num2 = x[0].Length;
+            int num3 = y.Length;
+            int num4 = y[0].Length;
+            bool flag = num2 != num3;
+            if (flag)
+            {
+                throw new Exception(StringTable.tk());
+            }
+            double[][] c = WeightOptimizer.CreateMatrix(num, num4);
+            Parallel.For(0, num, delegate (int i)
+            {
+                for (int j = 0; j < num4; j++)
+                {
+                    for (int k = 0; k < num2; k++)
+                    {
+                        c[i][j] += x[i][k] * y[k][j];
+                    }
+                }
+            });
+            return c;
+        }
+
+        public static double LogRatio(double a, double b, double c)
+        {
+            return WeightOptimizer.ApproximateLog(a, c) / WeightOptimizer.ApproximateLog(b, c);
+        }
+
+        public static double ScaledLog(double x, double tolerance)
+        {
+            return WeightOptimizer.ApproximateLog(x, tolerance) / WeightOptimizer.lnTwo;
+        }
+
+        /// <summary>
+        /// Newton-style iteration for ln(y) started at y−1. It needs y &gt; 0 and stops once
+        /// successive steps differ by at most tolerance.
+        /// </summary>
+        public static double ApproximateLog(double y, double tolerance)
+        {
+            double num = y - 1.0;
+            double num2 = num;
+            do
+            {
+                num = num2;
+                num2 = num + 2.0 * (y - Math.Exp(num)) / (y + Math.Exp(num));
+            }
+            while (Math.Abs(num - num2) > tolerance);
+            return num2;
+        }
+
+        private static double[] MultiplyVector(double[][] x, double[] w)
+        {
+            int num = x.Length;
+            int num2 = x[0].Length;
+            int num3 = w.Length;
+            bool flag = num2 != num3;
+            if (flag)
+            {
+                throw new Exception(StringTable.tk());
+            }
+            double[] yhats = new double[num];
+            Parallel.For(0, num, delegate (int j)
+            {
+                for (int k = 0; k < num2; k++)
+                {
+                    yhats[j] += x[j][k] * w[k];
+                }
+            });
+            return yhats;
+        }
+
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        private static double[] WeightedLogProduct(double[][] x, double[] w, int[] targets)
+        {
+            int num = x.Length;
+            int num2 = x[0].Length;
+            int num3 = w.Length;
+            bool flag = num2 != num3;
+            if (flag)
+            {
+                throw new Exception(StringTable.tk());
+            }
+            double[] yhats = new double[num];
+            Parallel.For(0, num, delegate (int j)
+            {
+                for (int k = 0; k < num2; k++)
+                {
+                    yhats[j] += x[j][k] * w[k];
+                }
+                // Same log floor as the first half of ComputeObjective.
+                yhats[j] = ((yhats[j] >= 0.0) ? Math.Log(yhats[j]) : 0.0);
+                yhats[j] *= (double)targets[j];
+            });
+            return yhats;
+        }
+
+        private static double[] WeightedLogProductSequential(double[][] x, double[] w, int[] targets)
+        {
+            int num = x.Length;
+            int num2 = x[0].Length;
+            int num3 = w.Length;
+            bool flag = num2 != num3;
+            if (flag)
+            {
+                throw new Exception(StringTable.tk());
+            }
+            double[] array = new double[num];
+            for (int i = 0; i < num; i++)
+            {
+                for (int j = 0; j < num2; j++)
+                {
+                    array[i] += x[i][j] * w[j];
+                }
+                array[i] = ((array[i] >= 0.0) ? Math.Log(array[i]) : 0.0);
+                array[i] *= (double)targets[i];
+            }
+            return array;
+        }
+
+        [MethodImpl(MethodImplOptions.AggressiveInlining)]
+        private double[] EstimateGradient(double[] q, Func<double[], double> yHatFunc, double EPSILON)
+        {
+            double baseValue = yHatFunc(q);
+            double[] array = new double[q.Length];
+            Parallel.For(0, q.Length, delegate (int j)
+            {
+                double[] array3 = new double[q.Length];
+                // Perturbs only component j, e.g. q = [0.5, 0.5] with step h gives [0.5 + h, 0.5].
+                array3[j] = EPSILON;
+                double[] array4 = Elementwise.Add(q, array3);
+                double num = yHatFunc(array4) - baseValue;
+                array[j] = num / EPSILON;
+                bool flag5 = this.Throttled;
+                if (flag5)
+                {
+                    Thread.Sleep(this.DelayMilliseconds);
+                }
+            });
+            return array;
+        }
+
+        /// <summary>
+        /// Runs the NLopt SLSQP optimizer to estimate ancestry component proportions,
+        /// minimizing the negative log-likelihood of the data with each proportion
+        /// bounded to [0, 1] and the proportions constrained to sum to one.
+        /// </summary>
+        /// <param name="observedProportions">Initial proportions for each ancestry component (usually starting uniform).</param>
+        /// <param name="tolerance">Optimization tolerance for convergence (default 1e-7).</param>
+        /// <param name="maxEvaluations">Maximum number of objective function evaluations (default 1000).</param>
+        /// <returns>Optimized mixture proportions for each component.</returns>
+        private List<double> Solve(double[] observedProportions, double tolerance = 1E-07, int maxEvaluations = 1000)
+        {
+            List<double> result;
+            using (NLoptSolver nLoptSolver = new NLoptSolver(NLoptAlgorithm.LD_SLSQP, (uint)observedProportions.Length, tolerance, maxEvaluations, null))
+            {
+                // The square root of double machine epsilon, about 1.49e-8, is the usual
+                // forward-difference step size.
+                this.gradientStep = Math.Sqrt(2.220446049250313E-16);
+                // Stored in a static field, so concurrent optimizers share it. Only ScaledLog
+                // reads it.
+                WeightOptimizer.lnTwo = WeightOptimizer.ApproximateLog(2.0, 0.001);
+                List<double> list = new List<double>();
+                List<double> list2 = new List<double>();
+                for (int i = 0; i < observedProportions.Length; i++)
+                {
+                    list.Add(0.0);
+                    list2.Add(1.0);
+                }
+                // The equality constraint makes the proportions sum to one. Its tolerance is 1e-7.
+                Func<double[], double> funcYHatModel = (double[] w) => Matrix.Sum(w) - 1.0;
+                double num = 1E-07;
+                nLoptSolver.AddEqualZeroConstraint(delegate (double[] data, double[] grads)
+                {
+                    bool hasGradient = grads != null;
+                    if (hasGradient)
+                    {
+                        double[] constraintGradient = this.EstimateGradient(data, funcYHatModel, this.gradientStep);
+                        for (int g = 0; g < grads.Length; g++)
+                        {
+                            grads[g] = constraintGradient[g];
+                        }
+                    }
+                    bool throttled = this.Throttled;
+                    if (throttled)
+                    {
+                        Thread.Sleep(this.DelayMilliseconds);
+                    }
+                    return funcYHatModel(data);
+                }, num);
+                // lastValue is overwritten on every evaluation, and nothing reads it after
+                // Optimize.
+                double lastValue = 0.0;
+                nLoptSolver.SetMinObjective(delegate (double[] data, double[] grads)
+                {
+                    bool hasGradient = grads != null;
+                    if (hasGradient)
+                    {
+                        double[] objectiveGradient = this.EstimateGradient(data, this.EvaluateObjective, this.gradientStep);
+                        for (int g = 0; g < grads.Length; g++)
+                        {
+                            grads[g] = objectiveGradient[g];
+                        }
+                    }
+                    bool throttled = this.Throttled;
+                    if (throttled)
+                    {
+                        Thread.Sleep(this.DelayMilliseconds);
+                    }
+                    double value = this.ComputeObjective(data);
+                    lastValue = value;
+                    return value;
+                });
+                double[] array = observedProportions;
+                nLoptSolver.SetLowerBounds(list.ToArray());
+                nLoptSolver.SetUpperBounds(list2.ToArray());
+                // Optimize updates array in place. Because array aliases observedProportions, a
+                // retry starts from the already-optimised values.
+                nLoptSolver.Optimize(array, out double? optF);
+                bool moved = false;
+                // Counts the solve as having moved if any neighbouring values differ or any later
+                // component is zero. Identical nonzero values mean the solver stayed at the
+                // uniform start.
+                for (int j = 1; j < array.Length; j++)
+                {
+                    bool changed = array[j - 1] != array[j] || array[j] == 0.0;
+                    if (changed)
+                    {
+                        moved = true;
+                        break;
+                    }
+                }
+                if (!moved)
+                {
+                    // On no movement, drops every other marker and solves again. There is no depth
+                    // limit, so repeated failure keeps halving until the arrays run out.
+                    this.HalveData();
+                    result = this.Solve(observedProportions, tolerance, maxEvaluations);
+                }
+                else
+                {
+                    result = array.ToList<double>();
+                }
+            }
+            return result;
+        }
+
+        private void HalveData()
+        {
+            List<double[]> list = new List<double[]>();
+            List<double[]> list2 = new List<double[]>();
+            List<int> list3 = new List<int>();
+            List<int> list4 = new List<int>();
+            // Keeps even-indexed markers, so 5 markers become 3. All four arrays must stay
+            // index-aligned.
+            for (int i = 0; i < this.firstFeatures.Length; i += 2)
+            {
+                list.Add(this.firstFeatures[i]);
+                list2.Add(this.secondFeatures[i]);
+                list3.Add(this.firstCounts[i]);
+                list4.Add(this.secondCounts[i]);
+            }
+            this.firstFeatures = list.ToArray();
+            this.secondFeatures = list2.ToArray();
+            this.firstCounts = list3.ToArray();
+            this.secondCounts = list4.ToArray();
+        }
+
+        private double EvaluateObjective(double[] q)
+        {
+            return this.ComputeObjective(q);
+        }
+
+        public List<string> Names = new List<string>();
+
+        public int TotalCount;
+
+        public int MatchedCount;
+
+        public int CandidateCount;
+
+        public int ProcessedCount;
+
+        public int ExcludedCount;
+
+        public double MatchRate;
+
+        private int selectedCount;
+
+        private int quarterCount;
+
+        private double gradientStep = 0.001;
+
+        public int MaxIterations = 1000;
+
+        public double Tolerance = 1E-07;
+
+        public bool EnableParallel;
+
+        public bool EnableLogging;
+
+        public int DelayMilliseconds = 150;
+
+        /// <summary>
+        /// When set, adds sleeps on entry, in every objective and constraint evaluation, and in
+        /// each gradient component.
+        /// </summary>
+        public bool Throttled;
+
+        private List<Candidate> matchedCandidates;
+
+        private double[][] firstFeatures;
+
+        private double[][] secondFeatures;
+
+        private int[] firstCounts;
+
+        private int[] secondCounts;
+
+        private static double lnTwo;
+
+        public delegate void ProgressReportHandler(WeightOptimizer sender, int index, double current, double total);
+
+        public WeightOptimizer.ProgressReportHandler ProgressReported;
+
+        public delegate void MatchCountHandler(WeightOptimizer sender, int candidateCount, int matchedCount);
+
+        public WeightOptimizer.MatchCountHandler MatchCounted;
+    }
+}

@@ -1,0 +1,1080 @@
+namespace App
+    {
+    using System;
+    using System.Collections;
+    using System.Collections.Generic;
+    using System.Drawing;
+    using System.IO;
+    using System.Linq;
+    using System.Net.Http;
+    using System.Net.Http.Headers;
+    using System.Runtime.CompilerServices;
+    using System.Threading.Tasks;
+    using System.Windows.Forms;
+    using System.Windows.Forms.DataVisualization.Charting;
+    using AdmixtureStudio;
+    using App.Core;
+    using Localization;
+    using Newtonsoft.Json;
+
+    public partial class MainForm : Form
+        {
+        /// <summary>
+        /// Enumerates the colors of an evenly spaced, inclusive range.
+        /// </summary>
+        private sealed partial class ColorEnumerator : IEnumerable<Color>, IEnumerable, IEnumerator<Color>, IDisposable, IEnumerator
+            {
+            bool IEnumerator.MoveNext()
+                {
+                // State 0 means enumeration has not started, 1 means a color was just yielded, and
+                // any other value ends the sequence. Setting -1 first means an exception part-way
+                // leaves the enumerator finished.
+                switch (this.State)
+                    {
+                    case 0:
+                        this.State = -1;
+                        // Per-channel increments for A, R, G and B, from Pending toward Previous
+                        // over Step colors. The division is integer, so Step must not be 1: that
+                        // divides by zero. Truncation means the last color can stop short of
+                        // Previous. For example, 0 to 255 over 3 steps gives a step of 127, so the
+                        // colors are 0, 127 and 254.
+                        this.Low = (this.Previous.A - this.Pending.A) / (this.Step - 1);
+                        this.High = (this.Previous.R - this.Pending.R) / (this.Step - 1);
+                        this.Limit = (this.Previous.G - this.Pending.G) / (this.Step - 1);
+                        this.Offset = (this.Previous.B - this.Pending.B) / (this.Step - 1);
+                        this.Padding = 0;
+                        break;
+
+                    case 1:
+                        this.State = -1;
+                        this.Padding++;
+                        break;
+
+                    default:
+                        return false;
+                    }
+
+                // Padding runs from 0 to Step - 1, so exactly Step colors come out. A Step of 0 or
+                // less yields nothing.
+                if (this.Padding < this.Step)
+                    {
+                    // The first color is Pending itself, at Padding 0. Each later color adds one
+                    // more increment per channel.
+                    this.Current = Color.FromArgb(this.Pending.A + this.Low * this.Padding, this.Pending.R + this.High * this.Padding,
+                        this.Pending.G + this.Limit * this.Padding, this.Pending.B + this.Offset * this.Padding);
+                    this.State = 1;
+                    return true;
+                    }
+
+                return false;
+                }
+
+            Color IEnumerator<Color>.Current
+                {
+                get
+                    {
+                    return this.Current;
+                    }
+                }
+
+            void IEnumerator.Reset()
+                {
+                // Resetting is not supported; enumerate again through GetEnumerator instead.
+                throw new NotSupportedException();
+                }
+
+            object IEnumerator.Current
+                {
+                get
+                    {
+                    return this.Current;
+                    }
+                }
+
+            IEnumerator<Color> IEnumerable<Color>.GetEnumerator()
+                {
+                ColorEnumerator enumerator;
+
+                // The instance itself serves only the first enumeration on the thread that created
+                // it (State -2). Any other call gets a fresh enumerator, so two loops over the
+                // same range don't share a position.
+                if (this.State == -2 && this.ManagedThreadId == Environment.CurrentManagedThreadId)
+                    {
+                    this.State = 0;
+                    enumerator = this;
+                    }
+                else
+                    {
+                    enumerator = new ColorEnumerator(0);
+                    }
+
+                // Last becomes the start color and Color the end color. They are copied in on
+                // every call, so each enumeration restarts from the same inputs.
+                enumerator.Pending = this.Last;
+                enumerator.Previous = this.Color;
+                enumerator.Step = this.Count;
+                return enumerator;
+                }
+
+            IEnumerator IEnumerable.GetEnumerator()
+                {
+                return ((IEnumerable<Color>)this).GetEnumerator();
+                }
+            }
+
+        private sealed class ResultTableFiller
+            {
+            public MainForm owner;
+            public Dataset data;
+            public int selectedRowIndex;
+            public int selectedColumnIndex;
+            public double[][] values;
+
+            /// <summary>
+            /// Display general calculation results.
+            /// </summary>
+            internal void FillTable()
+                {
+                this.owner.reportListView.BeginUpdate();
+                this.owner.reportListView.Items.Clear();
+                this.owner.reportListView.Columns.Clear();
+
+                this.owner.reportListView.Columns.Add(StringTable.SampleColumnHeader()).Width = 200;
+
+                int i = 0;
+
+                // The number of component columns comes from the first row of values. An empty
+                // values array throws here.
+                foreach (var c in this.values[0])
+                    {
+                    i++;
+                    this.owner.reportListView.Columns.Add(StringTable.GetString2082() + i.ToString()).TextAlign = HorizontalAlignment.Right;
+                    }
+
+                for (var first = 0; first < this.data.Samples.Count; first++)
+                    {
+                    var item = this.owner.reportListView.Items.Add(this.data.Samples[first].GetName());
+
+                    foreach (var t in this.values[first])
+                        {
+                        item.SubItems.Add(t.ToString(StringTable.GetString2083()));
+                        }
+                    }
+
+                var item2 = this.owner.reportListView.Items.Add(StringTable.CachedString2062());
+                item2.Font = new Font(item2.Font, FontStyle.Bold);
+
+                // The bold row always shows the last entry of values, added after all the sample
+                // rows.
+                foreach (var t in this.values[this.values.Length - 1])
+                    {
+                    item2.UseItemStyleForSubItems = true;
+                    item2.SubItems.Add(t.ToString(StringTable.GetString2083()));
+                    }
+
+                this.owner.reportListView.EndUpdate();
+                }
+
+            /// <summary>
+            /// Sets column options according to loaded components.
+            /// </summary>
+            internal void FillSelectors()
+                {
+                // isLoaded is true only while the lists are rebuilt and their selections restored.
+                this.owner.isLoaded = true;
+
+                this.owner.axisComboBox.Items.Clear();
+                this.owner.exportRangeComboBox.Items.Clear();
+                this.owner.axisComboBox.BeginUpdate();
+
+                int i = 0;
+
+                foreach (var t in this.values[0])
+                    {
+                    ++i;
+                    this.owner.axisComboBox.Items.Add(StringTable.GetString2084() + i.ToString());
+                    this.owner.exportRangeComboBox.Items.Add(StringTable.GetString2084() + i.ToString());
+                    }
+
+                this.owner.axisComboBox.EndUpdate();
+                this.owner.exportRangeComboBox.EndUpdate();
+
+                // Each restored index must be -1 or within the new item count, or setting it
+                // throws.
+                this.owner.axisComboBox.SelectedIndex = this.selectedRowIndex;
+                this.owner.exportRangeComboBox.SelectedIndex = this.selectedColumnIndex;
+
+                this.owner.isLoaded = false;
+                }
+            }
+
+        private sealed class ScatterChartBuilder
+            {
+            public double[][] matrix;
+            public int xColumn;
+            public int yColumn;
+            public Dataset data;
+            public MainForm owner;
+            public double[] highlightedRow;
+
+            /// <summary>
+            /// Create admixture graph results.
+            /// </summary>
+            internal void BuildChart()
+                {
+                var series1 = new Series {
+                    Font = new Font(StringTable.ChartFontName(), 10, FontStyle.Regular), ChartType = SeriesChartType.Point
+                    };
+
+                var CurrentIndex = 0;
+                foreach (var d in this.matrix)
+                    {
+                    int idx = series1.Points.AddXY(d[this.xColumn], d[this.yColumn]);
+
+                    // When the flag is on, the last row of the matrix is drawn as a highlighted
+                    // star and remembered for widening the axes.
+                    if ((CurrentIndex >= this.matrix.Length - 1) && FeatureFlags.FlagQuaternary)
+                        {
+                        series1.Points[idx].Label = StringTable.CachedString2066();
+                        series1.Points[idx].Color = Color.Red;
+                        series1.Points[idx].Font = new Font(series1.Points[idx].Font, FontStyle.Bold);
+
+                        series1.Points[idx].MarkerSize += 10;
+                        series1.Points[idx].MarkerStyle = MarkerStyle.Star6;
+                        this.highlightedRow = d;
+                        }
+                    else
+                        {
+                        // The point index doubles as the sample index, so Samples needs an entry
+                        // for every non-highlighted row.
+                        series1.Points[idx].Label = this.data.Samples[idx].GetName();
+                        series1.Points[idx].Color = Color.Blue;
+                        }
+
+                    CurrentIndex++;
+                    }
+
+                this.owner.histogramChart.Series.Clear();
+                this.owner.histogramChart.Series.Add(series1);
+
+                // Zooming and scrolling
+                this.owner.histogramChart.ChartAreas[0].AxisX.ScaleView.ZoomReset();
+                this.owner.histogramChart.ChartAreas[0].AxisY.ScaleView.ZoomReset();
+
+                this.owner.histogramChart.ChartAreas[0].CursorX.IsUserEnabled = true;
+                this.owner.histogramChart.ChartAreas[0].CursorX.IsUserSelectionEnabled = true;
+                this.owner.histogramChart.ChartAreas[0].CursorX.Interval = 0;
+
+                this.owner.histogramChart.ChartAreas[0].AxisX.ScrollBar.IsPositionedInside = true;
+
+                this.owner.histogramChart.ChartAreas[0].AxisX.MajorGrid.LineWidth = 0;
+                this.owner.histogramChart.ChartAreas[0].AxisY.MajorGrid.LineWidth = 0;
+
+                this.owner.histogramChart.ChartAreas[0].CursorY.IsUserEnabled = true;
+                this.owner.histogramChart.ChartAreas[0].CursorY.IsUserSelectionEnabled = true;
+                this.owner.histogramChart.ChartAreas[0].CursorY.Interval = 0;
+                this.owner.histogramChart.ChartAreas[0].AxisY.ScrollBar.IsPositionedInside = true;
+
+                // Set automatic zooming
+                this.owner.histogramChart.ChartAreas[0].AxisX.ScaleView.Zoomable = true;
+                this.owner.histogramChart.ChartAreas[0].AxisY.ScaleView.Zoomable = true;
+
+                // this will add mouse wheel zooming
+                this.owner.histogramChart.MouseWheel -= this.owner.OnChartMouseWheel;
+                // Removing the handler before adding it keeps exactly one handler attached,
+                // however often the chart is rebuilt.
+                this.owner.histogramChart.MouseWheel += this.owner.OnChartMouseWheel;
+
+                var ScaleViewX = this.owner.histogramChart.ChartAreas[0].AxisX;
+                var ScaleViewY = this.owner.histogramChart.ChartAreas[0].AxisY;
+
+                ScaleViewX.ScaleView.ZoomReset();
+                ScaleViewY.ScaleView.ZoomReset();
+
+                ScaleViewX.LabelStyle.TruncatedLabels = true;
+                ScaleViewY.LabelStyle.TruncatedLabels = true;
+
+                // Errors while widening the axes around the highlighted point are ignored, so the
+                // chart still shows.
+                try
+                    {
+                    if (this.highlightedRow != null)
+                        {
+                        this.owner.ExpandAxesAround(this.highlightedRow, ScaleViewX, ScaleViewY);
+                        }
+                    }
+                catch
+                    {
+                    }
+
+                try
+                    {
+                    if (this.highlightedRow != null)
+                        {
+                        this.owner.ExpandAxesAround(this.highlightedRow, ScaleViewX, ScaleViewY);
+                        }
+                    }
+                catch
+                    {
+                    }
+
+                List<double[]> scatterData = new List<double[]>();
+                List<Scatter.ScatterPointLabel> scatterLabel = new List<Scatter.ScatterPointLabel>();
+                this.owner.scatterPlot.Clear();
+
+                for (int i = 0; i < this.matrix.Length; i++)
+                    {
+                    double[] data = this.matrix[i];
+                    // The 3-D plot always takes columns 0, 1 and 2, whatever axes are chosen
+                    // above. Every row needs at least three values.
+                    scatterData.Add(new double[] { data[0], data[1], data[2] });
+
+                    if ((i >= this.matrix.Length - 1) && FeatureFlags.FlagQuaternary)
+                        {
+                        Scatter.ScatterPointLabel lbl = new Scatter.ScatterPointLabel();
+                        lbl.Label = StringTable.CachedString2066();
+                        lbl.Color = Color.Red;
+                        lbl.Font = new Font(StringTable.ChartFontName(), 12f, FontStyle.Bold);
+                        scatterLabel.Add(lbl);
+                        }
+                    else
+                        {
+                        Scatter.ScatterPointLabel lbl = new Scatter.ScatterPointLabel();
+                        lbl.Label = this.data.Samples[i].GetName();
+                        lbl.Color = Color.Green;
+                        lbl.Font = new Font(StringTable.ChartFontName(), 10f, FontStyle.Regular);
+                        scatterLabel.Add(lbl);
+                        }
+                    }
+
+                this.owner.scatterPlot.F = 500;
+                // Labels are matched to points by position, so this list must keep the same order
+                // as scatterData.
+                this.owner.scatterPlot.Labels.AddRange(scatterLabel);
+                this.owner.scatterPlot.AddPoints(scatterData);
+                }
+            }
+
+        private sealed class OutputBoxUpdater
+            {
+            public MainForm owner;
+            public System.Text.StringBuilder textBuilder;
+            public MethodInvoker setTextAction;
+            public MethodInvoker setCaretAction;
+            public MethodInvoker clearSelectionAction;
+            public MethodInvoker scrollAction;
+
+            internal void SetHeaderText()
+                {
+                this.owner.logTextBox.Text = StringTable.GetString2085();
+                }
+
+            internal void SetBodyText()
+                {
+                this.owner.logTextBox.Text = this.textBuilder.ToString();
+                }
+
+            internal void MoveCaretToEnd()
+                {
+                // This needs non-empty text: an empty box gives -1, which SelectionStart rejects
+                // with an exception. The caret lands before the last character.
+                this.owner.logTextBox.SelectionStart = this.owner.logTextBox.Text.Length - 1;
+                }
+
+            internal void ClearSelection()
+                {
+                this.owner.logTextBox.SelectionLength = 0;
+                }
+
+            internal void ScrollToCaret()
+                {
+                this.owner.logTextBox.ScrollToCaret();
+                }
+
+            internal void RefreshText()
+                {
+                this.owner.logTextBox.Text = this.textBuilder.ToString();
+                }
+
+            internal void MoveCaretToStart()
+                {
+                this.owner.logTextBox.SelectionStart = this.owner.logTextBox.Text.Length - 1;
+                }
+
+            internal void ClearSelectionLength()
+                {
+                this.owner.logTextBox.SelectionLength = 0;
+                }
+
+            internal void ScrollCaretIntoView()
+                {
+                this.owner.logTextBox.ScrollToCaret();
+                }
+            }
+
+        private sealed class ProgressUpdater
+            {
+            public float currentValue;
+            public float maxValue;
+            public OutputBoxUpdater owner;
+
+            internal void UpdateMainProgress()
+                {
+                // The value is a truncated percentage, for example 3 of 8 gives 37. maxValue must
+                // be positive and currentValue no larger, or the value falls outside the bar's
+                // range.
+                this.owner.owner.statusProgressBar.Value = (int)(this.currentValue * 100f / this.maxValue);
+                }
+
+            internal void UpdateSecondaryProgress()
+                {
+                this.owner.owner.progressBar.Value = (int)(this.currentValue * 100f / this.maxValue);
+                }
+
+            internal void UpdatePercentLabel()
+                {
+                this.owner.owner.statusMessageLabel.Text = string.Format(StringTable.GetString2086(), (int)(this.currentValue * 100f / this.maxValue));
+                }
+            }
+
+        private sealed class StoreLoader
+            {
+            public Authenticator store;
+            public MainForm owner;
+
+            internal AdmixtureStoreRoot LoadStoreRoot()
+                {
+                // This blocks on the request, so it is meant to run off the UI thread. Errors
+                // arrive wrapped in an AggregateException.
+                return this.store.GetStoreRootAsync().Result;
+                }
+
+            internal void OnStoreLoaded(Task<AdmixtureStoreRoot> task)
+                {
+                var populator = new CalculatorListPopulator();
+                populator.loader = this;
+                // Result rethrows if loading failed. A null root leaves the calculator list as it
+                // was.
+                populator.storeRoot = task.Result;
+
+                if (populator.storeRoot == null)
+                    {
+                    return;
+                    }
+
+                // Invoke runs the fill on the UI thread and waits for it to finish.
+                this.owner.Invoke(new MethodInvoker(populator.PopulateCalculators));
+                }
+            }
+
+        private sealed class CalculatorListPopulator
+            {
+            public AdmixtureStoreRoot storeRoot;
+            public StoreLoader loader;
+
+            internal void PopulateCalculators()
+                {
+                this.loader.owner.historyListView.BeginUpdate();
+                this.loader.owner.historyListView.Items.Clear();
+
+                foreach (Calculator calculator in this.storeRoot.AdmixtureStore.Calculators.Calculator)
+                    {
+                    // Disabled calculators are never listed.
+                    if (calculator.Enabled)
+                        {
+                        DateTime releaseDate = calculator.ReleaseDate;
+                        ListViewItem item = this.loader.owner.historyListView.Items.Add(calculator.Name);
+                        item.SubItems.Add(calculator.Era);
+                        item.SubItems.Add(calculator.Populations ? StringTable.GetString654() : StringTable.AbsentText());
+                        item.SubItems.Add(calculator.Map ? StringTable.GetString654() : StringTable.AbsentText());
+                        item.SubItems.Add(calculator.ProOnly ? StringTable.GetString654() : StringTable.GetString653());
+                        item.SubItems.Add(calculator.Author);
+                        ListViewItem.ListViewSubItem dateItem = item.SubItems.Add(releaseDate.ToShortDateString());
+
+                        if (DateTime.Now.Subtract(releaseDate).TotalDays < 30d)
+                            {
+                            // Per-cell colors only show when item styling is turned off for
+                            // sub-items. Releases under 30 days old get a green date cell.
+                            item.UseItemStyleForSubItems = false;
+                            dateItem.BackColor = Color.LightGreen;
+                            }
+
+                        item.SubItems.Add(calculator.Web);
+                        // The Calculator object is kept in Tag, where batch runs and link copying
+                        // read it back.
+                        item.Tag = calculator;
+                        }
+                    }
+
+                this.loader.owner.historyListView.EndUpdate();
+                }
+            }
+
+        private sealed class PopulationMapBuilder
+            {
+            public Authenticator store;
+            public MainForm owner;
+
+            internal List<string> LoadPopulationLines()
+                {
+                return this.store.GetPopulationLinesAsync().Result;
+                }
+
+            internal void BuildPopulationMap(Task<List<string>> task)
+                {
+                List<string> lines = task.Result;
+
+                if (lines != null)
+                    {
+                    var map = new Dictionary<string, string>();
+                    string[] separators = new string[] { StringTable.PopulationSeparator() };
+
+                    foreach (string line in lines)
+                        {
+                        // Empty pieces are dropped, so a leading or doubled separator does not
+                        // shift the name and value.
+                        string[] parts = line.Split(separators, StringSplitOptions.RemoveEmptyEntries);
+
+                        // Lines with fewer than two parts are skipped. Keys are compared in upper
+                        // case and the first occurrence wins: lines for "abc" and then "ABC" keep
+                        // the value from "abc".
+                        if (parts.Length > 1 && !map.ContainsKey(parts[0].ToUpperInvariant()))
+                            {
+                            map.Add(parts[0].ToUpperInvariant(), parts[1]);
+                            }
+                        }
+
+                    this.owner.settingsMap = map;
+                    return;
+                    }
+
+                // With no lines, an empty map is stored, so settingsMap is not left null after
+                // this runs.
+                this.owner.settingsMap = new Dictionary<string, string>();
+                }
+            }
+
+        private sealed class BatchRunner
+            {
+            public List<string> files;
+            public MainForm owner;
+            public bool runAllCalculators;
+            public List<ListViewItem> selectedItems;
+            public string emptyString;
+            public string outputFolder;
+
+            internal void RunBatch()
+                {
+                var step = new BatchStepRunner();
+                step.batch = this;
+                step.fileIndex = 0;
+
+                foreach (string file in this.files)
+                    {
+                    var fileItem = new BatchFileItem();
+                    fileItem.step = step;
+                    fileItem.filePath = file;
+                    // One step object is shared by all files, so fileIndex counts files seen so
+                    // far, starting at 1.
+                    fileItem.step.fileIndex++;
+
+                    this.owner.AppendLog(Path.GetFileName(fileItem.filePath) + StringTable.GetString2087() + fileItem.step.fileIndex.ToString() +
+                        StringTable.GetString2088() + this.files.Count.ToString() + StringTable.GetString2089());
+
+                    if (this.runAllCalculators)
+                        {
+                        foreach (ListViewItem item in this.selectedItems)
+                            {
+                            var job = new CalculatorDownloadJob();
+                            job.fileItem = fileItem;
+                            job.calculator = item.Tag as Calculator;
+
+                            if (job.calculator == null)
+                                {
+                                // A selected item whose Tag is not a Calculator ends the whole
+                                // batch, including any files not yet processed.
+                                return;
+                                }
+
+                            // These owner fields are overwritten for every job and describe the
+                            // job now running.
+                            this.owner.lastFolder = job.calculator.ID;
+                            this.owner.currentFile = job.calculator.Name;
+                            this.owner.outputFolder = job.fileItem.filePath;
+
+                            job.calculatorFolder = Path.Combine(this.owner.GetCalculatorsFolder(), job.calculator.ID);
+
+                            if (!Directory.Exists(job.calculatorFolder))
+                                {
+                                Directory.CreateDirectory(job.calculatorFolder);
+                                }
+
+                            string downloadFolder = Path.Combine(Path.GetTempPath(), StringTable.GetString2090());
+
+                            if (!Directory.Exists(downloadFolder))
+                                {
+                                Directory.CreateDirectory(downloadFolder);
+                                }
+
+                            job.downloadPath = Path.Combine(downloadFolder, job.calculator.ID + StringTable.GetString2091());
+
+                            // Each job is started and then waited on, so files and calculators run
+                            // strictly one after another in list order.
+                            var task = new Task(job.DownloadAndRun);
+                            task.Start();
+                            task.Wait();
+
+                            this.owner.AppendLog(StringTable.LineBreak());
+                            }
+
+                        continue;
+                        }
+
+                    this.owner.lastFolder = this.emptyString;
+                    this.owner.currentFile = this.emptyString;
+                    this.owner.outputFolder = fileItem.filePath;
+
+                    // The delegate is created once and cached on the shared step, so every file
+                    // reuses the same RunStep action.
+                    var runTask = new Task(fileItem.step.runAction ?? (fileItem.step.runAction = new Action(fileItem.step.RunStep)));
+                    runTask.Start();
+                    runTask.Wait();
+
+                    this.owner.AppendLog(StringTable.LineBreak());
+                    }
+                }
+            }
+
+        private sealed class BatchStepRunner
+            {
+            public int fileIndex;
+            public BatchRunner batch;
+            public Action runAction;
+
+            internal void RunStep()
+                {
+                try
+                    {
+                    // The last argument is true only for the final file, because fileIndex is
+                    // 1-based and reaches files.Count on the last one.
+                    this.batch.owner.RunCalculator(this.batch.outputFolder, this.batch.owner.outputFolder, false, true, this.fileIndex == this.batch.files.Count);
+                    }
+                catch (Exception ex)
+                    {
+                    this.batch.owner.ShowError(StringTable.ErrorPrefix() + ex.Message);
+                    }
+                }
+            }
+
+        private sealed class BatchFileItem
+            {
+            public string filePath;
+            public BatchStepRunner step;
+            }
+
+        private sealed class CalculatorDownloadJob
+            {
+            public string downloadPath;
+            public Calculator calculator;
+            public string calculatorFolder;
+            public BatchFileItem fileItem;
+
+            internal void DownloadAndRun()
+                {
+                var store = new Authenticator();
+                MainForm owner = this.fileItem.step.batch.owner;
+
+                // A downloaded archive is reused while it exists and was written within the last
+                // 60 days. Otherwise it is fetched again over the same path.
+                if (!File.Exists(this.downloadPath) || (DateTime.Now - File.GetLastWriteTime(this.downloadPath)).TotalDays > 60d)
+                    {
+                    if (!store.DownloadFile(this.calculator.DownloadUrl, this.downloadPath, new Authenticator.DownloadProgressHandler(owner.OnDownloadProgress)))
+                        {
+                        owner.ShowFailure(StringTable.GetString2092());
+
+                        try
+                            {
+                            if (File.Exists(this.downloadPath))
+                                {
+                                // A failed download can leave a partial file. Removing it stops
+                                // the next run from taking it as a valid cached archive. Errors
+                                // while deleting are ignored.
+                                File.Delete(this.downloadPath);
+                                }
+                            }
+                        catch
+                            {
+                            }
+
+                        return;
+                        }
+                    }
+
+                try
+                    {
+                    // The last argument is true only when the batch has several files and this is
+                    // not the last one. With 3 files it is true for files 1 and 2 and false for
+                    // file 3.
+                    owner.RunDownloadedCalculator(this.calculatorFolder, this.fileItem.filePath, this.downloadPath,
+                        this.fileItem.step.batch.files.Count > 1 && this.fileItem.step.fileIndex < this.fileItem.step.batch.files.Count);
+                    }
+                catch (Exception ex)
+                    {
+                    owner.ShowError(StringTable.ErrorPrefix() + ex.Message);
+                    }
+                }
+            }
+
+        private sealed class InfoMessageShower
+            {
+            public string message;
+            public MainForm owner;
+
+            internal void ShowInfo()
+                {
+                MessageBox.Show(this.message, this.owner.Text, MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                }
+            }
+
+        private sealed class WarningMessageShower
+            {
+            public string message;
+            public MainForm owner;
+
+            internal void ShowWarning()
+                {
+                MessageBox.Show(this.message, this.owner.Text, MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                }
+            }
+
+        private sealed class ErrorMessageShower
+            {
+            public string message;
+            public MainForm owner;
+
+            internal void ShowError()
+                {
+                MessageBox.Show(this.message, this.owner.Text, MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                }
+            }
+
+        private sealed class StatusTextSetter
+            {
+            public MainForm owner;
+            public string text;
+
+            internal void ApplyStatusText()
+                {
+                this.owner.resultStatusLabel.Text = this.text;
+                }
+            }
+
+        private sealed class ResultTextSetter
+            {
+            public MainForm owner;
+            public string text;
+
+            internal void ApplyResultText()
+                {
+                this.owner.statusMessageLabel.Text = this.text;
+                }
+            }
+
+        private sealed class ResultDisplayUpdater
+            {
+            public MainForm owner;
+            public string title;
+            public string inputText;
+            public bool isBatch;
+            public RunState calculatorState;
+            public bool flagOne;
+            public bool flagTwo;
+
+            internal void ApplyDisplayState()
+                {
+                this.owner.ClearResults();
+                this.owner.ResetCharts();
+                this.owner.inputPathTextBox.Text = this.title;
+                this.owner.folderPathTextBox.Text = this.inputText;
+
+                if (this.isBatch)
+                    {
+                    // In batch mode the folder is loaded and refreshed before the run settings are
+                    // read below.
+                    this.owner.LoadFolder(this.owner.folderPathTextBox.Text);
+                    this.owner.OnRefreshClick(this.owner, null);
+                    }
+
+                this.owner.detailTextBox.Text = this.owner.remarksTextBox.Text;
+
+                if (this.owner.secondFileComboBox.Items.Count > 0)
+                    {
+                    this.owner.secondFileComboBox.Enabled = true;
+                    }
+
+                this.calculatorState = this.owner.BuildRunSettings();
+                this.calculatorState.SetPrimaryOption(this.flagOne);
+                this.calculatorState.SetSecondaryOption(this.flagTwo);
+
+                if (this.isBatch)
+                    {
+                    this.owner.folderPathTextBox.Text = string.Empty;
+                    // In batch mode the folder path is cleared and the first file selected. This
+                    // expects fileComboBox to have at least one item.
+                    this.owner.fileComboBox.SelectedIndex = 0;
+
+                    if (this.owner.secondFileComboBox.Items.Count > 0)
+                        {
+                        this.owner.secondFileComboBox.SelectedIndex = 0;
+                        }
+                    }
+
+                // Only the three known modes change these controls; any other mode leaves them as
+                // they were.
+                if (this.calculatorState.Mode() == PrimaryMode.PrimaryAlt)
+                    {
+                    this.owner.browserFilterComboBox.Enabled = true;
+                    this.owner.browserCopyButton.Enabled = true;
+                    this.owner.browserSortComboBox.Enabled = true;
+                    this.owner.undoButton.Enabled = false;
+                    }
+                else if (this.calculatorState.Mode() == PrimaryMode.Primary)
+                    {
+                    this.owner.browserFilterComboBox.Enabled = false;
+                    this.owner.browserCopyButton.Enabled = false;
+                    this.owner.browserSortComboBox.Enabled = false;
+                    this.owner.undoButton.Enabled = true;
+                    }
+                else if (this.calculatorState.Mode() == PrimaryMode.SecondaryAlt)
+                    {
+                    this.owner.browserFilterComboBox.Enabled = false;
+                    this.owner.browserCopyButton.Enabled = false;
+                    this.owner.browserSortComboBox.Enabled = false;
+                    this.owner.undoButton.Enabled = false;
+                    }
+
+                // The detail panel shows only when the run has details and they are not hidden.
+                this.owner.innerSplit.Panel2Collapsed = !this.calculatorState.HasDetails() || this.calculatorState.IsDetailHidden();
+                }
+            }
+
+        private sealed class ProgressBarUpdater
+            {
+            public MainForm owner;
+            public float fraction;
+
+            internal void ApplyProgress()
+                {
+                this.owner.statusProgressBar.Maximum = 100;
+                this.owner.statusProgressBar.Minimum = 0;
+
+                if (this.fraction >= this.owner.statusProgressBar.Minimum && this.fraction <= this.owner.statusProgressBar.Maximum)
+                    {
+                    // fraction is a 0 to 1 ratio turned into a percentage, so 0.42 shows as 42.
+                    // Negative values reset the bar to 0.
+                    this.owner.statusProgressBar.Value = (int)(this.fraction * 100f);
+                    }
+                else
+                    {
+                    this.owner.statusProgressBar.Value = 0;
+                    }
+
+                this.owner.statusMessageLabel.Text = StringTable.GetString2093();
+                }
+            }
+
+        private struct CopyResultAsyncStateMachine : IAsyncStateMachine
+            {
+            public int state;
+            public AsyncVoidMethodBuilder builder;
+            public MainForm owner;
+
+            void IAsyncStateMachine.MoveNext()
+                {
+                MainForm form = this.owner;
+
+                try
+                    {
+                    string originalText = form.detailLoadButton.Text;
+                    form.detailLoadButton.Text = StringTable.GetString2094();
+                    form.detailLoadButton.Enabled = false;
+
+                    try
+                        {
+                        if (form.historyListView.SelectedItems.Count != 0)
+                            {
+                            if (form.historyListView.SelectedItems[0].Tag is Calculator calculator)
+                                {
+                                if (((Control)form.pieChart).Tag is List<Observation> admixtureResults)
+                                    {
+                                    var componentResults = admixtureResults.Select(c => c.GetCalculatorComponentResult()).ToList();
+
+                                    // A new id is made on every copy, so copying the same result
+                                    // twice gives two distinct result ids.
+                                    var calculatorResult = new CalculatorResult() {
+                                        ResultId = Guid.NewGuid(),
+                                        CalculatorId = calculator.ID,
+                                        CalculatorName = calculator.Name,
+                                        ComponentResult = componentResults,
+                                        Title = form.detailTextBox.Text
+                                        };
+
+                                    var serializedResults = JsonConvert.SerializeObject(calculatorResult);
+
+                                    // The shared link gets its line-break tokens replaced. A null
+                                    // link makes SetText throw, and that is caught below.
+                                    Clipboard.SetText(form.GetAdmixtureShareLink(calculatorResult.ResultId, calculator.ID, serializedResults, form.summaryTextBox.Text)
+                                        ?.Replace(StringTable.LineBreakToken(), StringTable.LineBreak()));
+                                    }
+                                }
+                            }
+                        }
+                    catch (Exception)
+                        {
+                        }
+                    finally
+                        {
+                        // This always runs, whether or not a link was copied: the button is
+                        // restored and the message is shown.
+                        form.detailLoadButton.Text = originalText;
+                        form.detailLoadButton.Enabled = true;
+                        MessageBox.Show(form, StringTable.GetString2095());
+                        }
+                    }
+                catch (Exception ex)
+                    {
+                    this.state = -2;
+                    this.builder.SetException(ex);
+                    return;
+                    }
+
+                this.state = -2;
+                this.builder.SetResult();
+                }
+
+            void IAsyncStateMachine.SetStateMachine(IAsyncStateMachine stateMachine)
+                {
+                this.builder.SetStateMachine(stateMachine);
+                }
+            }
+
+        private struct UploadFormDataAsyncStateMachine : IAsyncStateMachine
+            {
+            public int state;
+            public AsyncTaskMethodBuilder<HttpResponseMessage> builder;
+            public byte[] content;
+            public string url;
+            private TaskAwaiter<HttpResponseMessage> awaiter;
+
+            void IAsyncStateMachine.MoveNext()
+                {
+                int currentState = this.state;
+                HttpResponseMessage response;
+
+                try
+                    {
+                    TaskAwaiter<HttpResponseMessage> postAwaiter;
+
+                    // State 0 means the request is being resumed after the await; any other state
+                    // starts a new upload.
+                    if (currentState != 0)
+                        {
+                        var client = new HttpClient();
+                        var form = new MultipartFormDataContent();
+                        var fileContent = new ByteArrayContent(this.content);
+                        fileContent.Headers.ContentType = MediaTypeHeaderValue.Parse(StringTable.GetString2096());
+                        form.Add(fileContent, StringTable.GetString2097(), StringTable.GetString2098());
+
+                        postAwaiter = client.PostAsync(this.url, form).GetAwaiter();
+
+                        if (!postAwaiter.IsCompleted)
+                            {
+                            // The awaiter is stored in a field before suspending, because MoveNext
+                            // runs again later and needs it to read the response.
+                            this.state = 0;
+                            this.awaiter = postAwaiter;
+                            this.builder.AwaitUnsafeOnCompleted(ref postAwaiter, ref this);
+                            return;
+                            }
+                        }
+                    else
+                        {
+                        postAwaiter = this.awaiter;
+                        this.awaiter = default(TaskAwaiter<HttpResponseMessage>);
+                        this.state = -1;
+                        }
+
+                    // Completion and failure both end in state -2. A failed request reaches the
+                    // caller through SetException.
+                    response = postAwaiter.GetResult();
+                    }
+                catch (Exception ex)
+                    {
+                    this.state = -2;
+                    this.builder.SetException(ex);
+                    return;
+                    }
+
+                this.state = -2;
+                this.builder.SetResult(response);
+                }
+
+            void IAsyncStateMachine.SetStateMachine(IAsyncStateMachine stateMachine)
+                {
+                this.builder.SetStateMachine(stateMachine);
+                }
+            }
+
+        private sealed class FileRunRetryJob
+            {
+            public MainForm owner;
+            public string path;
+
+            internal void RunFileSafely()
+                {
+                try
+                    {
+                    // A single-file run with all three flags off. Errors are shown to the user
+                    // instead of thrown.
+                    this.owner.RunCalculator(this.path, this.owner.outputFolder, false, false, false);
+                    }
+                catch (Exception ex)
+                    {
+                    this.owner.ShowError(StringTable.ErrorPrefix() + ex.Message);
+                    }
+                }
+            }
+
+        private sealed class MatchByKeyPredicate
+            {
+            public RecordKey key;
+
+            internal bool Matches(RunRecord record)
+                {
+                return record.Source() == this.key.Source();
+                }
+            }
+
+        private sealed class MatchByRangePredicate
+            {
+            public RunRecord range;
+
+            internal bool Matches(KeyValuePair<string, PageItem> entry)
+                {
+                // Both ends of the range are inclusive, and the kind must match too. With start
+                // 100 and end 200, numbers 100 and 200 match and 201 does not.
+                return this.range.Source() == entry.Value.ResolveKind() && this.range.StartNanos() <= entry.Value.Number() && !(entry.Value.Number() > this.range.EndNanos());
+                }
+            }
+
+        private sealed partial class UpdateCheckWorker
+            {
+            public MainForm Owner;
+            public string FilePath;
+            public string AccessKey;
+            public MethodInvoker StatusTextInvoker;
+            public MethodInvoker LoadFileInvoker;
+            public MethodInvoker RefreshInvoker;
+            }
+        } // Class
+    } // Namespace
