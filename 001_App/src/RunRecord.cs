@@ -109,12 +109,11 @@ namespace App
         }
 
         /// <summary>
-        /// The division is done in integers before the result becomes a double, so it gives whole
-        /// milliseconds. For example, 2,500,000 ns gives 2.
+        /// The span in milliseconds, fractions included. For example, 2,500,000 ns gives 2.5.
         /// </summary>
         public double DurationMilliseconds
         {
-            get { return (EndNanos - StartNanos) / 1000000; }
+            get { return (EndNanos - StartNanos) / 1000000.0; }
         }
 
     }

@@ -24,7 +24,7 @@ namespace App.Core
                 throw new ArgumentNullException(StringTable.UP());
             if (!destination.CanWrite)
                 throw new ArgumentException(StringTable.Up(), StringTable.UP());
-            if (bufferSize < 0)
+            if (bufferSize <= 0)
                 throw new ArgumentOutOfRangeException(StringTable.UQ());
             
             var buffer = new byte[bufferSize];
