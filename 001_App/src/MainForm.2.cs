@@ -182,20 +182,20 @@ namespace App
             File.WriteAllText(path, text);
         }
 
-        private void LogStage(Run run, int stage, int total)
+        private void LogStage(WeightOptimizer run, int stage, int total)
         {
             Log(StringTable.StageMessage());
         }
 
-        private void ApplyLimits(Run run, int index, double lower, double upper)
+        private void ApplyLimits(WeightOptimizer run, int index, double lower, double upper)
         {
         }
 
-        private void ApplyFilter(Run run, bool enabled, List<WeightResult> items)
+        private void ApplyFilter(WeightOptimizer run, bool enabled, List<WeightResult> items)
         {
         }
 
-        private void RunJob(Job job, bool refreshInputs = true, bool runModel = true, bool keepResults = false)
+        private void RunJob(AnalysisOptions job, bool refreshInputs = true, bool runModel = true, bool keepResults = false)
         {
             ProcessWorker worker = new ProcessWorker();
             worker.Owner = this;
@@ -296,7 +296,7 @@ namespace App
             Invoke(new MethodInvoker(worker.ShowPlot));
         }
 
-        private void RenderCharts(Job job)
+        private void RenderCharts(AnalysisOptions job)
         {
             ChartLoader loader = new ChartLoader();
             loader.Owner = this;
@@ -340,7 +340,7 @@ namespace App
             }
         }
 
-        private void RenderRawSeries(Job job)
+        private void RenderRawSeries(AnalysisOptions job)
         {
             ChartRefresher refresher = new ChartRefresher();
             refresher.Owner = this;
@@ -403,7 +403,7 @@ namespace App
             Invoke(new MethodInvoker(state.ApplyChartSetup));
         }
 
-        private void LoadPreview(Job job)
+        private void LoadPreview(AnalysisOptions job)
         {
             ReportListingUpdater updater = new ReportListingUpdater();
             updater.Owner = this;
@@ -419,7 +419,7 @@ namespace App
             Invoke(new MethodInvoker(updater.AddReportToList));
         }
 
-        private void ExecuteAnalysis(Job job, List<string> excludedColumns, bool runModel = true)
+        private void ExecuteAnalysis(AnalysisOptions job, List<string> excludedColumns, bool runModel = true)
         {
             InputBinder binder = new InputBinder();
             binder.Owner = this;
@@ -757,7 +757,7 @@ namespace App
             }
         }
 
-        private void ExportModel(List<List<double>> columnValues, List<double> weights, List<string> columnNames, Job job)
+        private void ExportModel(List<List<double>> columnValues, List<double> weights, List<string> columnNames, AnalysisOptions job)
         {
             SettingsSaver saver = new SettingsSaver();
             saver.Owner = this;
@@ -776,7 +776,7 @@ namespace App
             BeginInvoke(new MethodInvoker(builder.FillChecked));
         }
 
-        private string RunTrainingTask(Job job, Accumulator accumulator, Dataset dataset, out AnalysisResult result)
+        private string RunTrainingTask(AnalysisOptions job, Accumulator accumulator, Dataset dataset, out AnalysisResult result)
         {
             ReportBuilder builder = new ReportBuilder();
             builder.Source = accumulator;

@@ -3574,7 +3574,7 @@ namespace App
 			folderBrowser.Multiselect = false;
 			folderBrowser.RootFolder = StringTable.hU();
 			folderBrowser.Title = StringTable.hu();
-			iconPictureBox.Image = ImageResources.B();
+			iconPictureBox.Image = ImageResources.BitmapResource1;
 			iconPictureBox.Location = new System.Drawing.Point(12, 7);
 			iconPictureBox.Name = StringTable.hV();
 			iconPictureBox.Size = new System.Drawing.Size(49, 52);

@@ -65,36 +65,36 @@ public partial class MainForm : Form {
 	}
 
 	private sealed class SeriesUpdater {
-		public i Data;
+		public Observation Data;
 		public MainForm.RowIndexState RowState;
 
 		internal void PublishSeries() {
-			// When this flag is set, a new stacked-row series and, unless bac is set, a new list
+			// When this flag is set, a new stacked-row series and, unless HasPrevious is set, a new list
 			// row are created; otherwise the value is appended to the existing series and row at
 			// RowState.Index.
-			if (this.RowState.Context.baa) {
+			if (this.RowState.Context.IsFirst) {
 				StackedRowSeries stackedRowSeries = new StackedRowSeries();
-				((Series) stackedRowSeries).Title = this.Data.A();
+				((Series) stackedRowSeries).Title = this.Data.Name;
 				((Series) stackedRowSeries).Values = (IChartValues) new ChartValues<double> {
-					(double) System.Math.Round((double) this.Data.B(), 1)
+					(double) System.Math.Round((double) this.Data.Value, 1)
 				};
 				((Series) stackedRowSeries).DataLabels = true;
 				((Series) stackedRowSeries).LabelPoint = this.RowState.Context.baf ?? (this.RowState.Context.baf = new Func<ChartPoint, string>(this.RowState.Context.A));
 				StackedRowSeries series = stackedRowSeries;
 				((NoisyCollection<ISeriesView>) this.RowState.Context.Series).Add((ISeriesView) series);
-				if (!this.RowState.Context.bac) {
+				if (!this.RowState.Context.HasPrevious) {
 					// The cell colour comes from a 100-entry table indexed by the whole-number
 					// part minus one: 37.8 uses entry 36. Exactly 100 and anything below 1 both
 					// use entry 0, so an index stays inside 0..98 only while values stay within
 					// 0..100.
-					this.RowState.Context.Owner.fileListView.Items.Add(this.Data.A()).SubItems.Add(this.Data.B().ToString(StringTable.Bi())).BackColor = this.RowState.Context.bad[this.Data.B() == 100.0 || (double) this.Data.B() < 1.0 ? 0 : (int) System.Math.Floor((double) this.Data.B()) - 1];
+					this.RowState.Context.Owner.fileListView.Items.Add(this.Data.Name).SubItems.Add(this.Data.Value.ToString(StringTable.Bi())).BackColor = this.RowState.Context.Colors[this.Data.Value == 100.0 || (double) this.Data.Value < 1.0 ? 0 : (int) System.Math.Floor((double) this.Data.Value) - 1];
 					return;
 				}
 			} else {
-				((IList) ((NoisyCollection<ISeriesView>) this.RowState.Context.Series)[this.RowState.Index].Values).Add((object) (double) System.Math.Round((double) this.Data.B(), 1));
+				((IList) ((NoisyCollection<ISeriesView>) this.RowState.Context.Series)[this.RowState.Index].Values).Add((object) (double) System.Math.Round((double) this.Data.Value, 1));
 				// The same colour rule as for a new row: 100.0 or below 1 uses entry 0, otherwise
 				// floor minus one, so 55.2 uses entry 54.
-				this.RowState.Context.Owner.fileListView.Items[this.RowState.Index].SubItems.Add(this.Data.B().ToString(StringTable.Bi())).BackColor = this.RowState.Context.bad[this.Data.B() == 100.0 || (double) this.Data.B() < 1.0 ? 0 : (int) System.Math.Floor((double) this.Data.B()) - 1];
+				this.RowState.Context.Owner.fileListView.Items[this.RowState.Index].SubItems.Add(this.Data.Value.ToString(StringTable.Bi())).BackColor = this.RowState.Context.Colors[this.Data.Value == 100.0 || (double) this.Data.Value < 1.0 ? 0 : (int) System.Math.Floor((double) this.Data.Value) - 1];
 				// Without this, the row's own style would override the BackColor just set on each
 				// sub-item, and the heat colours would not show.
 				this.RowState.Context.Owner.fileListView.Items[this.RowState.Index].UseItemStyleForSubItems = false;
@@ -119,8 +119,8 @@ public partial class MainForm : Form {
 				this.Owner.resultListView.Columns.Add(StringTable.tt());
 				this.Owner.resultListView.Columns.Add(StringTable.tU());
 				this.Owner.resultListView.Columns.Add(StringTable.tu());
-				foreach (WeightResult n in this.Report.b())
-					this.Owner.resultListView.Columns.Add(n.Name()).TextAlign = HorizontalAlignment.Right;
+				foreach (WeightResult n in this.Report.Weights)
+					this.Owner.resultListView.Columns.Add(n.Name).TextAlign = HorizontalAlignment.Right;
 			}
 			bool flag = false;
 			// A report whose entry key matches a row already in the list is not added again, so
@@ -139,15 +139,15 @@ public partial class MainForm : Form {
 				// The third column shows E with the format from StringTable.Bi and the suffix from
 				// StringTable.bh, formatted with the given culture.
 				listViewItem.SubItems.Add(this.Report.E().ToString(StringTable.Bi(), (IFormatProvider) this.Culture) + StringTable.bh());
-				foreach (WeightResult n in this.Report.b())
-					listViewItem.SubItems.Add(n.Percentage().ToString(StringTable.Bi(), (IFormatProvider) this.Culture));
+				foreach (WeightResult n in this.Report.Weights)
+					listViewItem.SubItems.Add(n.Percentage.ToString(StringTable.Bi(), (IFormatProvider) this.Culture));
 				listViewItem.Tag = (object) this.Entry;
 				ListViewExporter.AutoSizeColumns(this.Owner.resultListView);
 				this.Owner.resultListView.EndUpdate();
 			}
 			this.Owner.fileListView.BeginUpdate();
-			foreach (WeightResult n in this.Report.b())
-				this.Owner.fileListView.Items.Add(n.Name()).SubItems.Add(n.Percentage().ToString(StringTable.Bi(), (IFormatProvider) this.Culture));
+			foreach (WeightResult n in this.Report.Weights)
+				this.Owner.fileListView.Items.Add(n.Name).SubItems.Add(n.Percentage.ToString(StringTable.Bi(), (IFormatProvider) this.Culture));
 			ListViewExporter.AutoSizeColumns(this.Owner.fileListView);
 			this.Owner.fileListView.EndUpdate();
 		}
@@ -161,16 +161,16 @@ public partial class MainForm : Form {
 
 		internal void ReadInput() => this.Settings.a = this.Owner.textBox.Text;
 
-		internal i CreateItem(WeightResult result) {
-			i objI = new i();
-			objI.A(result.Name());
-			// The stored percentage is scaled by the aga setting; ComputeValue applies the same
+		internal Observation CreateItem(WeightResult result) {
+			Observation objI = new Observation();
+			objI.Name = result.Name;
+			// The stored percentage is scaled by the Scale setting; ComputeValue applies the same
 			// scaling without the conversion to float.
-			objI.a((float) (result.Percentage() * this.Settings.aga));
+			objI.Value = (float) (result.Percentage * this.Settings.Scale);
 			return objI;
 		}
 
-		internal double ComputeValue(WeightResult result) => result.Percentage() * this.Settings.aga;
+		internal double ComputeValue(WeightResult result) => result.Percentage * this.Settings.Scale;
 
 		internal void ShowFileName() => this.Owner.summaryTextBox.Text = this.Settings.afh;
 
@@ -180,11 +180,11 @@ public partial class MainForm : Form {
 	private sealed class TextPairUpdater {
 		public string Title;
 		public string Subtitle;
-		public MainForm.InputBinder Binder;
+		public MainForm.InputBinder Parent;
 
-		internal void ApplyTitle() => this.Binder.Owner.statusMessageLabel.Text = this.Title;
+		internal void ApplyTitle() => this.Parent.Owner.statusMessageLabel.Text = this.Title;
 
-		internal void ApplySubtitle() => this.Binder.Owner.summaryTextBox.Text = this.Subtitle;
+		internal void ApplySubtitle() => this.Parent.Owner.summaryTextBox.Text = this.Subtitle;
 	}
 
 	private sealed class ResultTextUpdater {
@@ -196,7 +196,7 @@ public partial class MainForm : Form {
 		internal void ApplyResults() {
 			// The generated text is written into the boxes first and then copied from them into
 			// Settings, so Settings always holds exactly what is displayed.
-			this.Parent.Owner.browserTextBox.Text = this.Parent.Owner.A(this.Results, this.Threshold);
+			this.Parent.Owner.browserTextBox.Text = this.Parent.Owner.FormatCoefficients(this.Results, this.Threshold);
 			this.Parent.Owner.summaryTextBox.Text = this.LabelText;
 			this.Parent.Settings.B = this.Parent.Owner.browserTextBox.Text;
 			this.Parent.Settings.afh = this.Parent.Owner.summaryTextBox.Text;
@@ -212,7 +212,7 @@ public partial class MainForm : Form {
 			this.Owner.folderTreeView.Nodes.Clear();
 			TreeNode treeNode1 = new TreeNode(StringTable.tV());
 			this.Owner.folderTreeView.Nodes.Add(treeNode1);
-			this.Owner.A(this.Source, treeNode1);
+			this.Owner.PopulateResultTree(this.Source, treeNode1);
 			this.Owner.folderTreeView.SelectedNode = treeNode1;
 			treeNode1.Expand();
 			this.Owner.folderTreeView.EndUpdate();
@@ -254,7 +254,7 @@ public partial class MainForm : Form {
 			foreach (Sample sample in this.Sources.OrderByDescending<Sample, double>((Func<Sample, double>) (item => item.bjs()))) {
 				MainForm.ItemMatcher matcher = new MainForm.ItemMatcher();
 				matcher.Item = sample;
-				ListViewItem listViewItem = this.Owner.treeListView.Items.Add(matcher.Item.A().A());
+				ListViewItem listViewItem = this.Owner.treeListView.Items.Add(matcher.Item.A().Name);
 				listViewItem.SubItems.Add(matcher.Item.bjs().ToString(StringTable.tY()));
 				listViewItem.SubItems.Add(this.Zones.FirstOrDefault<ZoneRecord>(new Func<ZoneRecord, bool>(matcher.MatchesFirst)).b().ToString(StringTable.Cg()));
 				listViewItem.SubItems.Add(this.ZonesFirst.FirstOrDefault<ZoneRecord>(new Func<ZoneRecord, bool>(matcher.MatchesSecond)).b().ToString(StringTable.Cg()));
@@ -268,13 +268,13 @@ public partial class MainForm : Form {
 	private sealed class ItemMatcher {
 		public Sample Item;
 
-		internal bool MatchesFirst(ZoneRecord zone) => zone.A().A() == this.Item.A().A();
+		internal bool MatchesFirst(ZoneRecord zone) => zone.A().Name == this.Item.A().Name;
 
-		internal bool MatchesSecond(ZoneRecord zone) => zone.A().A() == this.Item.A().A();
+		internal bool MatchesSecond(ZoneRecord zone) => zone.A().Name == this.Item.A().Name;
 
-		internal bool MatchesThird(ZoneRecord zone) => zone.A().A() == this.Item.A().A();
+		internal bool MatchesThird(ZoneRecord zone) => zone.A().Name == this.Item.A().Name;
 
-		internal bool MatchesFourth(ZoneRecord zone) => zone.A().A() == this.Item.A().A();
+		internal bool MatchesFourth(ZoneRecord zone) => zone.A().Name == this.Item.A().Name;
 	}
 
 	private sealed class ColumnGridEndUpdater {
@@ -294,18 +294,18 @@ public partial class MainForm : Form {
 			this.Parent.Owner.treeSecondListView.Columns.Clear();
 			this.Parent.Owner.treeSecondListView.Columns.Add(StringTable.K());
 			this.Parent.Owner.treeSecondListView.Items.Clear();
-			foreach (ColumnInfo d in this.Parent.Data.zx)
-				this.Parent.Owner.treeSecondListView.Columns.Add(d.A()).TextAlign = HorizontalAlignment.Right;
-			// The loop adds one row per zx entry; the break on the count stops it after the last
+			foreach (ColumnInfo d in this.Parent.Data.Columns)
+				this.Parent.Owner.treeSecondListView.Columns.Add(d.Name).TextAlign = HorizontalAlignment.Right;
+			// The loop adds one row per Columns entry; the break on the count stops it after the last
 			// entry.
-			foreach (ColumnInfo d in this.Parent.Data.zx) {
-				this.Parent.Owner.treeSecondListView.Items.Add(d.A()).UseItemStyleForSubItems = false;
+			foreach (ColumnInfo d in this.Parent.Data.Columns) {
+				this.Parent.Owner.treeSecondListView.Items.Add(d.Name).UseItemStyleForSubItems = false;
 				++num;
-				if (num == this.Parent.Data.zx.Count)
+				if (num == this.Parent.Data.Columns.Count)
 					break;
 			}
-			List<Color> list1 = this.Parent.Owner.A(Color.White, Color.Blue, 100).ToList<Color>();
-			List<Color> list2 = this.Parent.Owner.A(Color.White, Color.Red, 100).ToList<Color>();
+			List<Color> list1 = this.Parent.Owner.GetColorGradient(Color.White, Color.Blue, 100).ToList<Color>();
+			List<Color> list2 = this.Parent.Owner.GetColorGradient(Color.White, Color.Red, 100).ToList<Color>();
 			num = 0;
 			foreach (Sample b in this.Items) {
 				ListViewItem.ListViewSubItem listViewSubItem = this.Parent.Owner.treeSecondListView.Items[num].SubItems.Add(b.bjs() != 0.0 ? b.bjs().ToString(StringTable.tY()) : string.Empty);
@@ -325,9 +325,9 @@ public partial class MainForm : Form {
 				else
 					listViewSubItem.BackColor = list2[index];
 				// Items fill the grid row by row: the target row index wraps back to 0 after every
-				// zx.Count items, so each pass of zx.Count items adds one column to every row.
+				// Columns.Count items, so each pass of Columns.Count items adds one column to every row.
 				++num;
-				if (num == this.Parent.Data.zx.Count)
+				if (num == this.Parent.Data.Columns.Count)
 					num = 0;
 			}
 			this.Parent.Owner.treeSecondListView.EndUpdate();
@@ -351,20 +351,20 @@ public partial class MainForm : Form {
 			this.Parent.Owner.treeThirdListView.Columns.Clear();
 			this.Parent.Owner.treeThirdListView.Columns.Add(StringTable.K());
 			this.Parent.Owner.treeThirdListView.Items.Clear();
-			foreach (ColumnInfo d in this.Parent.Data.zx)
-				this.Parent.Owner.treeThirdListView.Columns.Add(d.A()).TextAlign = HorizontalAlignment.Right;
-			foreach (ColumnInfo d in this.Parent.Data.zx) {
-				this.Parent.Owner.treeThirdListView.Items.Add(d.A()).UseItemStyleForSubItems = false;
+			foreach (ColumnInfo d in this.Parent.Data.Columns)
+				this.Parent.Owner.treeThirdListView.Columns.Add(d.Name).TextAlign = HorizontalAlignment.Right;
+			foreach (ColumnInfo d in this.Parent.Data.Columns) {
+				this.Parent.Owner.treeThirdListView.Items.Add(d.Name).UseItemStyleForSubItems = false;
 				++num;
-				if (num == this.Parent.Data.zx.Count)
+				if (num == this.Parent.Data.Columns.Count)
 					break;
 			}
 			// Average and Max throw on an empty Items list, so at least one record is required
 			// here.
 			double num1 = this.Items.Average<ZoneRecord>((Func<ZoneRecord, double>) (zone => zone.b()));
 			double num2 = this.Items.Max<ZoneRecord>((Func<ZoneRecord, double>) (zone => zone.b()));
-			List<Color> list1 = this.Parent.Owner.A(Color.White, Color.Blue, 100).ToList<Color>();
-			List<Color> list2 = this.Parent.Owner.A(Color.White, Color.Red, 100).ToList<Color>();
+			List<Color> list1 = this.Parent.Owner.GetColorGradient(Color.White, Color.Blue, 100).ToList<Color>();
+			List<Color> list2 = this.Parent.Owner.GetColorGradient(Color.White, Color.Red, 100).ToList<Color>();
 			num = 0;
 			foreach (ZoneRecord z in this.Items) {
 				ListViewItem listViewItem = this.Parent.Owner.treeThirdListView.Items[num];
@@ -384,10 +384,10 @@ public partial class MainForm : Form {
 					listViewSubItem.BackColor = Color.Black;
 				else if (z.b() > num1 && z.b() < num2)
 					listViewSubItem.BackColor = list2[index2];
-				// As in the column grid, the row index wraps after zx.Count items, so Items is
+				// As in the column grid, the row index wraps after Columns.Count items, so Items is
 				// laid out row-major across the rows added above.
 				++num;
-				if (num == this.Parent.Data.zx.Count)
+				if (num == this.Parent.Data.Columns.Count)
 					num = 0;
 			}
 			this.Parent.Owner.treeThirdListView.EndUpdate();
@@ -413,11 +413,11 @@ public partial class MainForm : Form {
 			this.Owner.listView.Items.Clear();
 			this.Owner.listView.Columns.Clear();
 			this.Owner.listView.Columns.Add(StringTable.Ce());
-			foreach (string str in this.Data.A)
+			foreach (string str in this.Data.Rows)
 				this.Owner.listView.Columns.Add(str).TextAlign = HorizontalAlignment.Right;
-			foreach (ColumnInfo d in this.Data.zx) {
-				ListViewItem listViewItem = this.Owner.listView.Items.Add(d.A());
-				foreach (double num in d.c())
+			foreach (ColumnInfo d in this.Data.Columns) {
+				ListViewItem listViewItem = this.Owner.listView.Items.Add(d.Name);
+				foreach (double num in d.Values)
 					listViewItem.SubItems.Add(num.ToString(StringTable.Bi()));
 				listViewItem.Checked = true;
 			}
@@ -427,7 +427,7 @@ public partial class MainForm : Form {
 	}
 
 	private sealed class ReportBuilder {
-		public Options Source;
+		public Accumulator Source;
 		public AnalysisOptions Options;
 		public AnalysisResult Result;
 		public Dataset Data;
@@ -488,14 +488,14 @@ public partial class MainForm : Form {
 			// the caption is cleared.
 			if ((int) this.Run.k() == 0) {
 				this.Owner.summaryCaptionLabel.Text = string.Format(StringTable.ty(), (object) this.Report.D(), (object) this.Report.c(), (object) this.Report.E(), (object) this.Elapsed.TotalSeconds);
-				this.Owner.B(string.Format(StringTable.tZ(), (object) this.Report.D(), (object) this.Report.c(), (object) this.Report.E(), (object) this.Elapsed.TotalSeconds));
+				this.Owner.Log(string.Format(StringTable.tZ(), (object) this.Report.D(), (object) this.Report.c(), (object) this.Report.E(), (object) this.Elapsed.TotalSeconds));
 			} else
 				this.Owner.summaryCaptionLabel.Text = string.Empty;
 		}
 
 		internal void CompleteRun() {
 			string text = StringTable.tz() + this.Report.D().ToString() + StringTable.UA();
-			this.Owner.B(text);
+			this.Owner.Log(text);
 			// The message box appears only when m() is false; the completion text is always
 			// logged.
 			if (this.Run.m())
@@ -620,10 +620,10 @@ public partial class MainForm : Form {
 
 		internal void BuildSeries() {
 			PieSeries pieSeries = new PieSeries();
-			((Series) pieSeries).Title = this.Entry.Percentage().ToString(StringTable.Bi(), (IFormatProvider) this.Parent.Parent.Culture) + StringTable.Co() + this.Entry.Name();
+			((Series) pieSeries).Title = this.Entry.Percentage.ToString(StringTable.Bi(), (IFormatProvider) this.Parent.Parent.Culture) + StringTable.Co() + this.Entry.Name;
 			PieSeries series1 = pieSeries;
 			ChartValues<double> chartValues1 = new ChartValues<double>();
-			((NoisyCollection<double>) chartValues1).Add(this.Entry.Percentage());
+			((NoisyCollection<double>) chartValues1).Add(this.Entry.Percentage);
 			((Series) series1).Values = (IChartValues) chartValues1;
 			// PushOut of 0 keeps every slice flush with the centre, and slice labels are off
 			// because the titles already carry the percentage.
@@ -632,10 +632,10 @@ public partial class MainForm : Form {
 			PieSeries series2 = pieSeries;
 			((NoisyCollection<ISeriesView>) this.Parent.Pie).Add((ISeriesView) series2);
 			ColumnSeries columnSeries = new ColumnSeries();
-			((Series) columnSeries).Title = this.Entry.Percentage().ToString(StringTable.Bi(), (IFormatProvider) this.Parent.Parent.Culture) + StringTable.Co() + this.Entry.Name();
+			((Series) columnSeries).Title = this.Entry.Percentage.ToString(StringTable.Bi(), (IFormatProvider) this.Parent.Parent.Culture) + StringTable.Co() + this.Entry.Name;
 			ColumnSeries series3 = columnSeries;
 			ChartValues<double> chartValues2 = new ChartValues<double>();
-			((NoisyCollection<double>) chartValues2).Add(this.Entry.Percentage());
+			((NoisyCollection<double>) chartValues2).Add(this.Entry.Percentage);
 			((Series) series3).Values = (IChartValues) chartValues2;
 			((Series) columnSeries).DataLabels = true;
 			((Series) columnSeries).LabelPoint = this.LabelFormatter ?? (this.LabelFormatter = new Func<ChartPoint, string>(this.FormatLabel));
@@ -643,9 +643,9 @@ public partial class MainForm : Form {
 			((NoisyCollection<ISeriesView>) this.Parent.Column).Add((ISeriesView) columnSeries1);
 		}
 
-		internal string FormatLabel(ChartPoint point) => this.Entry.Percentage().ToString(StringTable.Bi(), (IFormatProvider) this.Parent.Parent.Culture) + StringTable.bh();
+		internal string FormatLabel(ChartPoint point) => this.Entry.Percentage.ToString(StringTable.Bi(), (IFormatProvider) this.Parent.Parent.Culture) + StringTable.bh();
 
-		internal void AddListItem() => this.Parent.Parent.Owner.fileListView.Items.Add(this.Entry.Name()).SubItems.Add(this.Entry.Percentage().ToString(StringTable.Bi(), (IFormatProvider) this.Parent.Parent.Culture) + StringTable.bh());
+		internal void AddListItem() => this.Parent.Parent.Owner.fileListView.Items.Add(this.Entry.Name).SubItems.Add(this.Entry.Percentage.ToString(StringTable.Bi(), (IFormatProvider) this.Parent.Parent.Culture) + StringTable.bh());
 	}
 
 	private sealed class TextUpdater {

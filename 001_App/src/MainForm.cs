@@ -1,10 +1,12 @@
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Runtime.InteropServices;
 using System.Text;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 
 using WK.Libraries.BetterFolderBrowserNS;
@@ -130,7 +132,7 @@ namespace App {
         private ToolStripButton detailLoadButton;
         private TabPage historyTab;
         private ListView historyListView;
-        private ColumnHeader historyFirstColumn;
+        private ColumnHeader locusColumn;
         private ColumnHeader historyNameColumn;
         private ColumnHeader historyCountColumn;
         private ToolStrip historyToolStrip;
@@ -194,7 +196,7 @@ namespace App {
         private ToolStripStatusLabel statusTimeLabel;
         private ToolStripButton helpButton;
         private SaveFileDialog reportSaveDialog;
-        private Panel footerPanel;
+        private Panel tipPanel;
         private Label footerLabel;
         private ToolStripButton footerButton;
         private Label footerInfoLabel;
@@ -280,7 +282,7 @@ namespace App {
         private ToolStrip exportOptionsToolStrip;
         private ToolStripButton exportOptionOneButton;
         private ToolStripButton exportOptionTwoButton;
-        private ToolStripButton exportOptionThreeButton;
+        private ToolStripButton averagesLoadButton;
         private CheckBox exportOptionCheckBox;
         private ToolStripButton exportShareButton;
         private ToolStripButton exportPrintButton;
@@ -291,7 +293,7 @@ namespace App {
         private GroupBox exportFormatGroupBox;
         private Panel exportFormatPanel;
         private ToolStripSeparator exportFormatSeparator;
-        private ToolStripComboBox exportScopeComboBox;
+        private ToolStripComboBox axisXComboBox;
         private ToolStripComboBox exportRangeComboBox;
         private TabControl reportTabs;
         private TabPage reportTab;
@@ -436,7 +438,7 @@ namespace App {
             // Any failure while reading host information keeps the form in demo mode. Full mode is
             // enabled only on a successful case-insensitive match.
             try {
-                string hostValue = HostInfo.A().A;
+                string hostValue = HostInfo.Default.Enabled;
 
                 if (!string.IsNullOrWhiteSpace(hostValue) && hostValue.Equals(global::Localization.StringTable.aW(), StringComparison.OrdinalIgnoreCase)) {
                     isDemoMode = false;
@@ -829,6 +831,84 @@ namespace App {
 
             // WriteAllText replaces any existing file at the path.
             File.WriteAllText(path, stringBuilder.ToString());
+        }
+
+        private void InitializeView() {
+            // The window starts in the state that it returns to when no run is going on.
+            ApplyIdleState();
+        }
+
+        /// <summary>
+        /// Loads the population name map that the reference data files are read with. The lines
+        /// come from the store off the UI thread, and settingsMap stays empty until they arrive.
+        /// </summary>
+        private void LoadSettings() {
+            PopulationMapBuilder builder = new PopulationMapBuilder();
+            builder.owner = this;
+            builder.store = new Authenticator();
+
+            Task.Factory.StartNew(builder.LoadPopulationLines).ContinueWith(builder.BuildPopulationMap);
+        }
+
+        private void OnMainFormLoad(object sender, EventArgs e) {
+            // The refresh button of the catalogue is hidden, so the catalogue is loaded here.
+            OnHistoryRefreshClick(sender, e);
+        }
+
+        private void OnBrowserTabsSelecting(object sender, TabControlCancelEventArgs e) {
+            // The tabs stay where they are while a run is going on.
+            e.Cancel = isRunning;
+        }
+
+        private void OnRefreshTimerTick(object sender, EventArgs e) {
+            // Whole seconds since the run started.
+            statusTimeLabel.Text = TimeSpan.FromSeconds((int)(DateTime.Now - startTime).TotalSeconds).ToString();
+        }
+
+        private void OnAutoRefreshTimerTick(object sender, EventArgs e) {
+            if (autoRefresh) {
+                OnRefreshClick(sender, e);
+            }
+        }
+
+        private void OnHelpLinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
+            Process.Start(helpLinkLabel.Text);
+        }
+
+        private void OnGraphLinkClicked(object sender, LinkLabelLinkClickedEventArgs e) {
+            Process.Start(graphLinkLabel.Text);
+        }
+
+        /// <summary>
+        /// The button under the link opens the same address.
+        /// </summary>
+        private void OnGraphClick(object sender, EventArgs e) {
+            Process.Start(graphLinkLabel.Text);
+        }
+
+        /// <summary>
+        /// Shows a finished run off the UI thread; the argument is the run's AnalysisOptions.
+        /// </summary>
+        private void OnWorkerDoWork(object sender, DoWorkEventArgs e) {
+            RunJob((AnalysisOptions)e.Argument);
+        }
+
+        /// <summary>
+        /// Writes the component table of the shown run to the chosen file.
+        /// </summary>
+        private void OnSaveDialogFileOk(object sender, CancelEventArgs e) {
+            WriteTable(dataSet.Weights, saveFileDialog.FileName);
+        }
+
+        /// <summary>
+        /// The colours of an evenly spaced range from start to end, both included.
+        /// </summary>
+        private IEnumerable<System.Drawing.Color> GetColorGradient(System.Drawing.Color start, System.Drawing.Color end, int steps) {
+            ColorEnumerator enumerator = new ColorEnumerator(-2);
+            enumerator.Last = start;
+            enumerator.Color = end;
+            enumerator.Count = steps;
+            return enumerator;
         }
     }
 }

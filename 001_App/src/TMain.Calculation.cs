@@ -151,9 +151,9 @@ namespace App
                     this.owner.reportListView.Columns.Add(StringTable.GetString2082() + i.ToString()).TextAlign = HorizontalAlignment.Right;
                     }
 
-                for (var first = 0; first < this.data.Samples.Count; first++)
+                for (var first = 0; first < this.data.Columns.Count; first++)
                     {
-                    var item = this.owner.reportListView.Items.Add(this.data.Samples[first].GetName());
+                    var item = this.owner.reportListView.Items.Add(this.data.Columns[first].Name);
 
                     foreach (var t in this.values[first])
                         {
@@ -183,25 +183,25 @@ namespace App
                 // isLoaded is true only while the lists are rebuilt and their selections restored.
                 this.owner.isLoaded = true;
 
-                this.owner.axisComboBox.Items.Clear();
+                this.owner.axisXComboBox.Items.Clear();
                 this.owner.exportRangeComboBox.Items.Clear();
-                this.owner.axisComboBox.BeginUpdate();
+                this.owner.axisXComboBox.BeginUpdate();
 
                 int i = 0;
 
                 foreach (var t in this.values[0])
                     {
                     ++i;
-                    this.owner.axisComboBox.Items.Add(StringTable.GetString2084() + i.ToString());
+                    this.owner.axisXComboBox.Items.Add(StringTable.GetString2084() + i.ToString());
                     this.owner.exportRangeComboBox.Items.Add(StringTable.GetString2084() + i.ToString());
                     }
 
-                this.owner.axisComboBox.EndUpdate();
+                this.owner.axisXComboBox.EndUpdate();
                 this.owner.exportRangeComboBox.EndUpdate();
 
                 // Each restored index must be -1 or within the new item count, or setting it
                 // throws.
-                this.owner.axisComboBox.SelectedIndex = this.selectedRowIndex;
+                this.owner.axisXComboBox.SelectedIndex = this.selectedRowIndex;
                 this.owner.exportRangeComboBox.SelectedIndex = this.selectedColumnIndex;
 
                 this.owner.isLoaded = false;
@@ -245,9 +245,9 @@ namespace App
                         }
                     else
                         {
-                        // The point index doubles as the sample index, so Samples needs an entry
+                        // The point index doubles as the sample index, so Columns needs an entry
                         // for every non-highlighted row.
-                        series1.Points[idx].Label = this.data.Samples[idx].GetName();
+                        series1.Points[idx].Label = this.data.Columns[idx].Name;
                         series1.Points[idx].Color = Color.Blue;
                         }
 
@@ -340,7 +340,7 @@ namespace App
                     else
                         {
                         Scatter.ScatterPointLabel lbl = new Scatter.ScatterPointLabel();
-                        lbl.Label = this.data.Samples[i].GetName();
+                        lbl.Label = this.data.Columns[i].Name;
                         lbl.Color = Color.Green;
                         lbl.Font = new Font(StringTable.ChartFontName(), 10f, FontStyle.Regular);
                         scatterLabel.Add(lbl);
@@ -831,21 +831,21 @@ namespace App
 
                 // Only the three known modes change these controls; any other mode leaves them as
                 // they were.
-                if (this.calculatorState.Mode() == PrimaryMode.PrimaryAlt)
+                if (this.calculatorState.Mode == PrimaryMode.PrimaryAlt)
                     {
                     this.owner.browserFilterComboBox.Enabled = true;
                     this.owner.browserCopyButton.Enabled = true;
                     this.owner.browserSortComboBox.Enabled = true;
                     this.owner.undoButton.Enabled = false;
                     }
-                else if (this.calculatorState.Mode() == PrimaryMode.Primary)
+                else if (this.calculatorState.Mode == PrimaryMode.Primary)
                     {
                     this.owner.browserFilterComboBox.Enabled = false;
                     this.owner.browserCopyButton.Enabled = false;
                     this.owner.browserSortComboBox.Enabled = false;
                     this.owner.undoButton.Enabled = true;
                     }
-                else if (this.calculatorState.Mode() == PrimaryMode.SecondaryAlt)
+                else if (this.calculatorState.Mode == PrimaryMode.SecondaryAlt)
                     {
                     this.owner.browserFilterComboBox.Enabled = false;
                     this.owner.browserCopyButton.Enabled = false;
@@ -1051,7 +1051,7 @@ namespace App
 
             internal bool Matches(RunRecord record)
                 {
-                return record.Source() == this.key.Source();
+                return record.Source == this.key.Source;
                 }
             }
 
@@ -1063,7 +1063,7 @@ namespace App
                 {
                 // Both ends of the range are inclusive, and the kind must match too. With start
                 // 100 and end 200, numbers 100 and 200 match and 201 does not.
-                return this.range.Source() == entry.Value.ResolveKind() && this.range.StartNanos() <= entry.Value.Number() && !(entry.Value.Number() > this.range.EndNanos());
+                return this.range.Source == entry.Value.ResolveKind && this.range.StartNanos <= entry.Value.Number && !(entry.Value.Number > this.range.EndNanos);
                 }
             }
 

@@ -1,0 +1,9 @@
+namespace App.Core
+{
+    public class NamedValue
+    {
+        public string Name { get; set; }
+
+        public double Score { get; set; }
+    }
+}

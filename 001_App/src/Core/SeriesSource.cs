@@ -1,0 +1,10 @@
+namespace App.Core
+{
+    /// <summary>
+    /// One named row of a row chart.
+    /// </summary>
+    public class SeriesSource
+    {
+        public string A { get; set; }
+    }
+}

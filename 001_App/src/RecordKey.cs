@@ -1,0 +1,10 @@
+namespace App
+{
+    /// <summary>
+    /// Finds the RunRecords of one source.
+    /// </summary>
+    public class RecordKey
+    {
+        public LetterCode Source { get; set; }
+    }
+}

@@ -1,0 +1,91 @@
+using System;
+
+namespace App
+{
+    /// <summary>
+    /// The settings of one calculator run, as BuildRunSettings reads them from the controls.
+    /// </summary>
+    public class RunState
+    {
+        private bool primaryOption;
+        private bool secondaryOption;
+
+        public string Name { get; set; }
+
+        public string OutputFolder { get; set; }
+
+        public string SettingsPath { get; set; }
+
+        public string InputPath { get; set; }
+
+        public string DataFilePath { get; set; }
+
+        public string SecondFileName { get; set; }
+
+        public string SecondFilePath { get; set; }
+
+        public string Notes { get; set; }
+
+        public bool UseFirstMode { get; set; }
+
+        public bool UseThirdMode { get; set; }
+
+        public bool ExportEnabled { get; set; }
+
+        public bool BrowserFirst { get; set; }
+
+        public bool ExportOption { get; set; }
+
+        public bool SingleResult { get; set; }
+
+        public bool Verbose { get; set; }
+
+        public bool SkipSave { get; set; }
+
+        public bool ExportSecond { get; set; }
+
+        public PrimaryMode Mode { get; set; }
+
+        public VariantKind Variant { get; set; }
+
+        public float RepeatFactor { get; set; }
+
+        public int Depth { get; set; }
+
+        public int ExportFormat { get; set; }
+
+        public object Selection { get; set; }
+
+        public object ProfileOptions { get; set; }
+
+        public void SetPrimaryOption(bool value)
+        {
+            primaryOption = value;
+        }
+
+        public void SetSecondaryOption(bool value)
+        {
+            secondaryOption = value;
+        }
+
+        public bool HasDetails()
+        {
+            throw new NotImplementedException();
+        }
+
+        public bool IsDetailHidden()
+        {
+            throw new NotImplementedException();
+        }
+
+        public int k()
+        {
+            throw new NotImplementedException();
+        }
+
+        public bool m()
+        {
+            throw new NotImplementedException();
+        }
+    }
+}
