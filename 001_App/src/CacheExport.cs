@@ -46,13 +46,7 @@ namespace App
         /// </summary>
         private static int ParseSortRank(KeyValuePair<string, PageItem> item)
         {
-            int rank = 0;
-            if (int.TryParse(item.Value.Unit, out rank)) return rank;
-            if (item.Value.Unit.Equals(StringTable.RankText23(), StringComparison.OrdinalIgnoreCase)) return 23;
-            if (item.Value.Unit.Equals(StringTable.RankText24(), StringComparison.OrdinalIgnoreCase)) return 24;
-            if (item.Value.Unit.Equals(StringTable.RankText25(), StringComparison.OrdinalIgnoreCase)) return 25;
-            if (item.Value.Unit.Equals(StringTable.GetString2108(), StringComparison.OrdinalIgnoreCase)) return 26;
-            return 0;
+            return (int)TextHelpers.ParseMode(item.Value.Unit);
         }
 
         /// <summary>

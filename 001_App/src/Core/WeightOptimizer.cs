@@ -21,7 +21,7 @@ namespace App.Core
         /// Returns an empty list when fewer than minimumMatches markers match, so callers must
         /// treat empty as too little data rather than zero ancestry.
         /// </summary>
-        public List<WeightResult> ComputeWeights(Dictionary<string, ParsedEntry> entries, Dictionary<string, Candidate> candidates, List<string> names, int minimumMatches = 100)
+        public List<WeightResult> ComputeWeights(Dictionary<string, PageItem> entries, Dictionary<string, Candidate> candidates, List<string> names, int minimumMatches = 100)
         {
             if (this.Throttled)
             {
@@ -29,7 +29,7 @@ namespace App.Core
             }
             this.Names = names;
             this.TotalCount = this.Names.Count;
-            Dictionary<string, ParsedEntry> raw = entries;
+            Dictionary<string, PageItem> raw = entries;
             Dictionary<string, Candidate> sourceCalc = candidates;
             this.matchedCandidates = new List<Candidate>();
             using (Dictionary<string, Candidate>.Enumerator enumerator = sourceCalc.GetEnumerator())
@@ -42,22 +42,22 @@ namespace App.Core
                     string snpnameJ = jinfo.Value.Key.ToUpper();
                     if (raw.ContainsKey(snpnameJ))
                     {
-                        ParsedEntry sinfo = raw[snpnameJ];
+                        PageItem sinfo = raw[snpnameJ];
                         // Only two-character calls that neither helper rejects become matched
                         // markers.
-                        if (sinfo.D().Length == 2 && !TextHelpers.IsAffirmative(sinfo.D()) && !TextHelpers.IsDashOption(sinfo.D()))
+                        if (sinfo.Expression.Length == 2 && !TextHelpers.IsAffirmative(sinfo.Expression) && !TextHelpers.IsDashOption(sinfo.Expression))
                         {
                             this.matchedCandidates.Add(jinfo.Value);
-                            jinfo.Value.Label = sinfo.b();
+                            jinfo.Value.Label = sinfo.Label;
                             // Each count is the number of characters in the call equal to the
                             // group's first letter, so a call of two matching letters gives 2.
-                            jinfo.Value.FirstMatchCount = sinfo.D().ToUpper().Count((char q) => q == jinfo.Value.FirstGroup.ToUpper()[0]);
-                            jinfo.Value.SecondMatchCount = sinfo.D().ToUpper().Count((char q) => q == jinfo.Value.SecondGroup.ToUpper()[0]);
+                            jinfo.Value.FirstMatchCount = sinfo.Expression.ToUpper().Count((char q) => q == jinfo.Value.FirstGroup.ToUpper()[0]);
+                            jinfo.Value.SecondMatchCount = sinfo.Expression.ToUpper().Count((char q) => q == jinfo.Value.SecondGroup.ToUpper()[0]);
                             jinfo.Value.MissingCount = 2 - jinfo.Value.FirstMatchCount;
                         }
                         // ExcludedCount is checked separately from matching, and it is never reset
                         // between calls.
-                        if (TextHelpers.IsValidPair(sinfo.D()))
+                        if (TextHelpers.IsValidPair(sinfo.Expression))
                         {
                             this.ExcludedCount++;
                         }
