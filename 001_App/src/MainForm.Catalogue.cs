@@ -23,6 +23,9 @@ namespace App {
         private void RunDownloadedCalculator(string calculatorFolder, string dnaFile, string archivePath, bool moreFilesFollow) {
         }
 
+        private void OnDownloadProgress(float fraction) {
+        }
+
         private void AppendLog(string text) {
         }
 
