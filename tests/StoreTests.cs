@@ -79,5 +79,26 @@ namespace App.Tests
             Assert.False(new Authenticator().DownloadFile(StoreStandIn.Address + "calculators/missing.zip", path, null));
             File.Delete(path);
         }
+
+        [Theory]
+        [InlineData("# kit\n# rsid\tchromosome\tposition\tgenotype\nrs10\t1\t100\tAG\n", GeneticTestProvider.TwentyThreeAndMe, "100")]
+        [InlineData("rs10\t1\t100\tAG\n", GeneticTestProvider.DiyDodecad, "100")]
+        [InlineData("RSID,CHROMOSOME,POSITION,RESULT\n\"rs10\",\"1\",\"100\",\"AG\"\n", GeneticTestProvider.FtdnaLegacy, "100")]
+        [InlineData("# kit\nrsid\tchromosome\tposition\tallele1\tallele2\nrs10\t1\t100\tA\tG\n", GeneticTestProvider.Ancestry, "100")]
+        [InlineData("SNP,Chromosome,Allele1,Allele2\nrs10,1,A,G\n", GeneticTestProvider.Genographic, null)]
+        public void RawFileIsReadInItsLayout(string text, GeneticTestProvider format, string position)
+        {
+            string path = Path.GetTempFileName();
+            File.WriteAllText(path, text);
+
+            ParseResult parsed = ParseResult.Parse(path);
+            File.Delete(path);
+
+            Assert.Equal(format, parsed.GetFormat());
+            KeyValuePair<string, PageItem> entry = Assert.Single(parsed.GetEntries());
+            Assert.Equal("RS10", entry.Key);
+            Assert.Equal(new[] { "rs10", "1", position, "AG" }, new[] { entry.Value.Label, entry.Value.Unit, entry.Value.Code, entry.Value.Expression });
+            Assert.Equal(string.Join(Environment.NewLine, text.Split('\n').Where(l => l.StartsWith("#"))), parsed.GetHeader());
+        }
     }
 }
