@@ -67,8 +67,6 @@ namespace App
         /// </summary>
         public string c { get; set; }
 
-        public RunReport afo { get; set; }
-
         public PrimaryMode afk { get; set; }
 
         public bool afz { get; set; }

@@ -84,17 +84,16 @@ public partial class MainForm : Form {
 				((NoisyCollection<ISeriesView>) this.RowState.Context.Series).Add((ISeriesView) series);
 				if (!this.RowState.Context.HasPrevious) {
 					// The cell colour comes from a 100-entry table indexed by the whole-number
-					// part minus one: 37.8 uses entry 36. Exactly 100 and anything below 1 both
-					// use entry 0, so an index stays inside 0..98 only while values stay within
-					// 0..100.
-					this.RowState.Context.Owner.fileListView.Items.Add(this.Data.Name).SubItems.Add(this.Data.Value.ToString(StringTable.Bi())).BackColor = this.RowState.Context.Colors[this.Data.Value == 100.0 || (double) this.Data.Value < 1.0 ? 0 : (int) System.Math.Floor((double) this.Data.Value) - 1];
+					// part minus one: 37.8 uses entry 36, 100 the last entry, and anything below 1
+					// entry 0, so an index stays inside 0..99 while values stay within 0..100.
+					this.RowState.Context.Owner.fileListView.Items.Add(this.Data.Name).SubItems.Add(this.Data.Value.ToString(StringTable.Bi())).BackColor = this.RowState.Context.Colors[(double) this.Data.Value < 1.0 ? 0 : (int) System.Math.Floor((double) this.Data.Value) - 1];
 					return;
 				}
 			} else {
 				((IList) ((NoisyCollection<ISeriesView>) this.RowState.Context.Series)[this.RowState.Index].Values).Add((object) (double) System.Math.Round((double) this.Data.Value, 1));
-				// The same colour rule as for a new row: 100.0 or below 1 uses entry 0, otherwise
-				// floor minus one, so 55.2 uses entry 54.
-				this.RowState.Context.Owner.fileListView.Items[this.RowState.Index].SubItems.Add(this.Data.Value.ToString(StringTable.Bi())).BackColor = this.RowState.Context.Colors[this.Data.Value == 100.0 || (double) this.Data.Value < 1.0 ? 0 : (int) System.Math.Floor((double) this.Data.Value) - 1];
+				// The same colour rule as for a new row: below 1 uses entry 0, otherwise floor
+				// minus one, so 55.2 uses entry 54.
+				this.RowState.Context.Owner.fileListView.Items[this.RowState.Index].SubItems.Add(this.Data.Value.ToString(StringTable.Bi())).BackColor = this.RowState.Context.Colors[(double) this.Data.Value < 1.0 ? 0 : (int) System.Math.Floor((double) this.Data.Value) - 1];
 				// Without this, the row's own style would override the BackColor just set on each
 				// sub-item, and the heat colours would not show.
 				this.RowState.Context.Owner.fileListView.Items[this.RowState.Index].UseItemStyleForSubItems = false;
@@ -111,11 +110,12 @@ public partial class MainForm : Form {
 		internal void AddReportToList() {
 			string fileName = Path.GetFileName(this.Owner.outputFolder);
 			// The result columns are rebuilt only when the status text differs from the last
-			// folder; otherwise existing rows are kept and new rows are appended under the same
-			// columns.
+			// folder, and the status text then records it; otherwise existing rows are kept and
+			// new rows are appended under the same columns.
 			if (this.Owner.statusText != this.Owner.lastFolder) {
 				this.Owner.resultListView.Columns.Clear();
 				this.Owner.resultListView.Items.Clear();
+				this.Owner.statusText = this.Owner.lastFolder;
 				this.Owner.resultListView.Columns.Add(StringTable.tt());
 				this.Owner.resultListView.Columns.Add(StringTable.tU());
 				this.Owner.resultListView.Columns.Add(StringTable.tu());
@@ -518,22 +518,23 @@ public partial class MainForm : Form {
 			this.Owner.lineChart.Series.Clear();
 			this.Owner.summaryTextBox.Text = string.Empty;
 			this.Owner.browserHintLabel.Text = StringTable.tq() + Path.GetFileName(this.Entry.c);
-			if (this.Owner.logTextBox.Text.Length <= 0)
+			if (this.Owner.logTextBox.Text.Length < 2)
 				return;
 			// The caret is placed two characters before the end of the log before scrolling. The
-			// length check above keeps the position from going below 0 on an empty log.
+			// length check above keeps the position from going below 0 on a shorter log.
 			this.Owner.logTextBox.SelectionStart = this.Owner.logTextBox.Text.Length - 2;
 			this.Owner.logTextBox.SelectionLength = 0;
 			this.Owner.logTextBox.ScrollToCaret();
 		}
 
 		internal void AddEntry() {
-			this.Owner.a(this.Entry.afo);
+			this.Owner.a(this.Entry.Report);
 			// As in the report listing, columns are reset only when the folder changes. Rows are
 			// de-duplicated on the entry key, so repeated runs of the same entry do not add rows.
 			if (this.Owner.statusText != this.Owner.lastFolder) {
 				this.Owner.resultListView.Columns.Clear();
 				this.Owner.resultListView.Items.Clear();
+				this.Owner.statusText = this.Owner.lastFolder;
 				this.Owner.resultListView.Columns.Add(StringTable.tt());
 				this.Owner.resultListView.Columns.Add(StringTable.tU());
 			}
@@ -552,7 +553,7 @@ public partial class MainForm : Form {
 				ListViewExporter.AutoSizeColumns(this.Owner.resultListView);
 				this.Owner.resultListView.EndUpdate();
 			}
-			this.Owner.A(this.Entry.afo);
+			this.Owner.A(this.Entry.Report);
 		}
 
 		internal void ShowCaption() => this.Owner.statusMessageLabel.Text = StringTable.BR();

@@ -7,6 +7,10 @@ using System.Runtime.InteropServices;
 using System.Text;
 using System.Windows.Forms;
 using System.Globalization;
+using System.Configuration;
+using System.Runtime.CompilerServices;
+using System.Threading.Tasks;
+using Localization;
 using LiveCharts;
 
 using WK.Libraries.BetterFolderBrowserNS;
@@ -18,53 +22,133 @@ namespace App {
         private void Log(string message) {
         }
 
+        /// <summary>
+        /// Shows a status text from any thread.
+        /// </summary>
         private void SetStatus(string text) {
+            StatusTextSetter setter = new StatusTextSetter();
+            setter.owner = this;
+            setter.text = text;
+            Invoke(new MethodInvoker(setter.ApplyStatusText));
         }
 
+        /// <summary>
+        /// The state of the window while no run is going on.
+        /// </summary>
         private void ApplyIdleState() {
+            isRunning = false;
+            cancelButton.Enabled = false;
+            zoomOutButton.Enabled = false;
+            statusProgressBar.Style = ProgressBarStyle.Blocks;
+            statusProgressBar.Value = 0;
         }
 
+        /// <summary>
+        /// After a shown run the input groups that BuildRunSettings disabled are given back, and
+        /// the window returns to its idle state.
+        /// </summary>
         private void ApplyControlReset() {
+            folderGroupBox.Enabled = true;
+            parametersGroupBox.Enabled = true;
+            ApplyIdleState();
         }
 
+        /// <summary>
+        /// The shown report is the one that the table save (OnSaveDialogFileOk) writes.
+        /// </summary>
         private void a(App.Core.RunReport report) {
+            dataSet = report;
         }
 
+        /// <summary>
+        /// A listed report with components can be shared (OnDetailLoadClick).
+        /// </summary>
         private void A(App.Core.RunReport report) {
+            detailLoadButton.Visible = true;
+            detailLoadButton.Enabled = report.Weights.Count > 0;
         }
 
         private void c() {
+            ListViewExporter.AutoSizeColumns(fileListView);
         }
 
         private void b() {
+            Activate();
         }
 
         private void I() {
+            innerSplit.Panel2Collapsed = false;
         }
 
+        /// <summary>
+        /// The store's link to a shared result, under the StoreAddress setting like the catalogue:
+        /// the calculator and the result id in the path, the result and its summary in the query.
+        /// </summary>
         private string GetAdmixtureShareLink(Guid resultId, string calculatorId, string resultJson, string summaryText) {
-            throw new NotImplementedException();
+            Uri store = new Uri(ConfigurationManager.AppSettings["StoreAddress"]);
+            return new Uri(store, "results/" + Uri.EscapeDataString(calculatorId) + "/" + resultId).AbsoluteUri
+                + "?result=" + Uri.EscapeDataString(resultJson) + "&summary=" + Uri.EscapeDataString(summaryText);
+        }
+
+        /// <summary>
+        /// The rows of a list as text, its headers first, in WriteTable's separator.
+        /// </summary>
+        private static string ListText(ListView list) {
+            StringBuilder text = new StringBuilder(string.Join(StringTable.Separator(), list.Columns.Cast<ColumnHeader>().Select(column => column.Text)));
+            foreach (ListViewItem item in list.Items) {
+                text.Append(Environment.NewLine).Append(string.Join(StringTable.Separator(), item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(cell => cell.Text)));
+            }
+            return text.ToString();
         }
 
         private void OnResultPrintClick(object sender, EventArgs e) {
         }
 
+        /// <summary>
+        /// Shows the selected stored run again, with the file, texts and model result it keeps.
+        /// RunJob invokes onto the UI thread, so it runs on a task.
+        /// </summary>
         private void OnResultOpenClick(object sender, EventArgs e) {
+            if (resultListView.SelectedItems.Count == 0) {
+                return;
+            }
+            AnalysisOptions entry = (AnalysisOptions)resultListView.SelectedItems[0].Tag;
+            Task.Factory.StartNew(() => RunJob(entry, false, false));
         }
 
         private void OnResultSaveClick(object sender, EventArgs e) {
+            if (reportSaveDialog.ShowDialog() == DialogResult.OK) {
+                File.WriteAllText(reportSaveDialog.FileName, ListText(resultListView));
+            }
         }
 
         private void OnResultCopyClick(object sender, EventArgs e) {
+            if (resultListView.Items.Count > 0) {
+                Clipboard.SetText(ListText(resultListView));
+            }
         }
 
+        /// <summary>
+        /// The component table of the shown run goes to the file chosen (OnSaveDialogFileOk).
+        /// </summary>
         private void OnDetailSaveClick(object sender, EventArgs e) {
+            if (dataSet != null) {
+                saveFileDialog.ShowDialog();
+            }
         }
 
         private void OnFooterClick(object sender, EventArgs e) {
         }
 
+        /// <summary>
+        /// Copies the share link of the shown result (TMain.Calculation.cs).
+        /// </summary>
         private void OnDetailLoadClick(object sender, EventArgs e) {
+            CopyResultAsyncStateMachine stateMachine = new CopyResultAsyncStateMachine();
+            stateMachine.owner = this;
+            stateMachine.builder = AsyncVoidMethodBuilder.Create();
+            stateMachine.state = -1;
+            stateMachine.builder.Start(ref stateMachine);
         }
 
         private void OnUndoClick(object sender, EventArgs e) {
@@ -73,7 +157,11 @@ namespace App {
         private void OnExportShareClick(object sender, EventArgs e) {
         }
 
+        /// <summary>
+        /// The component list's own save button: the same table as the chart tab's.
+        /// </summary>
         private void OnReportDeleteClick(object sender, EventArgs e) {
+            OnDetailSaveClick(sender, e);
         }
 
         private void OnZoomInClick(object sender, EventArgs e) {
@@ -94,16 +182,51 @@ namespace App {
             public bool KeepResults;
             public bool RefreshInputs;
 
+            // The result view of MainForm.4.cs for this job; a shown run switches to its tab.
+            private ResultViewUpdater View() {
+                ResultViewUpdater view = new ResultViewUpdater();
+                view.Owner = Owner;
+                view.Entry = Job;
+                view.Culture = new CultureInfo(StringTable.CultureName());
+                view.Flag = true;
+                return view;
+            }
+
             internal void Prepare() {
+                // A new run takes its file and its detail panel from the window as the run left
+                // them; a stored run keeps its own.
+                if (RefreshInputs) {
+                    Job.c = Owner.outputFolder;
+                    Job.afz = !Owner.innerSplit.Panel2Collapsed;
+                }
+                if (!KeepResults) {
+                    View().ResetView();
+                }
             }
 
             internal void ShowResults() {
+                ResultViewUpdater view = View();
+                view.AddEntry();
+                // The summary is the analysis's own text when it left one, else the components.
+                if (Job.afh == null) {
+                    TextUpdater text = new TextUpdater();
+                    text.Owner = view;
+                    text.Text = Job.Summary ?? string.Join(Environment.NewLine, Job.Report.Weights.OrderByDescending(CallbackCache.Instance.WeightPercentage));
+                    text.ApplyText();
+                    view.SaveText();
+                } else {
+                    view.RestoreText();
+                }
             }
 
             internal void Finish() {
+                ResultViewUpdater view = View();
+                view.RefreshView();
+                view.ShowTabs();
             }
 
             internal void ShowEmpty() {
+                View().ShowCaption();
             }
         }
 
@@ -111,7 +234,14 @@ namespace App {
             public MainForm Owner;
             public CultureInfo Culture;
 
+            // The grouped view hides the pie and turns the component list into a heat map; the
+            // plain view takes both back.
             internal void PrepareCharts() {
+                Owner.fileListView.Items.Clear();
+                Owner.fileListView.Columns.Clear();
+                Owner.fileListView.Columns.AddRange(new ColumnHeader[] { Owner.nameColumn, Owner.sizeColumn });
+                ((Control)Owner.pieChart).Visible = true;
+                ((Control)Owner.mainCartesianChart).Visible = false;
             }
         }
 
@@ -120,8 +250,25 @@ namespace App {
             public SeriesCollection Series;
             public SeriesCollection SecondSeries;
             public List<string> Labels;
+            private PieChartBinder binder;
+
+            // The pie, its column twin and the list are drawn by the result view's binder
+            // (MainForm.4.cs); its Tag items are the shown components.
+            internal PieChartBinder Binder() {
+                if (binder == null) {
+                    binder = new PieChartBinder();
+                    binder.Parent = new ResultViewUpdater();
+                    binder.Parent.Owner = Loader.Owner;
+                    binder.Parent.Culture = Loader.Culture;
+                    binder.Pie = Series;
+                    binder.Column = SecondSeries;
+                    binder.TagItems = new List<App.Core.WeightResult>();
+                }
+                return binder;
+            }
 
             internal void ApplySeries() {
+                Binder().ConfigureCharts();
             }
         }
 
@@ -130,6 +277,15 @@ namespace App {
             public App.Core.WeightResult Item;
 
             internal void AddPoint() {
+                PieSeriesBuilder slice = new PieSeriesBuilder();
+                slice.Entry = Item;
+                slice.Parent = Builder.Binder();
+                slice.Parent.TagItems.Add(Item);
+                slice.BuildSeries();
+                // With the flag on, LoadPreview lists the components.
+                if (!FeatureFlags.FlagQuaternary) {
+                    slice.AddListItem();
+                }
             }
         }
 
@@ -137,7 +293,25 @@ namespace App {
             public MainForm Owner;
             public AnalysisOptions Job;
 
+            // Raw series: every weight as the report holds it, in its order, none left out.
             internal void Refresh() {
+                ChartLoader loader = new ChartLoader();
+                loader.Owner = Owner;
+                loader.Culture = new CultureInfo(StringTable.CultureName());
+                loader.PrepareCharts();
+                SeriesBuilder builder = new SeriesBuilder();
+                builder.Loader = loader;
+                builder.Series = new SeriesCollection();
+                builder.SecondSeries = new SeriesCollection();
+                foreach (App.Core.WeightResult item in Job.Report.Weights) {
+                    PieSeriesBuilder slice = new PieSeriesBuilder();
+                    slice.Entry = item;
+                    slice.Parent = builder.Binder();
+                    slice.Parent.TagItems.Add(item);
+                    slice.BuildSeries();
+                    slice.AddListItem();
+                }
+                builder.ApplySeries();
             }
         }
 
@@ -151,11 +325,20 @@ namespace App {
             public bool HasPrevious;
             public Func<ChartPoint, string> baf;
 
+            // The component list becomes a heat map, one column per group in the order that the
+            // rows are published; the pie shares nothing while it is hidden.
             internal void PrepareChart() {
+                Owner.fileListView.Items.Clear();
+                Owner.fileListView.Columns.Clear();
+                Owner.fileListView.Columns.Add(Owner.nameColumn);
+                foreach (IGrouping<LetterCode, App.Core.WeightResult> group in Report.Weights.GroupBy(CallbackCache.Instance.WeightSource).OrderBy(CallbackCache.Instance.GroupKey)) {
+                    Owner.fileListView.Columns.Add(((int)group.Key).ToString()).TextAlign = HorizontalAlignment.Right;
+                }
+                ((Control)Owner.pieChart).Tag = null;
             }
 
             internal string A(ChartPoint point) {
-                throw new NotImplementedException();
+                return point.X.ToString(StringTable.Bi()) + StringTable.bh();
             }
         }
     }

@@ -1,5 +1,3 @@
-using AdmixtureStudio;
-
 namespace App
 {
     /// <summary>
@@ -10,10 +8,5 @@ namespace App
         public string Name { get; set; }
 
         public float Value { get; set; }
-
-        public CalculatorComponentResult GetCalculatorComponentResult()
-        {
-            return new CalculatorComponentResult { Component = Name, Percentage = Value };
-        }
     }
 }

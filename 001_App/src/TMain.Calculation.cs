@@ -905,7 +905,7 @@ namespace App
                             {
                             if (form.historyListView.SelectedItems[0].Tag is Calculator calculator)
                                 {
-                                if (((Control)form.pieChart).Tag is List<Observation> admixtureResults)
+                                if (((Control)form.pieChart).Tag is List<WeightResult> admixtureResults)
                                     {
                                     var componentResults = admixtureResults.Select(c => c.GetCalculatorComponentResult()).ToList();
 

@@ -37,6 +37,7 @@ namespace LiveCharts
     /// <summary>The point a series label is written for.</summary>
     public class ChartPoint
     {
+        public double X { get; set; }
     }
 
     public enum LegendLocation

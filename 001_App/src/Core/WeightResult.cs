@@ -1,3 +1,4 @@
+using AdmixtureStudio;
 using Localization;
 
 namespace App.Core
@@ -19,6 +20,14 @@ namespace App.Core
         public double MaxPercentage { get; set; }
 
         public double PercentageSpread { get; set; }
+
+        /// <summary>
+        /// The component as a shared result holds it (the share link, TMain.Calculation.cs).
+        /// </summary>
+        public CalculatorComponentResult GetCalculatorComponentResult()
+        {
+            return new CalculatorComponentResult { Component = Name, Percentage = Percentage };
+        }
 
         public override string ToString()
         {
