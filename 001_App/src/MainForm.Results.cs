@@ -15,9 +15,6 @@ using LiveCharts.WinForms;
 
 namespace App {
     public partial class MainForm {
-        private void Log(string message) {
-        }
-
         private void SetStatus(string text) {
         }
 

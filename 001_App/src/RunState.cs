@@ -68,24 +68,36 @@ namespace App
             secondaryOption = value;
         }
 
+        /// <summary>
+        /// The run has a reference data file, whose analysis fills the detail panel.
+        /// </summary>
         public bool HasDetails()
         {
-            throw new NotImplementedException();
+            return System.IO.File.Exists(DataFilePath);
         }
 
+        /// <summary>
+        /// The primary option marks a run that is one step of a batch; its details stay hidden.
+        /// </summary>
         public bool IsDetailHidden()
         {
-            throw new NotImplementedException();
+            return primaryOption;
         }
 
-        public int k()
+        /// <summary>
+        /// The mode the timing caption is shown for (Primary, 0).
+        /// </summary>
+        public PrimaryMode k()
         {
-            throw new NotImplementedException();
+            return Mode;
         }
 
+        /// <summary>
+        /// More files of the batch follow: the secondary option marks the last one.
+        /// </summary>
         public bool m()
         {
-            throw new NotImplementedException();
+            return primaryOption && !secondaryOption;
         }
     }
 }

@@ -16,21 +16,35 @@ namespace App.Core
 
         public bool HasRawSeries { get; set; }
 
-        // The three figures of the timing caption (MainForm.4.cs RunStatusUpdater); filled by the
-        // result issue.
+        /// <summary>
+        /// The calculator's markers found in the raw DNA file.
+        /// </summary>
+        public int MatchedCount { get; set; }
+
+        /// <summary>
+        /// The markers of the calculator.
+        /// </summary>
+        public int MarkerCount { get; set; }
+
+        /// <summary>
+        /// MatchedCount as a percentage of MarkerCount.
+        /// </summary>
+        public double MatchRate { get; set; }
+
+        // The three figures of the timing caption (MainForm.4.cs RunStatusUpdater).
         public double E()
         {
-            throw new NotImplementedException();
+            return MatchRate;
         }
 
         public int D()
         {
-            throw new NotImplementedException();
+            return MatchedCount;
         }
 
         public int c()
         {
-            throw new NotImplementedException();
+            return MarkerCount;
         }
     }
 }
