@@ -17,7 +17,7 @@ namespace App.Tests
 {
     /// <summary>
     /// The real window on a UI thread of its own; RunJob is called from the test thread, as the
-    /// batch thread of a run calls it, with a RunReport of WeightResults as the run builds it.
+    /// batch thread of a run calls it, with the job as the run builds it (MainForm.Catalogue.cs).
     /// </summary>
     [Collection("MainForm")]
     public class ResultsTests : IDisposable
@@ -44,7 +44,6 @@ namespace App.Tests
             // What the batch sets for each calculator and file (TMain.Calculation.cs BatchRunner).
             Set("lastFolder", "5b0f1d2e-8c4a-4e7b-9d3f-1a2b3c4d5e6f");
             Set("currentFile", "Stand-in calculator");
-            Set("outputFolder", "/data/kit-a.txt");
         }
 
         public void Dispose()
@@ -111,8 +110,9 @@ namespace App.Tests
         public void SecondRunAddsARowAndOpeningTheFirstShowsItAgain()
         {
             RunJob(Job(("Northland", 60.02), ("Southmark", 31.00), ("Eastvale", 8.98)));
-            Set("outputFolder", "/data/kit-b.txt");
-            RunJob(Job(("Northland", 8.38), ("Southmark", 21.23), ("Eastvale", 70.39)));
+            AnalysisOptions second = Job(("Northland", 8.38), ("Southmark", 21.23), ("Eastvale", 70.39));
+            second.c = "/data/kit-b.txt";
+            RunJob(second);
 
             OnUi(() =>
             {
@@ -168,7 +168,7 @@ namespace App.Tests
         {
             RunReport report = new RunReport();
             report.Weights = weights.Select(w => new WeightResult { Name = w.Name, Percentage = w.Percentage }).ToList();
-            return new AnalysisOptions { Report = report };
+            return new AnalysisOptions { Report = report, c = "/data/kit-a.txt" };
         }
 
         private void RunJob(AnalysisOptions job)

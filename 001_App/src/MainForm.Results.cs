@@ -19,9 +19,6 @@ using LiveCharts.WinForms;
 
 namespace App {
     public partial class MainForm {
-        private void Log(string message) {
-        }
-
         /// <summary>
         /// Shows a status text from any thread.
         /// </summary>
@@ -193,10 +190,9 @@ namespace App {
             }
 
             internal void Prepare() {
-                // A new run takes its file and its detail panel from the window as the run left
-                // them; a stored run keeps its own.
+                // A new run takes its detail panel from the window as the run left it; a stored
+                // run keeps its own.
                 if (RefreshInputs) {
-                    Job.c = Owner.outputFolder;
                     Job.afz = !Owner.innerSplit.Panel2Collapsed;
                 }
                 if (!KeepResults) {
