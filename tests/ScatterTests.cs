@@ -1,6 +1,13 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using System.Windows.Forms.DataVisualization.Charting;
+using App.Core;
 using Scatter;
 using Xunit;
 
@@ -67,6 +74,75 @@ namespace App.Tests
                 var centre = PaintedCentre(plot, Color.Blue);
                 Assert.Equal(100 - 100 / 10.0, centre.X, 1.0);
                 Assert.Equal(75 - 100 / 10.0, centre.Y, 1.0);
+            }
+        }
+    }
+
+    /// <summary>
+    /// RenderScatter on the real window, called off the UI thread as the run calls it.
+    /// </summary>
+    [Collection("MainForm")]
+    public class ScatterFormTests
+    {
+        private static readonly double[][] Samples = { new[] { 1.0, 2, 3 }, new[] { 4.0, 5, 6 }, new[] { 7.0, 8, 10 }, new[] { 0.5, 9, 2 } };
+
+        private static T Field<T>(MainForm form, string name)
+        {
+            return (T)typeof(MainForm).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+        }
+
+        private static MainForm Render()
+        {
+            var form = new MainForm();
+            form.Show();
+            var dataset = new Dataset();
+            for (int i = 0; i < Samples.Length; ++i)
+            {
+                dataset.Columns.Add(new ColumnInfo { Name = "S" + i, Values = Samples[i].ToList() });
+            }
+            var observations = new List<Observation> { new Observation { Value = 2 }, new Observation { Value = 4 }, new Observation { Value = 6 } };
+            MethodInfo render = typeof(MainForm).GetMethod("RenderScatter", BindingFlags.NonPublic | BindingFlags.Instance);
+            Task task = Task.Run(() => render.Invoke(form, new object[] { dataset, observations, 0, 1 }));
+            while (!task.IsCompleted)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            task.Wait();
+            return form;
+        }
+
+        [Fact]
+        public void TableHasARowPerSampleThenTheBoldRowAndThePlotGetsTheSamples()
+        {
+            using (MainForm form = Render())
+            {
+                var table = Field<ListView>(form, "reportListView");
+                Assert.Equal(1 + 3, table.Columns.Count);
+                Assert.Equal(new[] { "S0", "S1", "S2", "S3" }, table.Items.Cast<ListViewItem>().Take(4).Select(item => item.Text));
+                Assert.Equal(Samples.Length + 1, table.Items.Count);
+                Assert.True(table.Items[Samples.Length].Font.Bold);
+                Assert.Equal(1 + 3, table.Items[Samples.Length].SubItems.Count);
+
+                // With FlagQuaternary off the user's row is left out of the charts.
+                Assert.Equal(Samples.Length, Field<Chart>(form, "histogramChart").Series[0].Points.Count);
+                Assert.Equal(new[] { "S0", "S1", "S2", "S3" }, Field<ScatterPlot>(form, "scatterPlot").Labels.Select(label => label.Label));
+                Assert.Contains(Field<TabPage>(form, "scatterTab"), Field<TabControl>(form, "reportTabs").TabPages.Cast<TabPage>());
+            }
+        }
+
+        [Fact]
+        public void ChoosingOtherAxesRebuildsThePointChartFromThoseColumns()
+        {
+            using (MainForm form = Render())
+            {
+                Field<ToolStripComboBox>(form, "axisXComboBox").SelectedIndex = 2;
+                Field<ToolStripComboBox>(form, "exportRangeComboBox").SelectedIndex = 0;
+
+                var points = Field<Chart>(form, "histogramChart").Series[0].Points;
+                Assert.Equal(Samples.Select(row => row[2]), points.Select(point => point.XValue));
+                Assert.Equal(Samples.Select(row => row[0]), points.Select(point => point.YValue));
+                Assert.Equal(new[] { "S0", "S1", "S2", "S3" }, points.Select(point => point.Label));
             }
         }
     }

@@ -25,9 +25,6 @@ namespace App {
         private void ExportReport(Dataset dataset, AnalysisOptions settings, Country country) {
         }
 
-        private void RenderScatter(Dataset dataset, List<Observation> observations, int xColumn, int yColumn) {
-        }
-
         private ChartData BuildChartData(List<List<double>> columnValues, List<double> weights, List<string> columnNames, int chartMode, bool chartFlag) {
             throw new NotImplementedException();
         }

@@ -226,8 +226,11 @@ namespace App
                     Font = new Font(StringTable.ChartFontName(), 10, FontStyle.Regular), ChartType = SeriesChartType.Point
                     };
 
+                // The last row is the user's, as in the table. With the flag off it is left out, so
+                // each point is a sample.
+                var rowCount = FeatureFlags.FlagQuaternary ? this.matrix.Length : this.data.Columns.Count;
                 var CurrentIndex = 0;
-                foreach (var d in this.matrix)
+                foreach (var d in this.matrix.Take(rowCount))
                     {
                     int idx = series1.Points.AddXY(d[this.xColumn], d[this.yColumn]);
 
@@ -245,8 +248,7 @@ namespace App
                         }
                     else
                         {
-                        // The point index doubles as the sample index, so Columns needs an entry
-                        // for every non-highlighted row.
+                        // The point index doubles as the sample index.
                         series1.Points[idx].Label = this.data.Columns[idx].Name;
                         series1.Points[idx].Color = Color.Blue;
                         }
@@ -322,7 +324,7 @@ namespace App
                 List<Scatter.ScatterPointLabel> scatterLabel = new List<Scatter.ScatterPointLabel>();
                 this.owner.scatterPlot.Clear();
 
-                for (int i = 0; i < this.matrix.Length; i++)
+                for (int i = 0; i < rowCount; i++)
                     {
                     double[] data = this.matrix[i];
                     // The 3-D plot always takes columns 0, 1 and 2, whatever axes are chosen

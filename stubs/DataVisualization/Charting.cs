@@ -1,11 +1,12 @@
 // Stand-in for System.Windows.Forms.DataVisualization.Charting: Mono ships that assembly, but its
 // Chart throws NotImplementedException from BeginInit, ChartAreas.Add, Series.Add and
 // Points.AddXY. Only the members that the program calls are here. The chart keeps its areas,
-// series and points and paints each point with its label, scaled to the control; it draws no axes.
+// series and points and paints each point with its label within the axes' view; it draws no axes.
 using System.Collections.Generic;
 using System.Collections.ObjectModel;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 
 namespace System.Windows.Forms.DataVisualization.Charting
 {
@@ -36,34 +37,34 @@ namespace System.Windows.Forms.DataVisualization.Charting
         {
         }
 
+        /// <summary>
+        /// The MouseWheel handlers may zoom, so paint again after them.
+        /// </summary>
+        protected override void OnMouseWheel(MouseEventArgs e)
+        {
+            base.OnMouseWheel(e);
+            Invalidate();
+        }
+
         protected override void OnPaint(PaintEventArgs e)
         {
             base.OnPaint(e);
-            List<DataPoint> points = new List<DataPoint>();
-            foreach (Series series in Series)
-            {
-                points.AddRange(series.Points);
-            }
-            if (points.Count == 0)
+            List<Series> shown = Series.Where(series => series.Enabled).ToList();
+            List<DataPoint> points = shown.SelectMany(series => series.Points).ToList();
+            if (points.Count == 0 || ChartAreas.Count == 0)
             {
                 return;
             }
-            double minX = double.MaxValue, maxX = double.MinValue, minY = double.MaxValue, maxY = double.MinValue;
-            foreach (DataPoint point in points)
-            {
-                minX = Math.Min(minX, point.XValue);
-                maxX = Math.Max(maxX, point.XValue);
-                minY = Math.Min(minY, point.YValue);
-                maxY = Math.Max(maxY, point.YValue);
-            }
             const int margin = 20;
-            double width = Math.Max(1, Width - 2 * margin), height = Math.Max(1, Height - 2 * margin);
-            foreach (Series series in Series)
+            Axis axisX = ChartAreas[0].AxisX, axisY = ChartAreas[0].AxisY;
+            axisX.Fit(points.Min(point => point.XValue), points.Max(point => point.XValue), margin, Width - margin);
+            axisY.Fit(points.Min(point => point.YValue), points.Max(point => point.YValue), Height - margin, margin);
+            foreach (Series series in shown)
             {
-                foreach (DataPoint point in series.Points)
+                foreach (DataPoint point in series.Points.Where(point => axisX.Shows(point.XValue) && axisY.Shows(point.YValue)))
                 {
-                    float x = (float)(margin + (maxX > minX ? (point.XValue - minX) / (maxX - minX) : 0.5) * width);
-                    float y = (float)(margin + (maxY > minY ? (maxY - point.YValue) / (maxY - minY) : 0.5) * height);
+                    float x = (float)axisX.ValueToPixelPosition(point.XValue);
+                    float y = (float)axisY.ValueToPixelPosition(point.YValue);
                     Color color = point.Color.IsEmpty ? ForeColor : point.Color;
                     using (Brush brush = new SolidBrush(color))
                     {
@@ -90,6 +91,7 @@ namespace System.Windows.Forms.DataVisualization.Charting
         protected override void InsertItem(int index, Series item)
         {
             base.InsertItem(index, item);
+            item.Chart = chart;
             chart.Invalidate();
         }
 
@@ -122,14 +124,73 @@ namespace System.Windows.Forms.DataVisualization.Charting
         public Grid MajorGrid { get; } = new Grid();
 
         public LabelStyle LabelStyle { get; } = new LabelStyle();
+
+        /// <summary>
+        /// NaN lets the points set the bound.
+        /// </summary>
+        public double Minimum { get; set; } = double.NaN;
+
+        public double Maximum { get; set; } = double.NaN;
+
+        // The pixels that the view's ends were painted at.
+        private double pixelMinimum, pixelMaximum;
+
+        /// <summary>
+        /// Called at each paint: the view, unless zoomed, spans Minimum to Maximum.
+        /// </summary>
+        internal void Fit(double low, double high, double pixelLow, double pixelHigh)
+        {
+            if (!ScaleView.IsZoomed)
+            {
+                ScaleView.ViewMinimum = double.IsNaN(Minimum) ? low : Minimum;
+                ScaleView.ViewMaximum = double.IsNaN(Maximum) ? high : Maximum;
+            }
+            pixelMinimum = pixelLow;
+            pixelMaximum = pixelHigh;
+        }
+
+        internal bool Shows(double value)
+        {
+            return value >= ScaleView.ViewMinimum && value <= ScaleView.ViewMaximum;
+        }
+
+        /// <summary>
+        /// A view of no width puts its points in the middle.
+        /// </summary>
+        internal double ValueToPixelPosition(double value)
+        {
+            double span = ScaleView.ViewMaximum - ScaleView.ViewMinimum;
+            double share = span > 0 ? (value - ScaleView.ViewMinimum) / span : 0.5;
+            return pixelMinimum + share * (pixelMaximum - pixelMinimum);
+        }
+
+        public double PixelPositionToValue(double position)
+        {
+            double share = (position - pixelMinimum) / (pixelMaximum - pixelMinimum);
+            return ScaleView.ViewMinimum + share * (ScaleView.ViewMaximum - ScaleView.ViewMinimum);
+        }
     }
 
     public class AxisScaleView
     {
         public bool Zoomable { get; set; }
 
+        internal bool IsZoomed { get; private set; }
+
+        public double ViewMinimum { get; internal set; }
+
+        public double ViewMaximum { get; internal set; }
+
+        public void Zoom(double viewStart, double viewEnd)
+        {
+            ViewMinimum = viewStart;
+            ViewMaximum = viewEnd;
+            IsZoomed = true;
+        }
+
         public void ZoomReset()
         {
+            IsZoomed = false;
         }
     }
 
@@ -160,6 +221,16 @@ namespace System.Windows.Forms.DataVisualization.Charting
     public class Series
     {
         public string Name { get; set; }
+
+        private bool enabled = true;
+
+        internal Chart Chart;
+
+        public bool Enabled
+        {
+            get { return enabled; }
+            set { enabled = value; Chart?.Invalidate(); }
+        }
 
         public string ChartArea { get; set; }
 
