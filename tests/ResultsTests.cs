@@ -30,7 +30,6 @@ namespace App.Tests
 
         public ResultsTests()
         {
-            StoreStandIn.EnsureStarted();
             ManualResetEventSlim shown = new ManualResetEventSlim();
             ui = new Thread(() =>
             {
@@ -121,7 +120,7 @@ namespace App.Tests
                 Assert.Equal("Stand-in calculator", stored.Items[0].SubItems[1].Text);
                 Assert.Equal("Eastvale", Get<ListView>("fileListView").Items[0].Text);
                 stored.Items[0].Selected = true;
-                Call("OnResultOpenClick", null, EventArgs.Empty);
+                Call("OnResultCopyClick", null, EventArgs.Empty);
             });
 
             string[] expected = { "Northland", "Southmark", "Eastvale" };

@@ -87,42 +87,31 @@ namespace App {
                 + "?result=" + Uri.EscapeDataString(resultJson) + "&summary=" + Uri.EscapeDataString(summaryText);
         }
 
-        /// <summary>
-        /// The rows of a list as text, its headers first, in WriteTable's separator.
-        /// </summary>
-        private static string ListText(ListView list) {
-            StringBuilder text = new StringBuilder(string.Join(StringTable.Separator(), list.Columns.Cast<ColumnHeader>().Select(column => column.Text)));
-            foreach (ListViewItem item in list.Items) {
-                text.Append(Environment.NewLine).Append(string.Join(StringTable.Separator(), item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(cell => cell.Text)));
-            }
-            return text.ToString();
+        // The buttons of the results tab are matched to their work by their captions: a caption
+        // that the scatter tab's buttons share does the same work here (save, copy the list's
+        // text, copy the image); resultCopyButton shares its caption with the button that opens
+        // raw DNA files, and opens a stored run.
+        private void OnResultPrintClick(object sender, EventArgs e) {
         }
 
-        private void OnResultPrintClick(object sender, EventArgs e) {
+        private void OnResultOpenClick(object sender, EventArgs e) {
+            Clipboard.SetText(ListText(resultListView));
+        }
+
+        private void OnResultSaveClick(object sender, EventArgs e) {
+            SaveList(resultListView);
         }
 
         /// <summary>
         /// Shows the selected stored run again, with the file, texts and model result it keeps.
         /// RunJob invokes onto the UI thread, so it runs on a task.
         /// </summary>
-        private void OnResultOpenClick(object sender, EventArgs e) {
+        private void OnResultCopyClick(object sender, EventArgs e) {
             if (resultListView.SelectedItems.Count == 0) {
                 return;
             }
             AnalysisOptions entry = (AnalysisOptions)resultListView.SelectedItems[0].Tag;
             Task.Factory.StartNew(() => RunJob(entry, false, false));
-        }
-
-        private void OnResultSaveClick(object sender, EventArgs e) {
-            if (reportSaveDialog.ShowDialog() == DialogResult.OK) {
-                File.WriteAllText(reportSaveDialog.FileName, ListText(resultListView));
-            }
-        }
-
-        private void OnResultCopyClick(object sender, EventArgs e) {
-            if (resultListView.Items.Count > 0) {
-                Clipboard.SetText(ListText(resultListView));
-            }
         }
 
         /// <summary>
@@ -135,6 +124,7 @@ namespace App {
         }
 
         private void OnFooterClick(object sender, EventArgs e) {
+            CopyImage(chartPanel);
         }
 
         /// <summary>
@@ -154,14 +144,12 @@ namespace App {
         private void OnExportShareClick(object sender, EventArgs e) {
         }
 
-        /// <summary>
-        /// The component list's own save button: the same table as the chart tab's.
-        /// </summary>
         private void OnReportDeleteClick(object sender, EventArgs e) {
-            OnDetailSaveClick(sender, e);
+            SaveList(fileListView);
         }
 
         private void OnZoomInClick(object sender, EventArgs e) {
+            Clipboard.SetText(ListText(fileListView));
         }
 
         private void OnExportEmailClick(object sender, EventArgs e) {
@@ -171,6 +159,7 @@ namespace App {
         }
 
         private void OnBrowserClick(object sender, EventArgs e) {
+            CopyImage(primaryView);
         }
 
         private sealed class ProcessWorker {
