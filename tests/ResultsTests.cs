@@ -16,6 +16,15 @@ using Xunit;
 namespace App.Tests
 {
     /// <summary>
+    /// Windows Forms under Mono takes one window-making thread at a time, so the form tests run
+    /// apart from all others.
+    /// </summary>
+    [CollectionDefinition("MainForm", DisableParallelization = true)]
+    public class MainFormCollection
+    {
+    }
+
+    /// <summary>
     /// The real window on a UI thread of its own; RunJob is called from the test thread, as the
     /// batch thread of a run calls it, with the job as the run builds it (MainForm.Catalogue.cs).
     /// </summary>
@@ -38,6 +47,7 @@ namespace App.Tests
                 Application.Run(form);
             });
             ui.SetApartmentState(ApartmentState.STA);
+            ui.IsBackground = true;
             ui.Start();
             Assert.True(shown.Wait(TimeSpan.FromSeconds(30)));
             // What the batch sets for each calculator and file (TMain.Calculation.cs BatchRunner).
@@ -48,7 +58,7 @@ namespace App.Tests
         public void Dispose()
         {
             form.Invoke(new MethodInvoker(form.Close));
-            ui.Join();
+            ui.Join(TimeSpan.FromSeconds(30));
         }
 
         [Fact]
@@ -119,16 +129,18 @@ namespace App.Tests
                 Assert.Equal(new[] { "kit-a.txt", "kit-b.txt" }, stored.Items.Cast<ListViewItem>().Select(item => item.Text));
                 Assert.Equal("Stand-in calculator", stored.Items[0].SubItems[1].Text);
                 Assert.Equal("Eastvale", Get<ListView>("fileListView").Items[0].Text);
+                // A run enables this button (BuildRunSettings) and the reset after it disables it.
+                Get<ToolStripButton>("zoomOutButton").Enabled = true;
                 stored.Items[0].Selected = true;
                 Call("OnResultCopyClick", null, EventArgs.Empty);
             });
 
-            string[] expected = { "Northland", "Southmark", "Eastvale" };
             DateTime end = DateTime.Now.AddSeconds(20);
-            while (!OnUi(() => Get<ListView>("fileListView").Items.Cast<ListViewItem>().Select(item => item.Text).SequenceEqual(expected)) && DateTime.Now < end)
+            while (OnUi(() => Get<ToolStripButton>("zoomOutButton").Enabled) && DateTime.Now < end)
             {
                 Thread.Sleep(100);
             }
+            string[] expected = { "Northland", "Southmark", "Eastvale" };
             OnUi(() =>
             {
                 Assert.Equal(expected, Get<ListView>("fileListView").Items.Cast<ListViewItem>().Select(item => item.Text));
