@@ -42,15 +42,15 @@ namespace App
 
         public readonly Func<ColumnInfo, string> ColumnName = column => column.Name;
 
-        // The sort keys of the result tree sections; the analysis issue gives Segment its measure.
-        public readonly Func<Segment, double> FitSortKey = segment => throw new NotImplementedException();
+        // The sort keys of the result tree sections: the closest mix first.
+        public readonly Func<Segment, double> FitSortKey = segment => segment.Distance;
 
-        public readonly Func<Segment, double> AlternativeSortKey = segment => throw new NotImplementedException();
+        public readonly Func<Segment, double> AlternativeSortKey = segment => segment.Distance;
 
-        public readonly Func<Segment, double> CandidateSortKey = segment => throw new NotImplementedException();
+        public readonly Func<Segment, double> CandidateSortKey = segment => segment.Distance;
 
-        public readonly Func<Segment, double> ExcludedSortKey = segment => throw new NotImplementedException();
+        public readonly Func<Segment, double> ExcludedSortKey = segment => segment.Distance;
 
-        public readonly Func<Segment, double> OtherSortKey = segment => throw new NotImplementedException();
+        public readonly Func<Segment, double> OtherSortKey = segment => segment.Distance;
     }
 }

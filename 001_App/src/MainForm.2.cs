@@ -622,7 +622,7 @@ namespace App
             TreeNode fitsNode = root.Nodes.Add(StringTable.ResultSectionTitle());
             // Each section lists at most 20 segments, in ascending order of its sort key.
             IEnumerable<Segment> fits = result.Fits?.OrderBy<Segment, double>(CallbackCache.Instance.FitSortKey).Take(20);
-            foreach (Segment segment in fits)
+            foreach (Segment segment in fits ?? Enumerable.Empty<Segment>())
             {
                 TreeNode segmentNode = fitsNode.Nodes.Add(segment.Name);
                 // Tags keep the underlying segment, column or label, so later lookups can start
@@ -652,7 +652,7 @@ namespace App
 
                 sectionNode = root.Nodes.Add(StringTable.ThirdSectionTitle());
                 IEnumerable<Segment> candidates = result.Candidates?.OrderBy<Segment, double>(CallbackCache.Instance.CandidateSortKey).Take(20);
-                foreach (Segment segment in candidates)
+                foreach (Segment segment in candidates ?? Enumerable.Empty<Segment>())
                 {
                     TreeNode segmentNode = sectionNode.Nodes.Add(segment.Name);
                     segmentNode.Tag = segment;
@@ -664,7 +664,7 @@ namespace App
 
                 sectionNode = root.Nodes.Add(StringTable.FourthSectionTitle());
                 IEnumerable<Segment> excluded = result.Excluded?.OrderBy<Segment, double>(CallbackCache.Instance.ExcludedSortKey).Take(20);
-                foreach (Segment segment in excluded)
+                foreach (Segment segment in excluded ?? Enumerable.Empty<Segment>())
                 {
                     TreeNode segmentNode = sectionNode.Nodes.Add(segment.Name);
                     segmentNode.Tag = segment;
@@ -676,7 +676,7 @@ namespace App
 
                 sectionNode = root.Nodes.Add(StringTable.FifthSectionTitle());
                 IEnumerable<Segment> others = result.Others?.OrderBy<Segment, double>(CallbackCache.Instance.OtherSortKey).Take(20);
-                foreach (Segment segment in others)
+                foreach (Segment segment in others ?? Enumerable.Empty<Segment>())
                 {
                     TreeNode segmentNode = sectionNode.Nodes.Add(segment.Name);
                     segmentNode.Tag = segment;

@@ -376,13 +376,13 @@ public partial class MainForm : Form {
 					index2 = 99;
 				ListViewItem.ListViewSubItem listViewSubItem = listViewItem.SubItems.Add(z.b() > 0.0 ? z.b().ToString(StringTable.Cg()) : StringTable.au());
 				// Values below the average take the blue ramp and zero is black. Values above the
-				// average and below the maximum take the red ramp; a value equal to the average or
-				// to the maximum keeps the default background.
+				// average, up to the maximum, take the red ramp; a value equal to the average keeps
+				// the default background.
 				if (z.b() > 0.0 && z.b() < num1)
 					listViewSubItem.BackColor = list1[index2];
 				else if (z.b() == 0.0)
 					listViewSubItem.BackColor = Color.Black;
-				else if (z.b() > num1 && z.b() < num2)
+				else if (z.b() > num1 && z.b() <= num2)
 					listViewSubItem.BackColor = list2[index2];
 				// As in the column grid, the row index wraps after Columns.Count items, so Items is
 				// laid out row-major across the rows added above.

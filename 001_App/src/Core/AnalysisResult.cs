@@ -26,6 +26,11 @@ namespace App.Core
     {
         public string Name { get; set; }
 
+        /// <summary>
+        /// The distance of the segment's mix to the sample, by which its section is sorted.
+        /// </summary>
+        public double Distance { get; set; }
+
         public List<ColumnInfo> Columns { get; set; } = new List<ColumnInfo>();
 
         public List<string> Labels { get; set; } = new List<string>();

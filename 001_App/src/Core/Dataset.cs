@@ -7,6 +7,9 @@ namespace App.Core
     /// </summary>
     public class Dataset
     {
+        /// <summary>
+        /// The populations, each with one value per row.
+        /// </summary>
         public List<ColumnInfo> Columns { get; set; } = new List<ColumnInfo>();
 
         /// <summary>
