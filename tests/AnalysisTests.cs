@@ -40,7 +40,7 @@ namespace App.Tests
                 });
                 thread.SetApartmentState(ApartmentState.STA);
                 thread.Start();
-                shown.Wait();
+                Assert.True(shown.Wait(TimeSpan.FromMinutes(1)));
             }
 
             public object Call(string name, params object[] args)

@@ -4,6 +4,7 @@ using Xunit;
 
 namespace App.Tests
 {
+    [Collection("MainForm")]
     public class MainFormTests
     {
         /// <summary>

@@ -6,6 +6,7 @@ using Xunit;
 
 namespace App.Tests
 {
+    [Collection("MainForm")]
     public class ScatterTests
     {
         private static PointF PaintedCentre(ScatterPlot plot, Color color)
