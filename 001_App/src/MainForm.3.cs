@@ -3480,11 +3480,13 @@ namespace App
 			summarySaveButton.Name = StringTable.hI();
 			summarySaveButton.Size = new System.Drawing.Size(138, 24);
 			summarySaveButton.Text = StringTable.hi();
+			summarySaveButton.Click += new EventHandler(OnSummarySaveClick);
 			summaryCopyButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.hJ());
 			summaryCopyButton.ImageTransparentColor = System.Drawing.Color.Magenta;
 			summaryCopyButton.Name = StringTable.hj();
 			summaryCopyButton.Size = new System.Drawing.Size(153, 24);
 			summaryCopyButton.Text = StringTable.eL();
+			summaryCopyButton.Click += new EventHandler(OnSummaryCopyClick);
 			exportTab.Location = new System.Drawing.Point(4, 22);
 			exportTab.Name = StringTable.hK();
 			exportTab.Padding = new Padding(3);

@@ -54,9 +54,9 @@ namespace App
 
         public int ExportFormat { get; set; }
 
-        public object Selection { get; set; }
+        public LetterCode Selection { get; set; }
 
-        public object ProfileOptions { get; set; }
+        public ChoiceKind ProfileOptions { get; set; }
 
         public void SetPrimaryOption(bool value)
         {

@@ -4,7 +4,8 @@ namespace App
     /// The run profile that CollectProfile fills from the controls and WriteProfile writes line by
     /// line. Setters and getters pair by file line, not by letter: A(int) is read back by a(),
     /// A(string) by b(), a(int) by B(), a(string) by C(), B(string) by c(), b(string) by D(),
-    /// B(int) by e(), b(int) by F(), C(int) by aed() and c(int) by g().
+    /// B(int) by e(), b(int) by F(), C(int) by aed() and c(int) by g(). Selection is the channel
+    /// that f() returns and Options the choice that E() returns.
     /// </summary>
     public class ScanProfile
     {
@@ -23,9 +24,15 @@ namespace App
         private int start;
         private int step;
 
-        public object Selection { get; set; }
+        public LetterCode Selection
+        {
+            get { return letter; }
+        }
 
-        public object Options { get; set; }
+        public ChoiceKind Options
+        {
+            get { return choice; }
+        }
 
         public void A(float value)
         {

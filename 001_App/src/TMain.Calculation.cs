@@ -813,6 +813,11 @@ namespace App
                     }
 
                 this.calculatorState = this.owner.BuildRunSettings();
+                // No file is chosen: nothing was disabled, so the display stays as it is.
+                if (this.calculatorState == null)
+                    {
+                    return;
+                    }
                 this.calculatorState.SetPrimaryOption(this.flagOne);
                 this.calculatorState.SetSecondaryOption(this.flagTwo);
 
