@@ -118,7 +118,6 @@ namespace App {
 
             AnalysisOptions options = new AnalysisOptions();
             options.Report = report;
-            options.afo = report;
             options.afk = state.Mode;
             options.c = dnaFile;
             options.Components = names.Count;
