@@ -76,9 +76,6 @@ namespace App {
             seriesCheckedList.Items.Add(name, true);
         }
 
-        private void RenderScatter(Dataset dataset, List<Observation> observations, int xColumn, int yColumn) {
-        }
-
         /// <summary>
         /// One row per population: its distance to the weights and its differences from them,
         /// closest first. The mode and flag of the job change nothing here.
