@@ -225,12 +225,6 @@ namespace App {
             }
         }
 
-        private Bitmap CapturePlot() {
-            Bitmap bitmap = new Bitmap(gridPanel.Width, gridPanel.Height);
-            gridPanel.DrawToBitmap(bitmap, new Rectangle(Point.Empty, gridPanel.Size));
-            return bitmap;
-        }
-
         private void OnListAddClick(object sender, EventArgs e) {
             SaveText(ListViewExporter.ToText(listView));
         }
@@ -329,18 +323,11 @@ namespace App {
         }
 
         private void OnGridAddClick(object sender, EventArgs e) {
-            if (reportSaveDialog.ShowDialog() != DialogResult.OK) {
-                return;
-            }
-            using (Bitmap bitmap = CapturePlot()) {
-                bitmap.Save(reportSaveDialog.FileName);
-            }
+            SaveImage(gridPanel);
         }
 
         private void OnGridRemoveClick(object sender, EventArgs e) {
-            using (Bitmap bitmap = CapturePlot()) {
-                Clipboard.SetImage(bitmap);
-            }
+            CopyImage(gridPanel);
         }
 
         private void OnGridFilterChanged(object sender, EventArgs e) {

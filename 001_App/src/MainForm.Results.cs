@@ -95,11 +95,11 @@ namespace App {
         }
 
         private void OnResultOpenClick(object sender, EventArgs e) {
-            Clipboard.SetText(ListText(resultListView));
+            CopyText(ListViewExporter.ToText(resultListView));
         }
 
         private void OnResultSaveClick(object sender, EventArgs e) {
-            SaveList(resultListView);
+            SaveText(ListViewExporter.ToText(resultListView));
         }
 
         /// <summary>
@@ -145,11 +145,11 @@ namespace App {
         }
 
         private void OnReportDeleteClick(object sender, EventArgs e) {
-            SaveList(fileListView);
+            SaveText(ListViewExporter.ToText(fileListView));
         }
 
         private void OnZoomInClick(object sender, EventArgs e) {
-            Clipboard.SetText(ListText(fileListView));
+            CopyText(ListViewExporter.ToText(fileListView));
         }
 
         private void OnExportEmailClick(object sender, EventArgs e) {

@@ -111,24 +111,6 @@ namespace App {
             }
         }
 
-        /// <summary>
-        /// The headers, then one line per row, the cells as shown and tab-separated.
-        /// </summary>
-        private static string ListText(ListView list) {
-            StringBuilder text = new StringBuilder();
-            text.AppendLine(string.Join("\t", list.Columns.Cast<ColumnHeader>().Select(column => column.Text)));
-            foreach (ListViewItem item in list.Items) {
-                text.AppendLine(string.Join("\t", item.SubItems.Cast<ListViewItem.ListViewSubItem>().Select(cell => cell.Text)));
-            }
-            return text.ToString();
-        }
-
-        private void SaveList(ListView list) {
-            if (reportSaveDialog.ShowDialog() == DialogResult.OK) {
-                File.WriteAllText(reportSaveDialog.FileName, ListText(list));
-            }
-        }
-
         private void OnGraphSaveClick(object sender, EventArgs e) {
             SaveImage(histogramChart);
         }
@@ -155,11 +137,11 @@ namespace App {
         }
 
         private void OnReportAddClick(object sender, EventArgs e) {
-            Clipboard.SetText(ListText(reportListView));
+            CopyText(ListViewExporter.ToText(reportListView));
         }
 
         private void OnReportEditClick(object sender, EventArgs e) {
-            SaveList(reportListView);
+            SaveText(ListViewExporter.ToText(reportListView));
         }
 
         /// <summary>
@@ -181,11 +163,11 @@ namespace App {
         }
 
         private void OnExportOptionOneClick(object sender, EventArgs e) {
-            SaveList(exportListView);
+            SaveText(ListViewExporter.ToText(exportListView));
         }
 
         private void OnExportOptionTwoClick(object sender, EventArgs e) {
-            Clipboard.SetText(ListText(exportListView));
+            CopyText(ListViewExporter.ToText(exportListView));
         }
 
         /// <summary>
