@@ -42,6 +42,10 @@ namespace App {
 
             Invoke(new MethodInvoker(updater.ApplyDisplayState));
 
+            // No file was chosen, so there is nothing to run.
+            if (updater.calculatorState == null) {
+                return;
+            }
             RunCalculatorFiles(updater.title, updater.inputText, updater.calculatorState);
         }
 
