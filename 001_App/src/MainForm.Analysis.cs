@@ -83,9 +83,10 @@ namespace App {
         private ChartData BuildChartData(List<List<double>> columnValues, List<double> weights, List<string> columnNames, int chartMode, bool chartFlag) {
             ChartData chartData = new ChartData();
             chartData.Sample = weights;
-            foreach (int i in Enumerable.Range(0, columnValues.Count).OrderBy(i => Metrics.Distance(columnValues[i], weights))) {
+            List<double> distances = columnValues.Select(values => Metrics.Distance(values, weights)).ToList();
+            foreach (int i in Enumerable.Range(0, columnValues.Count).OrderBy(i => distances[i])) {
                 chartData.Sources.Add(new SeriesSource { A = columnNames[i] });
-                chartData.Distances.Add(Metrics.Distance(columnValues[i], weights));
+                chartData.Distances.Add(distances[i]);
                 chartData.Differences.Add(Metrics.Differences(columnValues[i], weights));
             }
             return chartData;
