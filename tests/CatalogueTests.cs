@@ -2,6 +2,7 @@ using AdmixtureStudio;
 using App.Core;
 using System;
 using System.Collections.Generic;
+using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -90,15 +91,18 @@ namespace App.Tests
         }
 
         [Fact]
-        public void RunWithinSixtyDaysReusesTheDownloadedPackage()
+        public void DemoRunWaitsOutTheEntryPauseAndReusesAPackageWithinSixtyDays()
         {
             File.Copy(Path.Combine(StoreStandIn.Folder, "calculators", PackageId + ".zip"), Archive, true);
             DateTime written = DateTime.Now.AddDays(-59);
             File.SetLastWriteTime(Archive, written);
             using (MainForm form = OpenWithCatalogue())
             {
+                // No licence passes the check here, so the window runs in demo mode.
+                Stopwatch stopwatch = Stopwatch.StartNew();
                 Run(form, "kit-a.txt");
 
+                Assert.True(stopwatch.Elapsed >= TimeSpan.FromSeconds(15));
                 Assert.Equal(written, File.GetLastWriteTime(Archive));
                 AssertWeights(Field<RunReport>(form, "dataSet"), 60.02, 31.00, 8.98);
             }
@@ -151,7 +155,8 @@ namespace App.Tests
 
         private static void Pump(Func<bool> done)
         {
-            DateTime end = DateTime.Now.AddSeconds(60);
+            // A demo run pauses 15 s and then in every evaluation.
+            DateTime end = DateTime.Now.AddSeconds(180);
             while (!done())
             {
                 Assert.True(DateTime.Now < end, "timed out");

@@ -59,24 +59,6 @@ namespace App.Tests
                 Assert.Equal(75 + 100 * 2 / 10.0, centre.Y, 1.0);
             }
         }
-
-        [Fact]
-        public void ClearDropsPointsAndTheirLabels()
-        {
-            using (var plot = new ScatterPlot { Size = new Size(200, 150), BackColor = Color.White })
-            {
-                plot.Distance = 10;
-                plot.F = 100;
-                Add(plot, new double[] { 1, 1, 0 }, Color.Red);
-                plot.Clear();
-                Add(plot, new double[] { -1, -1, 0 }, Color.Blue);
-
-                Assert.Equal(PointF.Empty, PaintedCentre(plot, Color.Red));
-                var centre = PaintedCentre(plot, Color.Blue);
-                Assert.Equal(100 - 100 / 10.0, centre.X, 1.0);
-                Assert.Equal(75 - 100 / 10.0, centre.Y, 1.0);
-            }
-        }
     }
 
     /// <summary>

@@ -95,6 +95,7 @@ namespace App {
             }
 
             WeightOptimizer optimizer = new WeightOptimizer();
+            optimizer.Throttled = isDemoMode;
             OutputBoxUpdater output = new OutputBoxUpdater();
             output.owner = this;
             optimizer.ProgressReported = (sender, index, current, total) => {
@@ -293,9 +294,11 @@ namespace App {
         }
 
         private void OnLineZoomClick(object sender, EventArgs e) {
+            CopyText(logTextBox.Text);
         }
 
         private void OnLineResetClick(object sender, EventArgs e) {
+            SaveText(logTextBox.Text);
         }
     }
 }
