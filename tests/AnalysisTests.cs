@@ -186,6 +186,7 @@ namespace App.Tests
                 Assert.Equal(fits[0].Distance, distance, 6);
                 Assert.True(job.Result.Candidates.All(single => single.Distance > distance));
 
+                Assert.NotEqual(Level.One, Level.ZeroAlt);
                 object[] args = { job.Result, job.Dataset, job, 0d, 1, Level.ZeroAlt };
                 List<NamedValue> coefficients = (List<NamedValue>)typeof(MainForm).GetMethod("EvaluateModel", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(window.Form, args);
                 Assert.Equal(fits[0].Distance, (double)args[3]);

@@ -54,6 +54,24 @@ namespace App.Tests
             }
         }
 
+        /// <summary>
+        /// A solve that stays at the uniform start, with one population or with two alike, ends
+        /// instead of halving the markers without limit.
+        /// </summary>
+        [Fact]
+        public void ComputeWeightsEndsWhenTheSolverStaysAtTheStart()
+        {
+            MakeCalculator(200, new[] { 1.0 }, new Random(5), out var candidates, out var entries);
+            Assert.Equal(new[] { 100.0 }, new WeightOptimizer().ComputeWeights(entries, candidates, new List<string> { "North" }).Select(w => w.Percentage));
+
+            foreach (Candidate candidate in candidates.Values)
+            {
+                candidate.FirstFeatures.Add(candidate.FirstFeatures[0]);
+                candidate.SecondFeatures.Add(candidate.SecondFeatures[0]);
+            }
+            Assert.Equal(new[] { 50.0, 50.0 }, new WeightOptimizer().ComputeWeights(entries, candidates, new List<string> { "North", "South" }).Select(w => w.Percentage));
+        }
+
         [Fact]
         public void ComputeWeightsReturnsEmptyBelowMinimumMatches()
         {

@@ -59,6 +59,33 @@ namespace App.Tests
                 Assert.Equal(75 + 100 * 2 / 10.0, centre.Y, 1.0);
             }
         }
+
+        /// <summary>
+        /// The wheel turned down over a control left of the primary screen reaches its callback
+        /// while another control has the focus, with the delta in WParam's high word.
+        /// </summary>
+        [Fact]
+        public void WheelDownOverTheControlReachesItWithoutFocusLeftOfTheScreen()
+        {
+            using (var form = new Form { StartPosition = FormStartPosition.Manual, Location = new Point(-400, 100), Size = new Size(300, 300) })
+            {
+                var box = new TextBox { Dock = DockStyle.Top };
+                var panel = new Panel { Dock = DockStyle.Fill };
+                form.Controls.Add(panel);
+                form.Controls.Add(box);
+                form.Show();
+                box.Focus();
+                MouseEventArgs wheel = null;
+                Type filterType = typeof(MouseWheelHandler).GetNestedType("MouseWheelMessageFilter", BindingFlags.NonPublic);
+                var filter = (IMessageFilter)Activator.CreateInstance(filterType, panel, (Action<MouseEventArgs>)(e => wheel = e));
+                Point screen = panel.PointToScreen(new Point(50, 40));
+                Assert.True(screen.X < 0);
+                Message m = Message.Create(box.Handle, 0x20a, new IntPtr(unchecked((uint)(-120 << 16))), new IntPtr((screen.Y << 16) | (screen.X & 0xFFFF)));
+
+                Assert.True(filter.PreFilterMessage(ref m));
+                Assert.Equal(new[] { -120, 50, 40 }, new[] { wheel.Delta, wheel.X, wheel.Y });
+            }
+        }
     }
 
     /// <summary>

@@ -23,7 +23,7 @@ namespace App
         private static string ReplaceLineBreaks(string value)
         {
             if (string.IsNullOrWhiteSpace(value)) return string.Empty;
-            return value.TrimEnd(Environment.NewLine.ToCharArray());
+            return value.TrimEnd('\r', '\n');
         }
 
         /// <summary>

@@ -122,14 +122,18 @@ namespace App
         public void SaveWindow(IntPtr handle, string filename,
             ImageFormat format)
         {
-            Image img = CaptureWindow(handle);
-            img.Save(filename, format);
+            using (Image img = CaptureWindow(handle))
+            {
+                img.Save(filename, format);
+            }
         }
 
         public void SaveScreen(string filename, ImageFormat format)
         {
-            Image img = CaptureScreen();
-            img.Save(filename, format);
+            using (Image img = CaptureScreen())
+            {
+                img.Save(filename, format);
+            }
         }
     }
 }

@@ -905,6 +905,7 @@ namespace App
                     string originalText = form.detailLoadButton.Text;
                     form.detailLoadButton.Text = StringTable.GetString2094();
                     form.detailLoadButton.Enabled = false;
+                    bool copied = false;
 
                     try
                         {
@@ -932,6 +933,7 @@ namespace App
                                     // link makes SetText throw, and that is caught below.
                                     Clipboard.SetText(form.GetAdmixtureShareLink(calculatorResult.ResultId, calculator.ID, serializedResults, form.summaryTextBox.Text)
                                         ?.Replace(StringTable.LineBreakToken(), StringTable.LineBreak()));
+                                    copied = true;
                                     }
                                 }
                             }
@@ -941,11 +943,14 @@ namespace App
                         }
                     finally
                         {
-                        // This always runs, whether or not a link was copied: the button is
-                        // restored and the message is shown.
+                        // This always runs: the button is restored, and the message is shown only
+                        // when a link was copied.
                         form.detailLoadButton.Text = originalText;
                         form.detailLoadButton.Enabled = true;
-                        MessageBox.Show(form, StringTable.GetString2095());
+                        if (copied)
+                            {
+                            MessageBox.Show(form, StringTable.GetString2095());
+                            }
                         }
                     }
                 catch (Exception ex)

@@ -40,14 +40,13 @@ namespace Scatter
             public bool PreFilterMessage(ref Message m)
             {
                 var parentCtrl = _ctrl.Parent;
-                // Only acts on wheel messages sent to this control's own handle and only when it
-                // has a parent for the hit test below.
-                if (parentCtrl != null && m.Msg == 0x20a/*WM_MOUSEWHEEL*/ && _ctrl.Handle == m.HWnd)
+                // Acts on wheel messages whichever window has the focus, while the control is
+                // shown, and only when it has a parent for the hit test below.
+                if (parentCtrl != null && m.Msg == 0x20a/*WM_MOUSEWHEEL*/ && _ctrl.Visible)
                 {
-                    // LParam packs screen coordinates as low and high 16-bit words; the low word
-                    // is masked as unsigned, so negative X on multi-monitor setups is not
-                    // sign-extended.
-                    var screenPos = new Point(m.LParam.ToInt32() & 0xFFFF, m.LParam.ToInt32() >> 16);
+                    // LParam packs screen coordinates as signed low and high 16-bit words, so X
+                    // left of the primary monitor stays negative.
+                    var screenPos = new Point((short)m.LParam.ToInt64(), (short)(m.LParam.ToInt64() >> 16));
                     var clientPos = _ctrl.PointToClient(screenPos);
 
                     if (_ctrl.ClientRectangle.Contains(clientPos))
@@ -58,7 +57,8 @@ namespace Scatter
                         var child = parentCtrl.GetChildAtPoint(parentClientPos);
                         if (child == _ctrl)
                         {
-                            int keys = m.WParam.ToInt32();
+                            // Only the low 32 bits count; a 64-bit WParam may not fit an int.
+                            int keys = (int)m.WParam.ToInt64();
                             Func<int, MouseButtons, MouseButtons> getButton = (flag, button) => (keys & flag) == flag ? button : MouseButtons.None;
                             var buttons = getButton(0x1/*Left*/, MouseButtons.Left)
                                 | getButton(0x10/*Middle*/, MouseButtons.Middle)

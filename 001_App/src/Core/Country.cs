@@ -43,7 +43,7 @@ namespace App.Core
         Turkey = 5,
 
         /// <summary>Greece population</summary>
-        [Description("Greee")]
+        [Description("Greece")]
         [Display(Name = "Greece")]
         Greece = 6
     }

@@ -2,28 +2,24 @@ namespace App.Core
 {
     public enum Level
     {
-        /// <summary>
-        /// ZeroAlt and One share 1, so converting 1 to a name may yield either and the two compare
-        /// equal.
-        /// </summary>
         Zero = 0,
 
         ZeroAlt = 1,
 
-        One = 1,
+        One = 2,
 
-        OneAlt = 2,
+        OneAlt = 3,
 
-        Two = 3,
+        Two = 4,
 
-        TwoAlt = 4,
+        TwoAlt = 5,
 
-        Three = 5,
+        Three = 6,
 
-        ThreeAlt = 6,
+        ThreeAlt = 7,
 
-        Four = 7,
+        Four = 8,
 
-        FourAlt = 8
+        FourAlt = 9
     }
 }

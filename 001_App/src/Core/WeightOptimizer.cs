@@ -29,6 +29,7 @@ namespace App.Core
             }
             this.Names = names;
             this.TotalCount = this.Names.Count;
+            this.ExcludedCount = 0;
             Dictionary<string, PageItem> raw = entries;
             Dictionary<string, Candidate> sourceCalc = candidates;
             this.matchedCandidates = new List<Candidate>();
@@ -55,8 +56,7 @@ namespace App.Core
                             jinfo.Value.SecondMatchCount = sinfo.Expression.ToUpper().Count((char q) => q == jinfo.Value.SecondGroup.ToUpper()[0]);
                             jinfo.Value.MissingCount = 2 - jinfo.Value.FirstMatchCount;
                         }
-                        // ExcludedCount is checked separately from matching, and it is never reset
-                        // between calls.
+                        // ExcludedCount is checked separately from matching.
                         if (TextHelpers.IsValidPair(sinfo.Expression))
                         {
                             this.ExcludedCount++;
@@ -144,9 +144,8 @@ namespace App.Core
             });
             Task task2 = Task.Run(delegate ()
             {
-                // This half uses a different floor: values below 1e-8 contribute the constant
-                // 1e-20, not the log.
-                result3 = Matrix.Apply<double, double>(Matrix.Dot(this.secondFeatures, q), (double x) => (x >= 1E-08) ? Math.Log(x) : 1E-20);
+                // This half uses a different floor: values below 1e-8 contribute the log of 1e-20.
+                result3 = Matrix.Apply<double, double>(Matrix.Dot(this.secondFeatures, q), (double x) => (x >= 1E-08) ? Math.Log(x) : Math.Log(1E-20));
                 result4 = Elementwise.Multiply(result3, this.firstCounts);
                 num2 = Matrix.Sum(result4);
             });
@@ -405,10 +404,10 @@ namespace App.Core
                 // Optimize updates array in place. Because array aliases observedProportions, a
                 // retry starts from the already-optimised values.
                 nLoptSolver.Optimize(array, out double? optF);
-                bool moved = false;
-                // Counts the solve as having moved if any neighbouring values differ or any later
-                // component is zero. Identical nonzero values mean the solver stayed at the
-                // uniform start.
+                // A single component always counts as moved. Otherwise the solve has moved if any
+                // neighbouring values differ or any later component is zero. Identical nonzero
+                // values mean the solver stayed at the uniform start.
+                bool moved = array.Length < 2;
                 for (int j = 1; j < array.Length; j++)
                 {
                     bool changed = array[j - 1] != array[j] || array[j] == 0.0;
@@ -418,10 +417,10 @@ namespace App.Core
                         break;
                     }
                 }
-                if (!moved)
+                if (!moved && this.firstFeatures.Length > 1)
                 {
-                    // On no movement, drops every other marker and solves again. There is no depth
-                    // limit, so repeated failure keeps halving until the arrays run out.
+                    // On no movement, drops every other marker and solves again, until one marker
+                    // is left; then the unmoved values stand.
                     this.HalveData();
                     result = this.Solve(observedProportions, tolerance, maxEvaluations);
                 }
