@@ -1,6 +1,6 @@
 namespace Scatter
 {
-    static class Algerbra
+    static class Algebra
     {
         public class Matrix<T>
         {

@@ -1,7 +1,8 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 
-using static Scatter.Algerbra;
+using static Scatter.Algebra;
 
 namespace Scatter
 {
@@ -30,7 +31,7 @@ namespace Scatter
         /// Same as Project for a list, building the camera matrices once; every entry needs at
         /// least three values.
         /// </summary>
-        public static PointF[] ProjectVector(System.Collections.Generic.List<double[]> x, double s_x, double s_y, double f, double[] d_w, double azimuth, double elevation)
+        public static PointF[] ProjectVector(List<double[]> x, double s_x, double s_y, double f, double[] d_w, double azimuth, double elevation)
         {
             var ext = GetMext(azimuth, elevation, d_w);
             var intr = GetMint(s_x, s_y, f);
