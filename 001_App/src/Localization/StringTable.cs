@@ -54,10 +54,6 @@ StringTable.StringCache[index] = value;
 // decoded text even if another thread writes the same slot in between.
 return value;
 }
-private static string bxm(int index, int offset, int count)
-{
-	return StringTable.Decode(index, offset, count);
-}
 /// <summary>
 /// Each accessor has the same shape: return the cached slot if it is filled, otherwise decode the
 /// fixed byte range once. Keep the accessors in slot order when adding entries. A new entry's
