@@ -695,17 +695,17 @@ public partial class MainForm : Form {
 		private int State;
 		private Color Current;
 		private int ManagedThreadId;
-		private Color Previous;
-		public Color Color;
-		private Color Pending;
-		public Color Last;
-		private int Step;
-		public int Count;
-		private int Low;
-		private int High;
-		private int Limit;
-		private int Offset;
-		private int Padding;
+		private Color To;
+		public Color EndColor;
+		private Color From;
+		public Color StartColor;
+		private int Steps;
+		public int StepCount;
+		private int AlphaIncrement;
+		private int RedIncrement;
+		private int GreenIncrement;
+		private int BlueIncrement;
+		private int Index;
 
 		[DebuggerHidden]
 		public ColorEnumerator(int state) {

@@ -905,9 +905,9 @@ namespace App {
         /// </summary>
         private IEnumerable<System.Drawing.Color> GetColorGradient(System.Drawing.Color start, System.Drawing.Color end, int steps) {
             ColorEnumerator enumerator = new ColorEnumerator(-2);
-            enumerator.Last = start;
-            enumerator.Color = end;
-            enumerator.Count = steps;
+            enumerator.StartColor = start;
+            enumerator.EndColor = end;
+            enumerator.StepCount = steps;
             return enumerator;
         }
     }
