@@ -34,19 +34,19 @@ namespace App {
         private void RunCalculator(string title, string inputText, bool isBatch, bool flagOne, bool flagTwo) {
             ResultDisplayUpdater updater = new ResultDisplayUpdater();
             updater.owner = this;
-            updater.title = title;
-            updater.inputText = inputText;
+            updater.calculatorFolder = title;
+            updater.dnaFile = inputText;
             updater.isBatch = isBatch;
-            updater.flagOne = flagOne;
-            updater.flagTwo = flagTwo;
+            updater.isBatchStep = flagOne;
+            updater.isLastFile = flagTwo;
 
             Invoke(new MethodInvoker(updater.ApplyDisplayState));
 
             // No file was chosen, so there is nothing to run.
-            if (updater.calculatorState == null) {
+            if (updater.runState == null) {
                 return;
             }
-            RunCalculatorFiles(updater.title, updater.inputText, updater.calculatorState);
+            RunCalculatorFiles(updater.calculatorFolder, updater.dnaFile, updater.runState);
         }
 
         /// <summary>
@@ -100,7 +100,7 @@ namespace App {
             output.owner = this;
             optimizer.ProgressReported = (sender, index, current, total) => {
                 ProgressUpdater progress = new ProgressUpdater();
-                progress.owner = output;
+                progress.output = output;
                 progress.currentValue = (float)current;
                 progress.maxValue = (float)total;
                 Invoke(new MethodInvoker(progress.UpdateMainProgress));
@@ -230,9 +230,9 @@ namespace App {
             batch.owner = this;
             batch.files = resultListBox.Items.Cast<object>().Select(item => item.ToString()).ToList();
             batch.selectedItems = historyListView.SelectedItems.Cast<ListViewItem>().ToList();
-            batch.runAllCalculators = batch.selectedItems.Count > 0;
+            batch.runSelectedCalculators = batch.selectedItems.Count > 0;
             batch.emptyString = string.Empty;
-            batch.outputFolder = inputPathTextBox.Text;
+            batch.calculatorFolder = inputPathTextBox.Text;
 
             StartRun();
             Task.Factory.StartNew(batch.RunBatch);
@@ -266,9 +266,9 @@ namespace App {
         /// Runs the input file alone.
         /// </summary>
         private void OnRunClick(object sender, EventArgs e) {
-            FileRunRetryJob job = new FileRunRetryJob();
+            SingleRunJob job = new SingleRunJob();
             job.owner = this;
-            job.path = inputPathTextBox.Text;
+            job.calculatorFolder = inputPathTextBox.Text;
 
             StartRun();
             Task.Factory.StartNew(job.RunFileSafely);

@@ -33,8 +33,8 @@ namespace App {
             filler.owner = this;
             filler.data = dataset;
             filler.values = sampleMatrix;
-            filler.selectedRowIndex = xColumn;
-            filler.selectedColumnIndex = yColumn;
+            filler.xColumn = xColumn;
+            filler.yColumn = yColumn;
             Invoke(new MethodInvoker(filler.FillTable));
             Invoke(new MethodInvoker(filler.FillSelectors));
 

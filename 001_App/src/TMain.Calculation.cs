@@ -126,8 +126,8 @@ namespace App
             {
             public MainForm owner;
             public Dataset data;
-            public int selectedRowIndex;
-            public int selectedColumnIndex;
+            public int xColumn;
+            public int yColumn;
             public double[][] values;
 
             /// <summary>
@@ -151,25 +151,25 @@ namespace App
                     this.owner.reportListView.Columns.Add(StringTable.GetString2082() + i.ToString()).TextAlign = HorizontalAlignment.Right;
                     }
 
-                for (var first = 0; first < this.data.Columns.Count; first++)
+                for (var rowIndex = 0; rowIndex < this.data.Columns.Count; rowIndex++)
                     {
-                    var item = this.owner.reportListView.Items.Add(this.data.Columns[first].Name);
+                    var item = this.owner.reportListView.Items.Add(this.data.Columns[rowIndex].Name);
 
-                    foreach (var t in this.values[first])
+                    foreach (var t in this.values[rowIndex])
                         {
                         item.SubItems.Add(t.ToString(StringTable.GetString2083()));
                         }
                     }
 
-                var item2 = this.owner.reportListView.Items.Add(StringTable.CachedString2062());
-                item2.Font = new Font(item2.Font, FontStyle.Bold);
+                var userItem = this.owner.reportListView.Items.Add(StringTable.CachedString2062());
+                userItem.Font = new Font(userItem.Font, FontStyle.Bold);
 
                 // The bold row always shows the last entry of values, added after all the sample
                 // rows.
                 foreach (var t in this.values[this.values.Length - 1])
                     {
-                    item2.UseItemStyleForSubItems = true;
-                    item2.SubItems.Add(t.ToString(StringTable.GetString2083()));
+                    userItem.UseItemStyleForSubItems = true;
+                    userItem.SubItems.Add(t.ToString(StringTable.GetString2083()));
                     }
 
                 this.owner.reportListView.EndUpdate();
@@ -201,8 +201,8 @@ namespace App
 
                 // Each restored index must be -1 or within the new item count, or setting it
                 // throws.
-                this.owner.axisXComboBox.SelectedIndex = this.selectedRowIndex;
-                this.owner.exportRangeComboBox.SelectedIndex = this.selectedColumnIndex;
+                this.owner.axisXComboBox.SelectedIndex = this.xColumn;
+                this.owner.exportRangeComboBox.SelectedIndex = this.yColumn;
 
                 this.owner.isLoaded = false;
                 }
@@ -222,42 +222,42 @@ namespace App
             /// </summary>
             internal void BuildChart()
                 {
-                var series1 = new Series {
+                var series = new Series {
                     Font = new Font(StringTable.ChartFontName(), 10, FontStyle.Regular), ChartType = SeriesChartType.Point
                     };
 
                 // The last row is the user's, as in the table. With the flag off it is left out, so
                 // each point is a sample.
                 var rowCount = FeatureFlags.FlagQuaternary ? this.matrix.Length : this.data.Columns.Count;
-                var CurrentIndex = 0;
+                var rowIndex = 0;
                 foreach (var d in this.matrix.Take(rowCount))
                     {
-                    int idx = series1.Points.AddXY(d[this.xColumn], d[this.yColumn]);
+                    int idx = series.Points.AddXY(d[this.xColumn], d[this.yColumn]);
 
                     // When the flag is on, the last row of the matrix is drawn as a highlighted
                     // star and remembered for widening the axes.
-                    if ((CurrentIndex >= this.matrix.Length - 1) && FeatureFlags.FlagQuaternary)
+                    if ((rowIndex >= this.matrix.Length - 1) && FeatureFlags.FlagQuaternary)
                         {
-                        series1.Points[idx].Label = StringTable.CachedString2066();
-                        series1.Points[idx].Color = Color.Red;
-                        series1.Points[idx].Font = new Font(series1.Points[idx].Font, FontStyle.Bold);
+                        series.Points[idx].Label = StringTable.CachedString2066();
+                        series.Points[idx].Color = Color.Red;
+                        series.Points[idx].Font = new Font(series.Points[idx].Font, FontStyle.Bold);
 
-                        series1.Points[idx].MarkerSize += 10;
-                        series1.Points[idx].MarkerStyle = MarkerStyle.Star6;
+                        series.Points[idx].MarkerSize += 10;
+                        series.Points[idx].MarkerStyle = MarkerStyle.Star6;
                         this.highlightedRow = d;
                         }
                     else
                         {
                         // The point index doubles as the sample index.
-                        series1.Points[idx].Label = this.data.Columns[idx].Name;
-                        series1.Points[idx].Color = Color.Blue;
+                        series.Points[idx].Label = this.data.Columns[idx].Name;
+                        series.Points[idx].Color = Color.Blue;
                         }
 
-                    CurrentIndex++;
+                    rowIndex++;
                     }
 
                 this.owner.histogramChart.Series.Clear();
-                this.owner.histogramChart.Series.Add(series1);
+                this.owner.histogramChart.Series.Add(series);
 
                 // Zooming and scrolling
                 this.owner.histogramChart.ChartAreas[0].AxisX.ScaleView.ZoomReset();
@@ -287,14 +287,14 @@ namespace App
                 // however often the chart is rebuilt.
                 this.owner.histogramChart.MouseWheel += this.owner.OnChartMouseWheel;
 
-                var ScaleViewX = this.owner.histogramChart.ChartAreas[0].AxisX;
-                var ScaleViewY = this.owner.histogramChart.ChartAreas[0].AxisY;
+                var axisX = this.owner.histogramChart.ChartAreas[0].AxisX;
+                var axisY = this.owner.histogramChart.ChartAreas[0].AxisY;
 
-                ScaleViewX.ScaleView.ZoomReset();
-                ScaleViewY.ScaleView.ZoomReset();
+                axisX.ScaleView.ZoomReset();
+                axisY.ScaleView.ZoomReset();
 
-                ScaleViewX.LabelStyle.TruncatedLabels = true;
-                ScaleViewY.LabelStyle.TruncatedLabels = true;
+                axisX.LabelStyle.TruncatedLabels = true;
+                axisY.LabelStyle.TruncatedLabels = true;
 
                 // Errors while widening the axes around the highlighted point are ignored, so the
                 // chart still shows.
@@ -302,7 +302,7 @@ namespace App
                     {
                     if (this.highlightedRow != null)
                         {
-                        this.owner.ExpandAxesAround(this.highlightedRow, ScaleViewX, ScaleViewY);
+                        this.owner.ExpandAxesAround(this.highlightedRow, axisX, axisY);
                         }
                     }
                 catch
@@ -313,7 +313,7 @@ namespace App
                     {
                     if (this.highlightedRow != null)
                         {
-                        this.owner.ExpandAxesAround(this.highlightedRow, ScaleViewX, ScaleViewY);
+                        this.owner.ExpandAxesAround(this.highlightedRow, axisX, axisY);
                         }
                     }
                 catch
@@ -321,15 +321,15 @@ namespace App
                     }
 
                 List<double[]> scatterData = new List<double[]>();
-                List<Scatter.ScatterPointLabel> scatterLabel = new List<Scatter.ScatterPointLabel>();
+                List<Scatter.ScatterPointLabel> scatterLabels = new List<Scatter.ScatterPointLabel>();
                 this.owner.scatterPlot.Clear();
 
                 for (int i = 0; i < rowCount; i++)
                     {
-                    double[] data = this.matrix[i];
+                    double[] row = this.matrix[i];
                     // The 3-D plot always takes columns 0, 1 and 2, whatever axes are chosen
                     // above. Every row needs at least three values.
-                    scatterData.Add(new double[] { data[0], data[1], data[2] });
+                    scatterData.Add(new double[] { row[0], row[1], row[2] });
 
                     if ((i >= this.matrix.Length - 1) && FeatureFlags.FlagQuaternary)
                         {
@@ -337,7 +337,7 @@ namespace App
                         lbl.Label = StringTable.CachedString2066();
                         lbl.Color = Color.Red;
                         lbl.Font = new Font(StringTable.ChartFontName(), 12f, FontStyle.Bold);
-                        scatterLabel.Add(lbl);
+                        scatterLabels.Add(lbl);
                         }
                     else
                         {
@@ -345,14 +345,14 @@ namespace App
                         lbl.Label = this.data.Columns[i].Name;
                         lbl.Color = Color.Green;
                         lbl.Font = new Font(StringTable.ChartFontName(), 10f, FontStyle.Regular);
-                        scatterLabel.Add(lbl);
+                        scatterLabels.Add(lbl);
                         }
                     }
 
                 this.owner.scatterPlot.F = 500;
                 // Labels are matched to points by position, so this list must keep the same order
                 // as scatterData.
-                this.owner.scatterPlot.Labels.AddRange(scatterLabel);
+                this.owner.scatterPlot.Labels.AddRange(scatterLabels);
                 this.owner.scatterPlot.AddPoints(scatterData);
                 }
             }
@@ -418,24 +418,24 @@ namespace App
             {
             public float currentValue;
             public float maxValue;
-            public OutputBoxUpdater owner;
+            public OutputBoxUpdater output;
 
             internal void UpdateMainProgress()
                 {
                 // The value is a truncated percentage, for example 3 of 8 gives 37. maxValue must
                 // be positive and currentValue no larger, or the value falls outside the bar's
                 // range.
-                this.owner.owner.statusProgressBar.Value = (int)(this.currentValue * 100f / this.maxValue);
+                this.output.owner.statusProgressBar.Value = (int)(this.currentValue * 100f / this.maxValue);
                 }
 
             internal void UpdateSecondaryProgress()
                 {
-                this.owner.owner.progressBar.Value = (int)(this.currentValue * 100f / this.maxValue);
+                this.output.owner.progressBar.Value = (int)(this.currentValue * 100f / this.maxValue);
                 }
 
             internal void UpdatePercentLabel()
                 {
-                this.owner.owner.statusMessageLabel.Text = string.Format(StringTable.GetString2086(), (int)(this.currentValue * 100f / this.maxValue));
+                this.output.owner.statusMessageLabel.Text = string.Format(StringTable.GetString2086(), (int)(this.currentValue * 100f / this.maxValue));
                 }
             }
 
@@ -560,30 +560,30 @@ namespace App
             {
             public List<string> files;
             public MainForm owner;
-            public bool runAllCalculators;
+            public bool runSelectedCalculators;
             public List<ListViewItem> selectedItems;
             public string emptyString;
-            public string outputFolder;
+            public string calculatorFolder;
 
             internal void RunBatch()
                 {
                 var step = new BatchStepRunner();
                 step.batch = this;
-                step.fileIndex = 0;
+                step.fileNumber = 0;
 
                 foreach (string file in this.files)
                     {
                     var fileItem = new BatchFileItem();
                     fileItem.step = step;
                     fileItem.filePath = file;
-                    // One step object is shared by all files, so fileIndex counts files seen so
+                    // One step object is shared by all files, so fileNumber counts files seen so
                     // far, starting at 1.
-                    fileItem.step.fileIndex++;
+                    fileItem.step.fileNumber++;
 
-                    this.owner.AppendLog(Path.GetFileName(fileItem.filePath) + StringTable.GetString2087() + fileItem.step.fileIndex.ToString() +
+                    this.owner.AppendLog(Path.GetFileName(fileItem.filePath) + StringTable.GetString2087() + fileItem.step.fileNumber.ToString() +
                         StringTable.GetString2088() + this.files.Count.ToString() + StringTable.GetString2089());
 
-                    if (this.runAllCalculators)
+                    if (this.runSelectedCalculators)
                         {
                         foreach (ListViewItem item in this.selectedItems)
                             {
@@ -649,7 +649,7 @@ namespace App
 
         private sealed class BatchStepRunner
             {
-            public int fileIndex;
+            public int fileNumber;
             public BatchRunner batch;
             public Action runAction;
 
@@ -657,9 +657,9 @@ namespace App
                 {
                 try
                     {
-                    // The last argument is true only for the final file, because fileIndex is
+                    // The last argument is true only for the final file, because fileNumber is
                     // 1-based and reaches files.Count on the last one.
-                    this.batch.owner.RunCalculator(this.batch.outputFolder, this.batch.owner.outputFolder, false, true, this.fileIndex == this.batch.files.Count);
+                    this.batch.owner.RunCalculator(this.batch.calculatorFolder, this.batch.owner.outputFolder, false, true, this.fileNumber == this.batch.files.Count);
                     }
                 catch (Exception ex)
                     {
@@ -718,7 +718,7 @@ namespace App
                     // not the last one. With 3 files it is true for files 1 and 2 and false for
                     // file 3.
                     owner.RunDownloadedCalculator(this.calculatorFolder, this.fileItem.filePath, this.downloadPath,
-                        this.fileItem.step.batch.files.Count > 1 && this.fileItem.step.fileIndex < this.fileItem.step.batch.files.Count);
+                        this.fileItem.step.batch.files.Count > 1 && this.fileItem.step.fileNumber < this.fileItem.step.batch.files.Count);
                     }
                 catch (Exception ex)
                     {
@@ -785,19 +785,19 @@ namespace App
         private sealed class ResultDisplayUpdater
             {
             public MainForm owner;
-            public string title;
-            public string inputText;
+            public string calculatorFolder;
+            public string dnaFile;
             public bool isBatch;
-            public RunState calculatorState;
-            public bool flagOne;
-            public bool flagTwo;
+            public RunState runState;
+            public bool isBatchStep;
+            public bool isLastFile;
 
             internal void ApplyDisplayState()
                 {
                 this.owner.ClearResults();
                 this.owner.ResetCharts();
-                this.owner.inputPathTextBox.Text = this.title;
-                this.owner.folderPathTextBox.Text = this.inputText;
+                this.owner.inputPathTextBox.Text = this.calculatorFolder;
+                this.owner.folderPathTextBox.Text = this.dnaFile;
 
                 if (this.isBatch)
                     {
@@ -814,14 +814,14 @@ namespace App
                     this.owner.secondFileComboBox.Enabled = true;
                     }
 
-                this.calculatorState = this.owner.BuildRunSettings();
+                this.runState = this.owner.BuildRunSettings();
                 // No file is chosen: nothing was disabled, so the display stays as it is.
-                if (this.calculatorState == null)
+                if (this.runState == null)
                     {
                     return;
                     }
-                this.calculatorState.SetPrimaryOption(this.flagOne);
-                this.calculatorState.SetSecondaryOption(this.flagTwo);
+                this.runState.SetPrimaryOption(this.isBatchStep);
+                this.runState.SetSecondaryOption(this.isLastFile);
 
                 if (this.isBatch)
                     {
@@ -838,21 +838,21 @@ namespace App
 
                 // Only the three known modes change these controls; any other mode leaves them as
                 // they were.
-                if (this.calculatorState.Mode == PrimaryMode.PrimaryAlt)
+                if (this.runState.Mode == PrimaryMode.PrimaryAlt)
                     {
                     this.owner.browserFilterComboBox.Enabled = true;
                     this.owner.browserCopyButton.Enabled = true;
                     this.owner.browserSortComboBox.Enabled = true;
                     this.owner.undoButton.Enabled = false;
                     }
-                else if (this.calculatorState.Mode == PrimaryMode.Primary)
+                else if (this.runState.Mode == PrimaryMode.Primary)
                     {
                     this.owner.browserFilterComboBox.Enabled = false;
                     this.owner.browserCopyButton.Enabled = false;
                     this.owner.browserSortComboBox.Enabled = false;
                     this.owner.undoButton.Enabled = true;
                     }
-                else if (this.calculatorState.Mode == PrimaryMode.SecondaryAlt)
+                else if (this.runState.Mode == PrimaryMode.SecondaryAlt)
                     {
                     this.owner.browserFilterComboBox.Enabled = false;
                     this.owner.browserCopyButton.Enabled = false;
@@ -861,7 +861,7 @@ namespace App
                     }
 
                 // The detail panel shows only when the run has details and they are not hidden.
-                this.owner.innerSplit.Panel2Collapsed = !this.calculatorState.HasDetails() || this.calculatorState.IsDetailHidden();
+                this.owner.innerSplit.Panel2Collapsed = !this.runState.HasDetails() || this.runState.IsDetailHidden();
                 }
             }
 
@@ -992,12 +992,12 @@ namespace App
                     if (currentState != 0)
                         {
                         var client = new HttpClient();
-                        var form = new MultipartFormDataContent();
+                        var formContent = new MultipartFormDataContent();
                         var fileContent = new ByteArrayContent(this.content);
                         fileContent.Headers.ContentType = MediaTypeHeaderValue.Parse(StringTable.GetString2096());
-                        form.Add(fileContent, StringTable.GetString2097(), StringTable.GetString2098());
+                        formContent.Add(fileContent, StringTable.GetString2097(), StringTable.GetString2098());
 
-                        postAwaiter = client.PostAsync(this.url, form).GetAwaiter();
+                        postAwaiter = client.PostAsync(this.url, formContent).GetAwaiter();
 
                         if (!postAwaiter.IsCompleted)
                             {
@@ -1037,10 +1037,10 @@ namespace App
                 }
             }
 
-        private sealed class FileRunRetryJob
+        private sealed class SingleRunJob
             {
             public MainForm owner;
-            public string path;
+            public string calculatorFolder;
 
             internal void RunFileSafely()
                 {
@@ -1048,7 +1048,7 @@ namespace App
                     {
                     // A single-file run with all three flags off. Errors are shown to the user
                     // instead of thrown.
-                    this.owner.RunCalculator(this.path, this.owner.outputFolder, false, false, false);
+                    this.owner.RunCalculator(this.calculatorFolder, this.owner.outputFolder, false, false, false);
                     }
                 catch (Exception ex)
                     {
