@@ -309,17 +309,6 @@ namespace App
                     {
                     }
 
-                try
-                    {
-                    if (this.highlightedRow != null)
-                        {
-                        this.owner.ExpandAxesAround(this.highlightedRow, axisX, axisY);
-                        }
-                    }
-                catch
-                    {
-                    }
-
                 List<double[]> scatterData = new List<double[]>();
                 List<Scatter.ScatterPointLabel> scatterLabels = new List<Scatter.ScatterPointLabel>();
                 this.owner.scatterPlot.Clear();
