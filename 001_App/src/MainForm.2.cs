@@ -694,11 +694,11 @@ namespace App
             {
                 ListColumnBuilder builder = new ListColumnBuilder();
                 builder.Owner = this;
-                builder.Sources = Metrics.ComputeSources(dataset, weights);
-                builder.Zones = Metrics.ComputeZones(dataset, weights);
-                builder.ZonesFirst = Metrics.ComputeColumns(dataset, weights);
-                builder.ZonesSecond = Metrics.ComputeAverages(dataset, weights);
-                builder.ZonesThird = Metrics.ComputeSpread(dataset, weights);
+                builder.Correlations = Metrics.ComputeSources(dataset, weights);
+                builder.Distances = Metrics.ComputeZones(dataset, weights);
+                builder.LargestDifferences = Metrics.ComputeColumns(dataset, weights);
+                builder.MeanDifferences = Metrics.ComputeAverages(dataset, weights);
+                builder.Spreads = Metrics.ComputeSpread(dataset, weights);
                 BeginInvoke(new MethodInvoker(builder.FillColumns));
             }
             catch (Exception)

@@ -12,22 +12,20 @@ using System.Windows.Forms;
 using App.Core;
 using Localization;
 using LiveCharts;
-using LiveCharts.Definitions.Series;
-using LiveCharts.Helpers;
 using LiveCharts.Wpf;
 
 public partial class MainForm : Form {
 	private sealed partial class ChartSetupState {
 		internal void ApplyChartSetup() {
 			this.Owner.mainCartesianChart.Series = this.Series;
-			((Control) this.Owner.mainCartesianChart).Tag = (object) this.GroupedItems;
+			this.Owner.mainCartesianChart.Tag = this.GroupedItems;
 			this.Owner.mainCartesianChart.LegendLocation = LegendLocation.Right;
 			this.Owner.mainCartesianChart.AxisY.Clear();
 			this.Owner.mainCartesianChart.AxisY.Add(new Axis());
 			this.Owner.mainCartesianChart.AxisY[0].Title = StringTable.DL();
 			// These 22 strings are the labels for the Y axis categories, one per position from the
 			// bottom. Their order must match the order in which rows are added to the series.
-			this.Owner.mainCartesianChart.AxisY[0].Labels = (IList<string>) new string[] {
+			this.Owner.mainCartesianChart.AxisY[0].Labels = new string[] {
 				StringTable.N(),
 				StringTable.cX(),
 				StringTable.cx(),
@@ -51,8 +49,8 @@ public partial class MainForm : Form {
 				StringTable.DG(),
 				StringTable.Dg()
 			};
-			((Control) this.Owner.pieChart).Visible = false;
-			((Control) this.Owner.mainCartesianChart).Visible = true;
+			this.Owner.pieChart.Visible = false;
+			this.Owner.mainCartesianChart.Visible = true;
 			// A column width of -1 makes Windows Forms size each column to its longest item.
 			for (int index = 0; index < this.Owner.fileListView.Columns.Count; ++index)
 				this.Owner.fileListView.Columns[index].Width = -1;
@@ -73,27 +71,26 @@ public partial class MainForm : Form {
 			// row are created; otherwise the value is appended to the existing series and row at
 			// RowState.Index.
 			if (this.RowState.Context.IsFirst) {
-				StackedRowSeries stackedRowSeries = new StackedRowSeries();
-				((Series) stackedRowSeries).Title = this.Data.Name;
-				((Series) stackedRowSeries).Values = (IChartValues) new ChartValues<double> {
-					(double) System.Math.Round((double) this.Data.Value, 1)
+				StackedRowSeries series = new StackedRowSeries();
+				series.Title = this.Data.Name;
+				series.Values = new ChartValues<double> {
+					System.Math.Round(this.Data.Value, 1)
 				};
-				((Series) stackedRowSeries).DataLabels = true;
-				((Series) stackedRowSeries).LabelPoint = this.RowState.Context.baf ?? (this.RowState.Context.baf = new Func<ChartPoint, string>(this.RowState.Context.A));
-				StackedRowSeries series = stackedRowSeries;
-				((NoisyCollection<ISeriesView>) this.RowState.Context.Series).Add((ISeriesView) series);
+				series.DataLabels = true;
+				series.LabelPoint = this.RowState.Context.baf ?? (this.RowState.Context.baf = new Func<ChartPoint, string>(this.RowState.Context.A));
+				this.RowState.Context.Series.Add(series);
 				if (!this.RowState.Context.HasPrevious) {
 					// The cell colour comes from a 100-entry table indexed by the whole-number
 					// part minus one: 37.8 uses entry 36, 100 the last entry, and anything below 1
 					// entry 0, so an index stays inside 0..99 while values stay within 0..100.
-					this.RowState.Context.Owner.fileListView.Items.Add(this.Data.Name).SubItems.Add(this.Data.Value.ToString(StringTable.Bi())).BackColor = this.RowState.Context.Colors[(double) this.Data.Value < 1.0 ? 0 : (int) System.Math.Floor((double) this.Data.Value) - 1];
+					this.RowState.Context.Owner.fileListView.Items.Add(this.Data.Name).SubItems.Add(this.Data.Value.ToString(StringTable.Bi())).BackColor = this.RowState.Context.Colors[this.Data.Value < 1.0 ? 0 : (int) System.Math.Floor(this.Data.Value) - 1];
 					return;
 				}
 			} else {
-				((IList) ((NoisyCollection<ISeriesView>) this.RowState.Context.Series)[this.RowState.Index].Values).Add((object) (double) System.Math.Round((double) this.Data.Value, 1));
+				this.RowState.Context.Series[this.RowState.Index].Values.Add(System.Math.Round(this.Data.Value, 1));
 				// The same colour rule as for a new row: below 1 uses entry 0, otherwise floor
 				// minus one, so 55.2 uses entry 54.
-				this.RowState.Context.Owner.fileListView.Items[this.RowState.Index].SubItems.Add(this.Data.Value.ToString(StringTable.Bi())).BackColor = this.RowState.Context.Colors[(double) this.Data.Value < 1.0 ? 0 : (int) System.Math.Floor((double) this.Data.Value) - 1];
+				this.RowState.Context.Owner.fileListView.Items[this.RowState.Index].SubItems.Add(this.Data.Value.ToString(StringTable.Bi())).BackColor = this.RowState.Context.Colors[this.Data.Value < 1.0 ? 0 : (int) System.Math.Floor(this.Data.Value) - 1];
 				// Without this, the row's own style would override the BackColor just set on each
 				// sub-item, and the heat colours would not show.
 				this.RowState.Context.Owner.fileListView.Items[this.RowState.Index].UseItemStyleForSubItems = false;
@@ -119,35 +116,35 @@ public partial class MainForm : Form {
 				this.Owner.resultListView.Columns.Add(StringTable.tt());
 				this.Owner.resultListView.Columns.Add(StringTable.tU());
 				this.Owner.resultListView.Columns.Add(StringTable.tu());
-				foreach (WeightResult n in this.Report.Weights)
-					this.Owner.resultListView.Columns.Add(n.Name).TextAlign = HorizontalAlignment.Right;
+				foreach (WeightResult weight in this.Report.Weights)
+					this.Owner.resultListView.Columns.Add(weight.Name).TextAlign = HorizontalAlignment.Right;
 			}
-			bool flag = false;
+			bool listed = false;
 			// A report whose entry key matches a row already in the list is not added again, so
 			// each entry appears at most once. The per-file list below is still filled every time.
 			foreach (ListViewItem listViewItem in this.Owner.resultListView.Items) {
 				// Every row Tag must be an AnalysisOptions, otherwise this cast throws.
 				if (((AnalysisOptions) listViewItem.Tag).A() == this.Entry.A()) {
-					flag = true;
+					listed = true;
 					break;
 				}
 			}
-			if (!flag) {
+			if (!listed) {
 				this.Owner.resultListView.BeginUpdate();
 				ListViewItem listViewItem = this.Owner.resultListView.Items.Add(fileName);
 				listViewItem.SubItems.Add(this.Owner.currentFile);
 				// The third column shows E with the format from StringTable.Bi and the suffix from
 				// StringTable.bh, formatted with the given culture.
-				listViewItem.SubItems.Add(this.Report.E().ToString(StringTable.Bi(), (IFormatProvider) this.Culture) + StringTable.bh());
-				foreach (WeightResult n in this.Report.Weights)
-					listViewItem.SubItems.Add(n.Percentage.ToString(StringTable.Bi(), (IFormatProvider) this.Culture));
-				listViewItem.Tag = (object) this.Entry;
+				listViewItem.SubItems.Add(this.Report.E().ToString(StringTable.Bi(), this.Culture) + StringTable.bh());
+				foreach (WeightResult weight in this.Report.Weights)
+					listViewItem.SubItems.Add(weight.Percentage.ToString(StringTable.Bi(), this.Culture));
+				listViewItem.Tag = this.Entry;
 				ListViewExporter.AutoSizeColumns(this.Owner.resultListView);
 				this.Owner.resultListView.EndUpdate();
 			}
 			this.Owner.fileListView.BeginUpdate();
-			foreach (WeightResult n in this.Report.Weights)
-				this.Owner.fileListView.Items.Add(n.Name).SubItems.Add(n.Percentage.ToString(StringTable.Bi(), (IFormatProvider) this.Culture));
+			foreach (WeightResult weight in this.Report.Weights)
+				this.Owner.fileListView.Items.Add(weight.Name).SubItems.Add(weight.Percentage.ToString(StringTable.Bi(), this.Culture));
 			ListViewExporter.AutoSizeColumns(this.Owner.fileListView);
 			this.Owner.fileListView.EndUpdate();
 		}
@@ -162,12 +159,12 @@ public partial class MainForm : Form {
 		internal void ReadInput() => this.Settings.a = this.Owner.textBox.Text;
 
 		internal Observation CreateItem(WeightResult result) {
-			Observation objI = new Observation();
-			objI.Name = result.Name;
+			Observation observation = new Observation();
+			observation.Name = result.Name;
 			// The stored percentage is scaled by the Scale setting; ComputeValue applies the same
 			// scaling without the conversion to float.
-			objI.Value = (float) (result.Percentage * this.Settings.Scale);
-			return objI;
+			observation.Value = (float) (result.Percentage * this.Settings.Scale);
+			return observation;
 		}
 
 		internal double ComputeValue(WeightResult result) => result.Percentage * this.Settings.Scale;
@@ -220,11 +217,11 @@ public partial class MainForm : Form {
 	}
 
 	private sealed class ListColumnBuilder {
-		public List<Sample> Sources;
-		public List<ZoneRecord> Zones;
-		public List<ZoneRecord> ZonesFirst;
-		public List<ZoneRecord> ZonesSecond;
-		public List<ZoneRecord> ZonesThird;
+		public List<Sample> Correlations;
+		public List<ZoneRecord> Distances;
+		public List<ZoneRecord> LargestDifferences;
+		public List<ZoneRecord> MeanDifferences;
+		public List<ZoneRecord> Spreads;
 		public MainForm Owner;
 
 		internal void FillColumns() {
@@ -232,34 +229,34 @@ public partial class MainForm : Form {
 			this.Owner.treeListView.Sorting = SortOrder.None;
 			this.Owner.treeListView.Columns.Clear();
 			this.Owner.treeListView.Columns.Add(StringTable.Ce());
-			ColumnHeader columnHeader1 = this.Owner.treeListView.Columns.Add(StringTable.tv());
-			columnHeader1.TextAlign = HorizontalAlignment.Right;
-			columnHeader1.Tag = (object) StringTable.TI();
-			ColumnHeader columnHeader2 = this.Owner.treeListView.Columns.Add(StringTable.tW());
-			columnHeader2.TextAlign = HorizontalAlignment.Right;
-			columnHeader2.Tag = (object) StringTable.TI();
-			ColumnHeader columnHeader3 = this.Owner.treeListView.Columns.Add(StringTable.tw());
-			columnHeader3.TextAlign = HorizontalAlignment.Right;
-			columnHeader3.Tag = (object) StringTable.TI();
-			ColumnHeader columnHeader4 = this.Owner.treeListView.Columns.Add(StringTable.tX());
-			columnHeader4.TextAlign = HorizontalAlignment.Right;
-			columnHeader4.Tag = (object) StringTable.TI();
-			ColumnHeader columnHeader5 = this.Owner.treeListView.Columns.Add(StringTable.tx());
-			columnHeader5.TextAlign = HorizontalAlignment.Right;
-			columnHeader5.Tag = (object) StringTable.TI();
+			ColumnHeader correlationHeader = this.Owner.treeListView.Columns.Add(StringTable.tv());
+			correlationHeader.TextAlign = HorizontalAlignment.Right;
+			correlationHeader.Tag = StringTable.TI();
+			ColumnHeader distanceHeader = this.Owner.treeListView.Columns.Add(StringTable.tW());
+			distanceHeader.TextAlign = HorizontalAlignment.Right;
+			distanceHeader.Tag = StringTable.TI();
+			ColumnHeader largestDifferenceHeader = this.Owner.treeListView.Columns.Add(StringTable.tw());
+			largestDifferenceHeader.TextAlign = HorizontalAlignment.Right;
+			largestDifferenceHeader.Tag = StringTable.TI();
+			ColumnHeader meanDifferenceHeader = this.Owner.treeListView.Columns.Add(StringTable.tX());
+			meanDifferenceHeader.TextAlign = HorizontalAlignment.Right;
+			meanDifferenceHeader.Tag = StringTable.TI();
+			ColumnHeader spreadHeader = this.Owner.treeListView.Columns.Add(StringTable.tx());
+			spreadHeader.TextAlign = HorizontalAlignment.Right;
+			spreadHeader.Tag = StringTable.TI();
 			this.Owner.treeListView.Items.Clear();
 			// Rows are ordered by bjs descending. Each zone list is searched for the record whose
 			// name matches the sample; FirstOrDefault returns null when nothing matches, and
 			// calling b() on that null throws.
-			foreach (Sample sample in this.Sources.OrderByDescending<Sample, double>((Func<Sample, double>) (item => item.bjs()))) {
+			foreach (Sample sample in this.Correlations.OrderByDescending<Sample, double>(item => item.bjs())) {
 				MainForm.ItemMatcher matcher = new MainForm.ItemMatcher();
 				matcher.Item = sample;
 				ListViewItem listViewItem = this.Owner.treeListView.Items.Add(matcher.Item.A().Name);
 				listViewItem.SubItems.Add(matcher.Item.bjs().ToString(StringTable.tY()));
-				listViewItem.SubItems.Add(this.Zones.FirstOrDefault<ZoneRecord>(new Func<ZoneRecord, bool>(matcher.MatchesFirst)).b().ToString(StringTable.Cg()));
-				listViewItem.SubItems.Add(this.ZonesFirst.FirstOrDefault<ZoneRecord>(new Func<ZoneRecord, bool>(matcher.MatchesSecond)).b().ToString(StringTable.Cg()));
-				listViewItem.SubItems.Add(this.ZonesSecond.FirstOrDefault<ZoneRecord>(new Func<ZoneRecord, bool>(matcher.MatchesThird)).b().ToString(StringTable.Cg()));
-				listViewItem.SubItems.Add(this.ZonesThird.FirstOrDefault<ZoneRecord>(new Func<ZoneRecord, bool>(matcher.MatchesFourth)).b().ToString(StringTable.tY()));
+				listViewItem.SubItems.Add(this.Distances.FirstOrDefault<ZoneRecord>(new Func<ZoneRecord, bool>(matcher.MatchesFirst)).b().ToString(StringTable.Cg()));
+				listViewItem.SubItems.Add(this.LargestDifferences.FirstOrDefault<ZoneRecord>(new Func<ZoneRecord, bool>(matcher.MatchesSecond)).b().ToString(StringTable.Cg()));
+				listViewItem.SubItems.Add(this.MeanDifferences.FirstOrDefault<ZoneRecord>(new Func<ZoneRecord, bool>(matcher.MatchesThird)).b().ToString(StringTable.Cg()));
+				listViewItem.SubItems.Add(this.Spreads.FirstOrDefault<ZoneRecord>(new Func<ZoneRecord, bool>(matcher.MatchesFourth)).b().ToString(StringTable.tY()));
 			}
 			ListViewExporter.AutoSizeColumns(this.Owner.treeListView);
 		}
@@ -289,46 +286,46 @@ public partial class MainForm : Form {
 		public MainForm.ColumnGridEndUpdater Parent;
 
 		internal void RenderColumns() {
-			int num = 0;
+			int row = 0;
 			this.Parent.Owner.treeSecondListView.BeginUpdate();
 			this.Parent.Owner.treeSecondListView.Columns.Clear();
 			this.Parent.Owner.treeSecondListView.Columns.Add(StringTable.K());
 			this.Parent.Owner.treeSecondListView.Items.Clear();
-			foreach (ColumnInfo d in this.Parent.Data.Columns)
-				this.Parent.Owner.treeSecondListView.Columns.Add(d.Name).TextAlign = HorizontalAlignment.Right;
+			foreach (ColumnInfo column in this.Parent.Data.Columns)
+				this.Parent.Owner.treeSecondListView.Columns.Add(column.Name).TextAlign = HorizontalAlignment.Right;
 			// The loop adds one row per Columns entry; the break on the count stops it after the last
 			// entry.
-			foreach (ColumnInfo d in this.Parent.Data.Columns) {
-				this.Parent.Owner.treeSecondListView.Items.Add(d.Name).UseItemStyleForSubItems = false;
-				++num;
-				if (num == this.Parent.Data.Columns.Count)
+			foreach (ColumnInfo column in this.Parent.Data.Columns) {
+				this.Parent.Owner.treeSecondListView.Items.Add(column.Name).UseItemStyleForSubItems = false;
+				++row;
+				if (row == this.Parent.Data.Columns.Count)
 					break;
 			}
-			List<Color> list1 = this.Parent.Owner.GetColorGradient(Color.White, Color.Blue, 100).ToList<Color>();
-			List<Color> list2 = this.Parent.Owner.GetColorGradient(Color.White, Color.Red, 100).ToList<Color>();
-			num = 0;
-			foreach (Sample b in this.Items) {
-				ListViewItem.ListViewSubItem listViewSubItem = this.Parent.Owner.treeSecondListView.Items[num].SubItems.Add(b.bjs() != 0.0 ? b.bjs().ToString(StringTable.tY()) : string.Empty);
+			List<Color> blues = this.Parent.Owner.GetColorGradient(Color.White, Color.Blue, 100).ToList<Color>();
+			List<Color> reds = this.Parent.Owner.GetColorGradient(Color.White, Color.Red, 100).ToList<Color>();
+			row = 0;
+			foreach (Sample sample in this.Items) {
+				ListViewItem.ListViewSubItem listViewSubItem = this.Parent.Owner.treeSecondListView.Items[row].SubItems.Add(sample.bjs() != 0.0 ? sample.bjs().ToString(StringTable.tY()) : string.Empty);
 				// The absolute value is floored after scaling by 100, so 0.537 gives 53 and -0.42
 				// gives 42. Values of 1 or more are capped at 99 to stay inside the 100-colour
 				// ramps.
-				int index = (int) System.Math.Abs(System.Math.Floor(b.bjs() * 100.0));
+				int index = (int) System.Math.Abs(System.Math.Floor(sample.bjs() * 100.0));
 				if (index >= 100)
 					index = 99;
 				// Values in [0, 1) use the white-to-blue ramp and exactly 1 is shown black.
 				// Anything else, either negative or above 1, uses the white-to-red ramp at the
 				// capped index.
-				if (b.bjs() >= 0.0 && b.bjs() < 1.0)
-					listViewSubItem.BackColor = list1[index];
-				else if (b.bjs() == 1.0)
+				if (sample.bjs() >= 0.0 && sample.bjs() < 1.0)
+					listViewSubItem.BackColor = blues[index];
+				else if (sample.bjs() == 1.0)
 					listViewSubItem.BackColor = Color.Black;
 				else
-					listViewSubItem.BackColor = list2[index];
+					listViewSubItem.BackColor = reds[index];
 				// Items fill the grid row by row: the target row index wraps back to 0 after every
 				// Columns.Count items, so each pass of Columns.Count items adds one column to every row.
-				++num;
-				if (num == this.Parent.Data.Columns.Count)
-					num = 0;
+				++row;
+				if (row == this.Parent.Data.Columns.Count)
+					row = 0;
 			}
 			this.Parent.Owner.treeSecondListView.EndUpdate();
 		}
@@ -346,49 +343,49 @@ public partial class MainForm : Form {
 		public MainForm.AverageGridEndUpdater Parent;
 
 		internal void RenderAverages() {
-			int num = 0;
+			int row = 0;
 			this.Parent.Owner.treeThirdListView.BeginUpdate();
 			this.Parent.Owner.treeThirdListView.Columns.Clear();
 			this.Parent.Owner.treeThirdListView.Columns.Add(StringTable.K());
 			this.Parent.Owner.treeThirdListView.Items.Clear();
-			foreach (ColumnInfo d in this.Parent.Data.Columns)
-				this.Parent.Owner.treeThirdListView.Columns.Add(d.Name).TextAlign = HorizontalAlignment.Right;
-			foreach (ColumnInfo d in this.Parent.Data.Columns) {
-				this.Parent.Owner.treeThirdListView.Items.Add(d.Name).UseItemStyleForSubItems = false;
-				++num;
-				if (num == this.Parent.Data.Columns.Count)
+			foreach (ColumnInfo column in this.Parent.Data.Columns)
+				this.Parent.Owner.treeThirdListView.Columns.Add(column.Name).TextAlign = HorizontalAlignment.Right;
+			foreach (ColumnInfo column in this.Parent.Data.Columns) {
+				this.Parent.Owner.treeThirdListView.Items.Add(column.Name).UseItemStyleForSubItems = false;
+				++row;
+				if (row == this.Parent.Data.Columns.Count)
 					break;
 			}
 			// Average and Max throw on an empty Items list, so at least one record is required
 			// here.
-			double num1 = this.Items.Average<ZoneRecord>((Func<ZoneRecord, double>) (zone => zone.b()));
-			double num2 = this.Items.Max<ZoneRecord>((Func<ZoneRecord, double>) (zone => zone.b()));
-			List<Color> list1 = this.Parent.Owner.GetColorGradient(Color.White, Color.Blue, 100).ToList<Color>();
-			List<Color> list2 = this.Parent.Owner.GetColorGradient(Color.White, Color.Red, 100).ToList<Color>();
-			num = 0;
-			foreach (ZoneRecord z in this.Items) {
-				ListViewItem listViewItem = this.Parent.Owner.treeThirdListView.Items[num];
+			double average = this.Items.Average<ZoneRecord>(zone => zone.b());
+			double max = this.Items.Max<ZoneRecord>(zone => zone.b());
+			List<Color> blues = this.Parent.Owner.GetColorGradient(Color.White, Color.Blue, 100).ToList<Color>();
+			List<Color> reds = this.Parent.Owner.GetColorGradient(Color.White, Color.Red, 100).ToList<Color>();
+			row = 0;
+			foreach (ZoneRecord zone in this.Items) {
+				ListViewItem listViewItem = this.Parent.Owner.treeThirdListView.Items[row];
 				// The index is the value's share of the maximum in percent: with a maximum of 8, a
 				// value of 2 gives 25. Zero or negative values use 0, and the maximum itself is
 				// capped at 99.
-				int index2 = z.b() <= 0.0 ? 0 : (int) System.Math.Floor(100.0 * z.b() / num2);
-				if (index2 >= 100)
-					index2 = 99;
-				ListViewItem.ListViewSubItem listViewSubItem = listViewItem.SubItems.Add(z.b() > 0.0 ? z.b().ToString(StringTable.Cg()) : StringTable.au());
+				int index = zone.b() <= 0.0 ? 0 : (int) System.Math.Floor(100.0 * zone.b() / max);
+				if (index >= 100)
+					index = 99;
+				ListViewItem.ListViewSubItem listViewSubItem = listViewItem.SubItems.Add(zone.b() > 0.0 ? zone.b().ToString(StringTable.Cg()) : StringTable.au());
 				// Values below the average take the blue ramp and zero is black. Values above the
 				// average, up to the maximum, take the red ramp; a value equal to the average keeps
 				// the default background.
-				if (z.b() > 0.0 && z.b() < num1)
-					listViewSubItem.BackColor = list1[index2];
-				else if (z.b() == 0.0)
+				if (zone.b() > 0.0 && zone.b() < average)
+					listViewSubItem.BackColor = blues[index];
+				else if (zone.b() == 0.0)
 					listViewSubItem.BackColor = Color.Black;
-				else if (z.b() > num1 && z.b() <= num2)
-					listViewSubItem.BackColor = list2[index2];
+				else if (zone.b() > average && zone.b() <= max)
+					listViewSubItem.BackColor = reds[index];
 				// As in the column grid, the row index wraps after Columns.Count items, so Items is
 				// laid out row-major across the rows added above.
-				++num;
-				if (num == this.Parent.Data.Columns.Count)
-					num = 0;
+				++row;
+				if (row == this.Parent.Data.Columns.Count)
+					row = 0;
 			}
 			this.Parent.Owner.treeThirdListView.EndUpdate();
 		}
@@ -399,7 +396,7 @@ public partial class MainForm : Form {
 		public AnalysisOptions Settings;
 
 		internal void SaveSelection() {
-			this.Owner.resultFilterComboBox.SelectedIndex = (int) this.Settings.agb;
+			this.Owner.resultFilterComboBox.SelectedIndex = this.Settings.agb;
 			this.Settings.a = this.Owner.textBox.Text;
 		}
 	}
@@ -413,12 +410,12 @@ public partial class MainForm : Form {
 			this.Owner.listView.Items.Clear();
 			this.Owner.listView.Columns.Clear();
 			this.Owner.listView.Columns.Add(StringTable.Ce());
-			foreach (string str in this.Data.Rows)
-				this.Owner.listView.Columns.Add(str).TextAlign = HorizontalAlignment.Right;
-			foreach (ColumnInfo d in this.Data.Columns) {
-				ListViewItem listViewItem = this.Owner.listView.Items.Add(d.Name);
-				foreach (double num in d.Values)
-					listViewItem.SubItems.Add(num.ToString(StringTable.Bi()));
+			foreach (string row in this.Data.Rows)
+				this.Owner.listView.Columns.Add(row).TextAlign = HorizontalAlignment.Right;
+			foreach (ColumnInfo column in this.Data.Columns) {
+				ListViewItem listViewItem = this.Owner.listView.Items.Add(column.Name);
+				foreach (double value in column.Values)
+					listViewItem.SubItems.Add(value.ToString(StringTable.Bi()));
 				listViewItem.Checked = true;
 			}
 			ListViewExporter.AutoSizeColumns(this.Owner.listView);
@@ -480,15 +477,15 @@ public partial class MainForm : Form {
 			this.Owner.statusProgressBar.MarqueeAnimationSpeed = 30;
 			// When the list view has no Tag, Tags is set to null, so any later reader of Tags must
 			// allow for null.
-			this.Tags = this.Owner.itemsListView.Tag != null ? (List<TagInfo>) this.Owner.itemsListView.Tag : (List<TagInfo>) null;
+			this.Tags = this.Owner.itemsListView.Tag != null ? (List<TagInfo>) this.Owner.itemsListView.Tag : null;
 		}
 
 		internal void FinishRun() {
-			// The timing summary is shown and logged only when k() is zero; for any other value
+			// The timing summary is shown and logged only when k() is Primary; for any other value
 			// the caption is cleared.
-			if ((int) this.Run.k() == 0) {
-				this.Owner.summaryCaptionLabel.Text = string.Format(StringTable.ty(), (object) this.Report.D(), (object) this.Report.c(), (object) this.Report.E(), (object) this.Elapsed.TotalSeconds);
-				this.Owner.Log(string.Format(StringTable.tZ(), (object) this.Report.D(), (object) this.Report.c(), (object) this.Report.E(), (object) this.Elapsed.TotalSeconds));
+			if (this.Run.k() == PrimaryMode.Primary) {
+				this.Owner.summaryCaptionLabel.Text = string.Format(StringTable.ty(), this.Report.D(), this.Report.c(), this.Report.E(), this.Elapsed.TotalSeconds);
+				this.Owner.Log(string.Format(StringTable.tZ(), this.Report.D(), this.Report.c(), this.Report.E(), this.Elapsed.TotalSeconds));
 			} else
 				this.Owner.summaryCaptionLabel.Text = string.Empty;
 		}
@@ -500,7 +497,7 @@ public partial class MainForm : Form {
 			// logged.
 			if (this.Run.m())
 				return;
-			MessageBox.Show((IWin32Window) this.Owner, text, StringTable.Ua());
+			MessageBox.Show(this.Owner, text, StringTable.Ua());
 		}
 	}
 
@@ -508,7 +505,7 @@ public partial class MainForm : Form {
 		public MainForm Owner;
 		public AnalysisOptions Entry;
 		public CultureInfo Culture;
-		public bool Flag;
+		public bool SwitchTabs;
 
 		internal void ResetView() {
 			this.Owner.fileListView.Items.Clear();
@@ -538,18 +535,18 @@ public partial class MainForm : Form {
 				this.Owner.resultListView.Columns.Add(StringTable.tt());
 				this.Owner.resultListView.Columns.Add(StringTable.tU());
 			}
-			bool flag = false;
+			bool listed = false;
 			foreach (ListViewItem listViewItem in this.Owner.resultListView.Items) {
 				if (((AnalysisOptions) listViewItem.Tag).A() == this.Entry.A()) {
-					flag = true;
+					listed = true;
 					break;
 				}
 			}
-			if (!flag) {
+			if (!listed) {
 				this.Owner.resultListView.BeginUpdate();
 				ListViewItem listViewItem = this.Owner.resultListView.Items.Add(Path.GetFileName(this.Entry.c));
 				listViewItem.SubItems.Add(this.Owner.currentFile);
-				listViewItem.Tag = (object) this.Entry;
+				listViewItem.Tag = this.Entry;
 				ListViewExporter.AutoSizeColumns(this.Owner.resultListView);
 				this.Owner.resultListView.EndUpdate();
 			}
@@ -570,7 +567,7 @@ public partial class MainForm : Form {
 			// Any exception from switching tabs, from b() or from I() is swallowed, so a failure
 			// here never reaches the caller.
 			try {
-				if (this.Flag) {
+				if (this.SwitchTabs) {
 					// In Secondary mode the hidden tab is removed and added again, which moves it
 					// to the last position before it is selected. In Primary mode it is only
 					// removed, and the input tab is selected.
@@ -601,15 +598,15 @@ public partial class MainForm : Form {
 		public MainForm.ResultViewUpdater Parent;
 
 		internal void ConfigureCharts() {
-			this.Parent.Owner.pieChart.DataTooltip = (System.Windows.Controls.UserControl) null;
+			this.Parent.Owner.pieChart.DataTooltip = null;
 			this.Parent.Owner.pieChart.LegendLocation = LegendLocation.Left;
-			((Control) this.Parent.Owner.pieChart).Tag = (object) this.TagItems;
+			this.Parent.Owner.pieChart.Tag = this.TagItems;
 			// A non-zero InnerRadius draws the pie chart as a ring.
 			this.Parent.Owner.pieChart.InnerRadius = 25.0;
 			this.Parent.Owner.pieChart.Series = this.Pie;
-			this.Parent.Owner.mainCartesianChart.DataTooltip = (System.Windows.Controls.UserControl) null;
+			this.Parent.Owner.mainCartesianChart.DataTooltip = null;
 			this.Parent.Owner.mainCartesianChart.Series = this.Column;
-			((Control) this.Parent.Owner.mainCartesianChart).Tag = (object) this.TagItems;
+			this.Parent.Owner.mainCartesianChart.Tag = this.TagItems;
 			this.Parent.Owner.mainCartesianChart.LegendLocation = LegendLocation.Left;
 		}
 	}
@@ -621,39 +618,35 @@ public partial class MainForm : Form {
 
 		internal void BuildSeries() {
 			PieSeries pieSeries = new PieSeries();
-			((Series) pieSeries).Title = this.Entry.Percentage.ToString(StringTable.Bi(), (IFormatProvider) this.Parent.Parent.Culture) + StringTable.Co() + this.Entry.Name;
-			PieSeries series1 = pieSeries;
-			ChartValues<double> chartValues1 = new ChartValues<double>();
-			((NoisyCollection<double>) chartValues1).Add(this.Entry.Percentage);
-			((Series) series1).Values = (IChartValues) chartValues1;
+			pieSeries.Title = this.Entry.Percentage.ToString(StringTable.Bi(), this.Parent.Parent.Culture) + StringTable.Co() + this.Entry.Name;
+			ChartValues<double> pieValues = new ChartValues<double>();
+			pieValues.Add(this.Entry.Percentage);
+			pieSeries.Values = pieValues;
 			// PushOut of 0 keeps every slice flush with the centre, and slice labels are off
 			// because the titles already carry the percentage.
 			pieSeries.PushOut = 0.0;
-			((Series) pieSeries).DataLabels = false;
-			PieSeries series2 = pieSeries;
-			((NoisyCollection<ISeriesView>) this.Parent.Pie).Add((ISeriesView) series2);
+			pieSeries.DataLabels = false;
+			this.Parent.Pie.Add(pieSeries);
 			ColumnSeries columnSeries = new ColumnSeries();
-			((Series) columnSeries).Title = this.Entry.Percentage.ToString(StringTable.Bi(), (IFormatProvider) this.Parent.Parent.Culture) + StringTable.Co() + this.Entry.Name;
-			ColumnSeries series3 = columnSeries;
-			ChartValues<double> chartValues2 = new ChartValues<double>();
-			((NoisyCollection<double>) chartValues2).Add(this.Entry.Percentage);
-			((Series) series3).Values = (IChartValues) chartValues2;
-			((Series) columnSeries).DataLabels = true;
-			((Series) columnSeries).LabelPoint = this.LabelFormatter ?? (this.LabelFormatter = new Func<ChartPoint, string>(this.FormatLabel));
-			ColumnSeries columnSeries1 = columnSeries;
-			((NoisyCollection<ISeriesView>) this.Parent.Column).Add((ISeriesView) columnSeries1);
+			columnSeries.Title = this.Entry.Percentage.ToString(StringTable.Bi(), this.Parent.Parent.Culture) + StringTable.Co() + this.Entry.Name;
+			ChartValues<double> columnValues = new ChartValues<double>();
+			columnValues.Add(this.Entry.Percentage);
+			columnSeries.Values = columnValues;
+			columnSeries.DataLabels = true;
+			columnSeries.LabelPoint = this.LabelFormatter ?? (this.LabelFormatter = new Func<ChartPoint, string>(this.FormatLabel));
+			this.Parent.Column.Add(columnSeries);
 		}
 
-		internal string FormatLabel(ChartPoint point) => this.Entry.Percentage.ToString(StringTable.Bi(), (IFormatProvider) this.Parent.Parent.Culture) + StringTable.bh();
+		internal string FormatLabel(ChartPoint point) => this.Entry.Percentage.ToString(StringTable.Bi(), this.Parent.Parent.Culture) + StringTable.bh();
 
-		internal void AddListItem() => this.Parent.Parent.Owner.fileListView.Items.Add(this.Entry.Name).SubItems.Add(this.Entry.Percentage.ToString(StringTable.Bi(), (IFormatProvider) this.Parent.Parent.Culture) + StringTable.bh());
+		internal void AddListItem() => this.Parent.Parent.Owner.fileListView.Items.Add(this.Entry.Name).SubItems.Add(this.Entry.Percentage.ToString(StringTable.Bi(), this.Parent.Parent.Culture) + StringTable.bh());
 	}
 
 	private sealed class TextUpdater {
 		public string Text;
-		public MainForm.ResultViewUpdater Owner;
+		public MainForm.ResultViewUpdater Parent;
 
-		internal void ApplyText() => this.Owner.Owner.summaryTextBox.Text = this.Text;
+		internal void ApplyText() => this.Parent.Owner.summaryTextBox.Text = this.Text;
 	}
 
 	private sealed class RowChartBinder {
@@ -662,9 +655,9 @@ public partial class MainForm : Form {
 		public SeriesCollection Series;
 
 		internal void ConfigureChart() {
-			this.Chart.DataTooltip = (System.Windows.Controls.UserControl) null;
+			this.Chart.DataTooltip = null;
 			this.Chart.Series = this.Series;
-			((Control) this.Chart).Tag = (object) this.Data;
+			this.Chart.Tag = this.Data;
 			this.Chart.LegendLocation = LegendLocation.Right;
 		}
 	}
@@ -677,15 +670,13 @@ public partial class MainForm : Form {
 
 		internal void BuildSeries() {
 			RowSeries rowSeries = new RowSeries();
-			((Series) rowSeries).Title = this.Value.ToString(StringTable.Bi()) + StringTable.Co() + this.Source.A;
-			RowSeries series1 = rowSeries;
+			rowSeries.Title = this.Value.ToString(StringTable.Bi()) + StringTable.Co() + this.Source.A;
 			ChartValues<double> chartValues = new ChartValues<double>();
-			((NoisyCollection<double>) chartValues).Add(this.Value);
-			((Series) series1).Values = (IChartValues) chartValues;
-			((Series) rowSeries).DataLabels = true;
-			((Series) rowSeries).LabelPoint = this.LabelFormatter ?? (this.LabelFormatter = new Func<ChartPoint, string>(this.FormatLabel));
-			RowSeries rowSeries1 = rowSeries;
-			((NoisyCollection<ISeriesView>) this.Parent.Series).Add((ISeriesView) rowSeries1);
+			chartValues.Add(this.Value);
+			rowSeries.Values = chartValues;
+			rowSeries.DataLabels = true;
+			rowSeries.LabelPoint = this.LabelFormatter ?? (this.LabelFormatter = new Func<ChartPoint, string>(this.FormatLabel));
+			this.Parent.Series.Add(rowSeries);
 		}
 
 		internal string FormatLabel(ChartPoint point) => this.Value.ToString(StringTable.Bi()) + StringTable.bh();

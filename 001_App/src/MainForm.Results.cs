@@ -174,7 +174,7 @@ namespace App {
                 view.Owner = Owner;
                 view.Entry = Job;
                 view.Culture = new CultureInfo(StringTable.CultureName());
-                view.Flag = true;
+                view.SwitchTabs = true;
                 return view;
             }
 
@@ -195,7 +195,7 @@ namespace App {
                 // The summary is the analysis's own text when it left one, else the components.
                 if (Job.afh == null) {
                     TextUpdater text = new TextUpdater();
-                    text.Owner = view;
+                    text.Parent = view;
                     text.Text = Job.Summary ?? string.Join(Environment.NewLine, Job.Report.Weights.OrderByDescending(CallbackCache.Instance.WeightPercentage));
                     text.ApplyText();
                     view.SaveText();
