@@ -550,14 +550,14 @@ namespace App
                     Log(StringTable.FilteringMessage());
                     RenderScatter(dataset, observations, 0, 1);
                     Log(StringTable.ChartStageMessage());
-                    ExportModel(columnValues, values, columnNames, binder.Settings);
+                    PlotChartData(columnValues, values, columnNames, binder.Settings);
                     Log(StringTable.MetricsMessage());
                     List<double> weights = report.Weights.Select<WeightResult, double>(binder.ComputeValue).ToList();
                     FillDatasetSummary(dataset);
                     ComputeResiduals(dataset, weights, new List<ColumnInfo>());
                     ComputeMetrics(dataset, weights);
-                    ScanDataset(dataset);
-                    ComputeCorrelation(dataset);
+                    ShowCorrelationGrid(dataset);
+                    ShowDifferenceGrid(dataset);
                 }
                 else
                 {
@@ -571,10 +571,9 @@ namespace App
                     updater.Parent = binder;
                     updater.LabelText = RunModel(updater.Parent.Settings, dataset, out AnalysisResult result);
                     updater.Parent.Settings.Result = result;
-                    Level level = Level.ZeroAlt;
                     updater.Threshold = 0d;
                     // Threshold starts at 0, and EvaluateModel can change it through the ref.
-                    updater.Results = EvaluateModel(result, dataset, updater.Parent.Settings, ref updater.Threshold, 5, level);
+                    updater.Results = EvaluateModel(result, dataset, updater.Parent.Settings, ref updater.Threshold, 5, Level.ZeroAlt);
                     BeginInvoke(new MethodInvoker(updater.ApplyResults));
                     DisplayResult(result);
                 }
@@ -712,7 +711,7 @@ namespace App
             }
         }
 
-        private void ScanDataset(Dataset dataset)
+        private void ShowCorrelationGrid(Dataset dataset)
         {
             ColumnGridEndUpdater endUpdater = new ColumnGridEndUpdater();
             endUpdater.Owner = this;
@@ -734,7 +733,7 @@ namespace App
             }
         }
 
-        private void ComputeCorrelation(Dataset dataset)
+        private void ShowDifferenceGrid(Dataset dataset)
         {
             AverageGridEndUpdater endUpdater = new AverageGridEndUpdater();
             endUpdater.Owner = this;
@@ -757,7 +756,7 @@ namespace App
             }
         }
 
-        private void ExportModel(List<List<double>> columnValues, List<double> weights, List<string> columnNames, AnalysisOptions job)
+        private void PlotChartData(List<List<double>> columnValues, List<double> weights, List<string> columnNames, AnalysisOptions job)
         {
             SettingsSaver saver = new SettingsSaver();
             saver.Owner = this;
@@ -800,7 +799,7 @@ namespace App
                     // settings map.
                     if (dataset == null || dataset.Columns.Count == 0)
                     {
-                        builder.Data = DataLoader.Load(builder.Options.DataFilePath, (Dictionary<string, string>)null);
+                        builder.Data = DataLoader.Load(builder.Options.DataFilePath, null);
                     }
                     else
                     {
