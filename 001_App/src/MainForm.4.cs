@@ -207,11 +207,11 @@ public partial class MainForm : Form {
 		internal void BuildTree() {
 			this.Owner.folderTreeView.BeginUpdate();
 			this.Owner.folderTreeView.Nodes.Clear();
-			TreeNode treeNode1 = new TreeNode(StringTable.tV());
-			this.Owner.folderTreeView.Nodes.Add(treeNode1);
-			this.Owner.PopulateResultTree(this.Source, treeNode1);
-			this.Owner.folderTreeView.SelectedNode = treeNode1;
-			treeNode1.Expand();
+			TreeNode rootNode = new TreeNode(StringTable.tV());
+			this.Owner.folderTreeView.Nodes.Add(rootNode);
+			this.Owner.PopulateResultTree(this.Source, rootNode);
+			this.Owner.folderTreeView.SelectedNode = rootNode;
+			rootNode.Expand();
 			this.Owner.folderTreeView.EndUpdate();
 		}
 	}
