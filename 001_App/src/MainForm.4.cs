@@ -686,17 +686,17 @@ public partial class MainForm : Form {
 		private int State;
 		private Color Current;
 		private int ManagedThreadId;
-		private Color EndColor;
-		public Color End;
-		private Color StartColor;
-		public Color Start;
-		private int Total;
+		private Color Previous;
+		public Color Color;
+		private Color Pending;
+		public Color Last;
+		private int Step;
 		public int Count;
-		private int AlphaStep;
-		private int RedStep;
-		private int GreenStep;
-		private int BlueStep;
-		private int Index;
+		private int Low;
+		private int High;
+		private int Limit;
+		private int Offset;
+		private int Padding;
 
 		[DebuggerHidden]
 		public ColorEnumerator(int state) {

@@ -905,8 +905,8 @@ namespace App {
         /// </summary>
         private IEnumerable<System.Drawing.Color> GetColorGradient(System.Drawing.Color start, System.Drawing.Color end, int steps) {
             ColorEnumerator enumerator = new ColorEnumerator(-2);
-            enumerator.Start = start;
-            enumerator.End = end;
+            enumerator.Last = start;
+            enumerator.Color = end;
             enumerator.Count = steps;
             return enumerator;
         }

@@ -33,35 +33,35 @@ namespace App
                     {
                     case 0:
                         this.State = -1;
-                        // Per-channel increments for A, R, G and B, from StartColor toward EndColor
-                        // over Total colors. The division is integer, so Total must not be 1: that
+                        // Per-channel increments for A, R, G and B, from Pending toward Previous
+                        // over Step colors. The division is integer, so Step must not be 1: that
                         // divides by zero. Truncation means the last color can stop short of
-                        // EndColor. For example, 0 to 255 over 3 steps gives a step of 127, so the
+                        // Previous. For example, 0 to 255 over 3 steps gives a step of 127, so the
                         // colors are 0, 127 and 254.
-                        this.AlphaStep = (this.EndColor.A - this.StartColor.A) / (this.Total - 1);
-                        this.RedStep = (this.EndColor.R - this.StartColor.R) / (this.Total - 1);
-                        this.GreenStep = (this.EndColor.G - this.StartColor.G) / (this.Total - 1);
-                        this.BlueStep = (this.EndColor.B - this.StartColor.B) / (this.Total - 1);
-                        this.Index = 0;
+                        this.Low = (this.Previous.A - this.Pending.A) / (this.Step - 1);
+                        this.High = (this.Previous.R - this.Pending.R) / (this.Step - 1);
+                        this.Limit = (this.Previous.G - this.Pending.G) / (this.Step - 1);
+                        this.Offset = (this.Previous.B - this.Pending.B) / (this.Step - 1);
+                        this.Padding = 0;
                         break;
 
                     case 1:
                         this.State = -1;
-                        this.Index++;
+                        this.Padding++;
                         break;
 
                     default:
                         return false;
                     }
 
-                // Index runs from 0 to Total - 1, so exactly Total colors come out. A Total of 0 or
+                // Padding runs from 0 to Step - 1, so exactly Step colors come out. A Step of 0 or
                 // less yields nothing.
-                if (this.Index < this.Total)
+                if (this.Padding < this.Step)
                     {
-                    // The first color is StartColor itself, at Index 0. Each later color adds one
+                    // The first color is Pending itself, at Padding 0. Each later color adds one
                     // more increment per channel.
-                    this.Current = Color.FromArgb(this.StartColor.A + this.AlphaStep * this.Index, this.StartColor.R + this.RedStep * this.Index,
-                        this.StartColor.G + this.GreenStep * this.Index, this.StartColor.B + this.BlueStep * this.Index);
+                    this.Current = Color.FromArgb(this.Pending.A + this.Low * this.Padding, this.Pending.R + this.High * this.Padding,
+                        this.Pending.G + this.Limit * this.Padding, this.Pending.B + this.Offset * this.Padding);
                     this.State = 1;
                     return true;
                     }
@@ -108,11 +108,11 @@ namespace App
                     enumerator = new ColorEnumerator(0);
                     }
 
-                // Start becomes the start color and End the end color. They are copied in on
+                // Last becomes the start color and Color the end color. They are copied in on
                 // every call, so each enumeration restarts from the same inputs.
-                enumerator.StartColor = this.Start;
-                enumerator.EndColor = this.End;
-                enumerator.Total = this.Count;
+                enumerator.Pending = this.Last;
+                enumerator.Previous = this.Color;
+                enumerator.Step = this.Count;
                 return enumerator;
                 }
 
