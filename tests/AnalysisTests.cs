@@ -126,11 +126,11 @@ namespace App.Tests
                 Analyse(window, Job(60d, 31d, 9d), new List<string>(), true);
 
                 ListView list = window.Control<ListView>("listView");
-                ListView metrics = window.Control<ListView>("treeListView");
-                ListView averages = window.Control<ListView>("treeThirdListView");
+                ListView metrics = window.Control<ListView>("metricsListView");
+                ListView averages = window.Control<ListView>("differenceListView");
                 // The metrics are read as shown, after their tab has been opened.
                 window.Ui(() => window.Control<TabControl>("browserTabs").SelectedTab = window.Control<TabPage>("resultsTab"));
-                window.Ui(() => window.Control<TabControl>("detailTabs").SelectedTab = window.Control<TabPage>("treeTab"));
+                window.Ui(() => window.Control<TabControl>("detailTabs").SelectedTab = window.Control<TabPage>("measuresTab"));
                 window.Ui(() =>
                 {
                     Assert.Equal(5, list.Items.Cast<ListViewItem>().Count(item => item.Checked));
@@ -142,7 +142,7 @@ namespace App.Tests
                     // Westmark is also the nearest by distance.
                     Assert.Equal(rows.Min(row => Number(row.SubItems[2].Text)), Number(rows[0].SubItems[2].Text));
 
-                    Assert.Equal(5, window.Control<ListView>("treeSecondListView").Items.Count);
+                    Assert.Equal(5, window.Control<ListView>("correlationListView").Items.Count);
                     // The largest mean difference takes the deepest red (cells of zero show no number).
                     ListViewItem.ListViewSubItem largest = averages.Items.Cast<ListViewItem>().SelectMany(row => row.SubItems.Cast<ListViewItem.ListViewSubItem>().Skip(1))
                         .Where(cell => cell.Text.Length > 0).OrderByDescending(cell => Number(cell.Text)).First();
@@ -172,7 +172,7 @@ namespace App.Tests
                 AnalysisOptions job = Job(60d, 31d, 9d);
                 Analyse(window, job, new List<string>(), false);
 
-                TreeNode root = window.Ui(() => window.Control<TreeView>("folderTreeView").Nodes[0]);
+                TreeNode root = window.Ui(() => window.Control<TreeView>("resultTreeView").Nodes[0]);
                 Assert.Equal(5, root.Nodes.Count);
                 List<Segment> fits = root.Nodes[0].Nodes.Cast<TreeNode>().Select(node => (Segment)node.Tag).ToList();
                 Assert.True(fits.Count > 1);

@@ -35,7 +35,7 @@ namespace App.Tests
         {
             using (MainForm form = OpenWithCatalogue())
             {
-                ListViewItem item = Assert.Single(Field<ListView>(form, "historyListView").Items.Cast<ListViewItem>());
+                ListViewItem item = Assert.Single(Field<ListView>(form, "catalogueListView").Items.Cast<ListViewItem>());
                 Assert.Equal("Three Lands K3", item.Text);
                 Assert.Equal(PackageId, ((Calculator)item.Tag).ID);
             }
@@ -78,7 +78,7 @@ namespace App.Tests
             File.SetLastWriteTime(archive, DateTime.Now.AddDays(-61));
             using (MainForm form = OpenWithCatalogue())
             {
-                ListView list = Field<ListView>(form, "historyListView");
+                ListView list = Field<ListView>(form, "catalogueListView");
                 list.Items[0].Selected = false;
                 list.Items.Add(new ListViewItem(retired.Name) { Tag = retired }).Selected = true;
 
@@ -112,7 +112,7 @@ namespace App.Tests
         {
             MainForm form = new MainForm();
             form.Show();
-            ListView list = Field<ListView>(form, "historyListView");
+            ListView list = Field<ListView>(form, "catalogueListView");
             Pump(() => list.Items.Count > 0);
             return form;
         }
@@ -124,9 +124,9 @@ namespace App.Tests
         private static List<Form> Run(MainForm form, params string[] kits)
         {
             var boxes = new List<Form>();
-            if (Field<ListView>(form, "historyListView").SelectedItems.Count == 0)
+            if (Field<ListView>(form, "catalogueListView").SelectedItems.Count == 0)
             {
-                Field<ListView>(form, "historyListView").Items[0].Selected = true;
+                Field<ListView>(form, "catalogueListView").Items[0].Selected = true;
             }
             Field<ListBox>(form, "resultListBox").Items.AddRange(kits.Select(kit => Path.Combine(Kits, kit)).ToArray());
             RichTextBox log = Field<RichTextBox>(form, "logTextBox");

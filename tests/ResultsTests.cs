@@ -51,8 +51,8 @@ namespace App.Tests
             ui.Start();
             Assert.True(shown.Wait(TimeSpan.FromSeconds(30)));
             // What the batch sets for each calculator and file (TMain.Calculation.cs BatchRunner).
-            Set("lastFolder", "5b0f1d2e-8c4a-4e7b-9d3f-1a2b3c4d5e6f");
-            Set("currentFile", "Stand-in calculator");
+            Set("runningCalculatorId", "5b0f1d2e-8c4a-4e7b-9d3f-1a2b3c4d5e6f");
+            Set("runningCalculatorName", "Stand-in calculator");
         }
 
         public void Dispose()

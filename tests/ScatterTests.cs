@@ -147,7 +147,7 @@ namespace App.Tests
             using (MainForm form = Render())
             {
                 Field<ToolStripComboBox>(form, "axisXComboBox").SelectedIndex = 2;
-                Field<ToolStripComboBox>(form, "exportRangeComboBox").SelectedIndex = 0;
+                Field<ToolStripComboBox>(form, "axisYComboBox").SelectedIndex = 0;
 
                 var points = Field<Chart>(form, "histogramChart").Series[0].Points;
                 Assert.Equal(Samples.Select(row => row[2]), points.Select(point => point.XValue));

@@ -444,7 +444,7 @@ namespace App
                 return;
             }
             Log(StringTable.LoadingFilePrefix() + Path.GetFileName(dataPath));
-            Dataset dataset = DataLoader.Load(dataPath, settingsMap);
+            Dataset dataset = DataLoader.Load(dataPath, populationMap);
             // A null list compares unequal to 0 here. The preview therefore appears only for a
             // non-null empty list, as RunJob passes, and a null or non-empty list skips it.
             if (excludedColumns?.Count == 0)

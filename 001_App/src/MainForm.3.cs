@@ -90,11 +90,11 @@ namespace App
 			browserTabs = new TabControl();
 			historyTab = new TabPage();
 			outerSplit = new SplitContainer();
-			viewTabs = new TabControl();
-			viewFirstTab = new TabPage();
+			calculatorSourceTabs = new TabControl();
+			catalogueTab = new TabPage();
 			leftPanel = new Panel();
 			leftSplitter = new Splitter();
-			historyListView = new ListView();
+			catalogueListView = new ListView();
 			locusColumn = new ColumnHeader();
 			valueColumn = new ColumnHeader();
 			percentColumn = new ColumnHeader();
@@ -105,9 +105,9 @@ namespace App
 			historyCountColumn = new ColumnHeader();
 			resultBottomSplitter = new Splitter();
 			descriptionTextBox = new RichTextBox();
-			viewSecondTab = new TabPage();
+			folderTab = new TabPage();
 			historyToolStrip = new ToolStrip();
-			historyRefreshButton = new ToolStripButton();
+			catalogueRefreshButton = new ToolStripButton();
 			toolbarSeparator = new ToolStripSeparator();
 			exportButton = new ToolStripButton();
 			zoomOutButton = new ToolStripButton();
@@ -170,7 +170,7 @@ namespace App
 			resultCopyButton = new ToolStripButton();
 			inputTab = new TabPage();
 			chartPanel = new Panel();
-			treeBottomPanel = new Panel();
+			resultChartsPanel = new Panel();
 			pieChart = new LiveCharts.WinForms.PieChart();
 			mainCartesianChart = new LiveCharts.WinForms.CartesianChart();
 			chartLabel = new Label();
@@ -212,32 +212,32 @@ namespace App
 			viewSeparator = new ToolStripSeparator();
 			rangeToolLabel = new ToolStripLabel();
 			rangeComboBox = new ToolStripComboBox();
-			treeTab = new TabPage();
-			treeTabs = new TabControl();
-			treeFirstTab = new TabPage();
-			treeListView = new ListView();
-			treeNameColumn = new ColumnHeader();
-			treeToolStrip = new ToolStrip();
-			treeExpandButton = new ToolStripButton();
-			treeCollapseButton = new ToolStripButton();
-			treeSeparator = new ToolStripSeparator();
-			treeSecondTab = new TabPage();
-			treeSecondListView = new ListView();
-			treeSecondNameColumn = new ColumnHeader();
-			treeSecondToolStrip = new ToolStrip();
-			treeSecondExpandButton = new ToolStripButton();
-			treeSecondCollapseButton = new ToolStripButton();
-			treeSecondSeparator = new ToolStripSeparator();
-			treeThirdTab = new TabPage();
-			treeThirdListView = new ListView();
-			treeThirdNameColumn = new ColumnHeader();
-			treeThirdToolStrip = new ToolStrip();
-			treeThirdExpandButton = new ToolStripButton();
-			treeThirdCollapseButton = new ToolStripButton();
-			treeThirdSeparator = new ToolStripSeparator();
+			measuresTab = new TabPage();
+			measureTabs = new TabControl();
+			metricsTab = new TabPage();
+			metricsListView = new ListView();
+			metricsNameColumn = new ColumnHeader();
+			metricsToolStrip = new ToolStrip();
+			metricsSaveButton = new ToolStripButton();
+			metricsCopyButton = new ToolStripButton();
+			metricsSeparator = new ToolStripSeparator();
+			correlationTab = new TabPage();
+			correlationListView = new ListView();
+			correlationNameColumn = new ColumnHeader();
+			correlationToolStrip = new ToolStrip();
+			correlationSaveButton = new ToolStripButton();
+			correlationCopyButton = new ToolStripButton();
+			correlationSeparator = new ToolStripSeparator();
+			differenceTab = new TabPage();
+			differenceListView = new ListView();
+			differenceNameColumn = new ColumnHeader();
+			differenceToolStrip = new ToolStrip();
+			differenceSaveButton = new ToolStripButton();
+			differenceCopyButton = new ToolStripButton();
+			differenceSeparator = new ToolStripSeparator();
 			detailTab = new TabPage();
-			treeBottomTabs = new TabControl();
-			treeBottomFirstTab = new TabPage();
+			modelTabs = new TabControl();
+			modelSummaryTab = new TabPage();
 			summaryTextBox = new RichTextBox();
 			listToolStrip = new ToolStrip();
 			helpButton = new ToolStripButton();
@@ -246,10 +246,10 @@ namespace App
 			browserFilterLabel = new ToolStripLabel();
 			browserFilterComboBox = new ToolStripComboBox();
 			browserCopyButton = new ToolStripButton();
-			treeBottomSecondTab = new TabPage();
-			folderTreeView = new TreeView();
-			folderToolStrip = new ToolStrip();
-			folderRefreshButton = new ToolStripButton();
+			modelTreeTab = new TabPage();
+			resultTreeView = new TreeView();
+			resultTreeToolStrip = new ToolStrip();
+			resultTreeRefreshButton = new ToolStripButton();
 			browserSaveButton = new ToolStripButton();
 			gridTab = new TabPage();
 			gridPanel = new Panel();
@@ -293,7 +293,7 @@ namespace App
 			graphCopyButton = new ToolStripButton();
 			exportFormatSeparator = new ToolStripSeparator();
 			axisXComboBox = new ToolStripComboBox();
-			exportRangeComboBox = new ToolStripComboBox();
+			axisYComboBox = new ToolStripComboBox();
 			reportPreviewTab = new TabPage();
 			reportListView = new ListView();
 			reportNameColumn = new ColumnHeader();
@@ -416,10 +416,10 @@ namespace App
 			outerSplit.Panel1.SuspendLayout();
 			outerSplit.Panel2.SuspendLayout();
 			outerSplit.SuspendLayout();
-			viewTabs.SuspendLayout();
-			viewFirstTab.SuspendLayout();
+			calculatorSourceTabs.SuspendLayout();
+			catalogueTab.SuspendLayout();
 			leftPanel.SuspendLayout();
-			viewSecondTab.SuspendLayout();
+			folderTab.SuspendLayout();
 			historyToolStrip.SuspendLayout();
 			rightPanel.SuspendLayout();
 			resultPanel.SuspendLayout();
@@ -443,7 +443,7 @@ namespace App
 			resultToolStrip.SuspendLayout();
 			inputTab.SuspendLayout();
 			chartPanel.SuspendLayout();
-			treeBottomPanel.SuspendLayout();
+			resultChartsPanel.SuspendLayout();
 			summaryPanel.SuspendLayout();
 			detailToolStrip.SuspendLayout();
 			outputTab.SuspendLayout();
@@ -454,20 +454,20 @@ namespace App
 			listTab.SuspendLayout();
 			browserPanel.SuspendLayout();
 			listOptionsToolStrip.SuspendLayout();
-			treeTab.SuspendLayout();
-			treeTabs.SuspendLayout();
-			treeFirstTab.SuspendLayout();
-			treeToolStrip.SuspendLayout();
-			treeSecondTab.SuspendLayout();
-			treeSecondToolStrip.SuspendLayout();
-			treeThirdTab.SuspendLayout();
-			treeThirdToolStrip.SuspendLayout();
+			measuresTab.SuspendLayout();
+			measureTabs.SuspendLayout();
+			metricsTab.SuspendLayout();
+			metricsToolStrip.SuspendLayout();
+			correlationTab.SuspendLayout();
+			correlationToolStrip.SuspendLayout();
+			differenceTab.SuspendLayout();
+			differenceToolStrip.SuspendLayout();
 			detailTab.SuspendLayout();
-			treeBottomTabs.SuspendLayout();
-			treeBottomFirstTab.SuspendLayout();
+			modelTabs.SuspendLayout();
+			modelSummaryTab.SuspendLayout();
 			listToolStrip.SuspendLayout();
-			treeBottomSecondTab.SuspendLayout();
-			folderToolStrip.SuspendLayout();
+			modelTreeTab.SuspendLayout();
+			resultTreeToolStrip.SuspendLayout();
 			gridTab.SuspendLayout();
 			gridPanel.SuspendLayout();
 			gridToolStrip.SuspendLayout();
@@ -1141,7 +1141,7 @@ namespace App
 			outerSplit.FixedPanel = FixedPanel.Panel2;
 			outerSplit.Location = new System.Drawing.Point(3, 3);
 			outerSplit.Name = StringTable.DT();
-			outerSplit.Panel1.Controls.Add(viewTabs);
+			outerSplit.Panel1.Controls.Add(calculatorSourceTabs);
 			outerSplit.Panel1.Controls.Add(historyToolStrip);
 			outerSplit.Panel1.Controls.Add(rightPanel);
 			outerSplit.Panel1MinSize = 0;
@@ -1151,24 +1151,24 @@ namespace App
 			outerSplit.SplitterDistance = 615;
 			outerSplit.SplitterWidth = 7;
 			outerSplit.TabIndex = 51;
-			viewTabs.Controls.Add(viewFirstTab);
-			viewTabs.Controls.Add(viewSecondTab);
-			viewTabs.Dock = DockStyle.Fill;
-			viewTabs.Location = new System.Drawing.Point(0, 174);
-			viewTabs.Name = StringTable.Dt();
-			viewTabs.SelectedIndex = 0;
-			viewTabs.Size = new System.Drawing.Size(615, 356);
-			viewTabs.TabIndex = 8;
-			viewFirstTab.Controls.Add(leftPanel);
-			viewFirstTab.Location = new System.Drawing.Point(4, 22);
-			viewFirstTab.Name = StringTable.DU();
-			viewFirstTab.Padding = new Padding(3);
-			viewFirstTab.Size = new System.Drawing.Size(607, 330);
-			viewFirstTab.TabIndex = 0;
-			viewFirstTab.Text = StringTable.Du();
-			viewFirstTab.UseVisualStyleBackColor = true;
+			calculatorSourceTabs.Controls.Add(catalogueTab);
+			calculatorSourceTabs.Controls.Add(folderTab);
+			calculatorSourceTabs.Dock = DockStyle.Fill;
+			calculatorSourceTabs.Location = new System.Drawing.Point(0, 174);
+			calculatorSourceTabs.Name = StringTable.Dt();
+			calculatorSourceTabs.SelectedIndex = 0;
+			calculatorSourceTabs.Size = new System.Drawing.Size(615, 356);
+			calculatorSourceTabs.TabIndex = 8;
+			catalogueTab.Controls.Add(leftPanel);
+			catalogueTab.Location = new System.Drawing.Point(4, 22);
+			catalogueTab.Name = StringTable.DU();
+			catalogueTab.Padding = new Padding(3);
+			catalogueTab.Size = new System.Drawing.Size(607, 330);
+			catalogueTab.TabIndex = 0;
+			catalogueTab.Text = StringTable.Du();
+			catalogueTab.UseVisualStyleBackColor = true;
 			leftPanel.Controls.Add(leftSplitter);
-			leftPanel.Controls.Add(historyListView);
+			leftPanel.Controls.Add(catalogueListView);
 			leftPanel.Controls.Add(resultBottomSplitter);
 			leftPanel.Controls.Add(descriptionTextBox);
 			leftPanel.Dock = DockStyle.Fill;
@@ -1182,7 +1182,7 @@ namespace App
 			leftSplitter.Size = new System.Drawing.Size(3, 321);
 			leftSplitter.TabIndex = 5;
 			leftSplitter.TabStop = false;
-			historyListView.Columns.AddRange(new ColumnHeader[]
+			catalogueListView.Columns.AddRange(new ColumnHeader[]
 			{
 			locusColumn,
 			valueColumn,
@@ -1193,20 +1193,20 @@ namespace App
 			historyValueColumn,
 			historyCountColumn
 			});
-			historyListView.Dock = DockStyle.Fill;
-			historyListView.Font = new System.Drawing.Font(StringTable.r(), 11.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			historyListView.FullRowSelect = true;
-			historyListView.GridLines = true;
-			historyListView.HideSelection = false;
-			historyListView.Location = new System.Drawing.Point(0, 3);
-			historyListView.Name = StringTable.DW();
-			historyListView.Size = new System.Drawing.Size(442, 321);
-			historyListView.Sorting = SortOrder.Ascending;
-			historyListView.TabIndex = 0;
-			historyListView.UseCompatibleStateImageBehavior = false;
-			historyListView.View = View.Details;
-			historyListView.ItemChecked += new ItemCheckedEventHandler(OnHistoryItemChecked);
-			historyListView.SelectedIndexChanged += new EventHandler(OnHistorySelectedIndexChanged);
+			catalogueListView.Dock = DockStyle.Fill;
+			catalogueListView.Font = new System.Drawing.Font(StringTable.r(), 11.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			catalogueListView.FullRowSelect = true;
+			catalogueListView.GridLines = true;
+			catalogueListView.HideSelection = false;
+			catalogueListView.Location = new System.Drawing.Point(0, 3);
+			catalogueListView.Name = StringTable.DW();
+			catalogueListView.Size = new System.Drawing.Size(442, 321);
+			catalogueListView.Sorting = SortOrder.Ascending;
+			catalogueListView.TabIndex = 0;
+			catalogueListView.UseCompatibleStateImageBehavior = false;
+			catalogueListView.View = View.Details;
+			catalogueListView.ItemChecked += new ItemCheckedEventHandler(OnHistoryItemChecked);
+			catalogueListView.SelectedIndexChanged += new EventHandler(OnHistorySelectedIndexChanged);
 			locusColumn.Text = StringTable.Dw();
 			locusColumn.Width = 250;
 			valueColumn.Text = StringTable.DX();
@@ -1235,18 +1235,18 @@ namespace App
 			descriptionTextBox.Size = new System.Drawing.Size(159, 324);
 			descriptionTextBox.TabIndex = 4;
 			descriptionTextBox.Text = StringTable.au();
-			viewSecondTab.Controls.Add(folderGroupBox);
-			viewSecondTab.Location = new System.Drawing.Point(4, 22);
-			viewSecondTab.Name = StringTable.db();
-			viewSecondTab.Padding = new Padding(3);
-			viewSecondTab.Size = new System.Drawing.Size(607, 330);
-			viewSecondTab.TabIndex = 1;
-			viewSecondTab.Text = StringTable.dC();
-			viewSecondTab.UseVisualStyleBackColor = true;
+			folderTab.Controls.Add(folderGroupBox);
+			folderTab.Location = new System.Drawing.Point(4, 22);
+			folderTab.Name = StringTable.db();
+			folderTab.Padding = new Padding(3);
+			folderTab.Size = new System.Drawing.Size(607, 330);
+			folderTab.TabIndex = 1;
+			folderTab.Text = StringTable.dC();
+			folderTab.UseVisualStyleBackColor = true;
 			historyToolStrip.ImageScalingSize = new System.Drawing.Size(20, 20);
 			historyToolStrip.Items.AddRange(new ToolStripItem[]
 			{
-			historyRefreshButton,
+			catalogueRefreshButton,
 			toolbarSeparator,
 			exportButton,
 			zoomOutButton,
@@ -1257,13 +1257,13 @@ namespace App
 			historyToolStrip.Size = new System.Drawing.Size(615, 27);
 			historyToolStrip.TabIndex = 2;
 			historyToolStrip.Text = StringTable.dc();
-			historyRefreshButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.dD());
-			historyRefreshButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			historyRefreshButton.Name = StringTable.dd();
-			historyRefreshButton.Size = new System.Drawing.Size(159, 24);
-			historyRefreshButton.Text = StringTable.dE();
-			historyRefreshButton.Visible = false;
-			historyRefreshButton.Click += new EventHandler(OnHistoryRefreshClick);
+			catalogueRefreshButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.dD());
+			catalogueRefreshButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			catalogueRefreshButton.Name = StringTable.dd();
+			catalogueRefreshButton.Size = new System.Drawing.Size(159, 24);
+			catalogueRefreshButton.Text = StringTable.dE();
+			catalogueRefreshButton.Visible = false;
+			catalogueRefreshButton.Click += new EventHandler(OnHistoryRefreshClick);
 			toolbarSeparator.Name = StringTable.de();
 			toolbarSeparator.Size = new System.Drawing.Size(6, 27);
 			toolbarSeparator.Visible = false;
@@ -1776,7 +1776,7 @@ namespace App
 			inputTab.TabIndex = 0;
 			inputTab.Text = StringTable.eC();
 			inputTab.UseVisualStyleBackColor = true;
-			chartPanel.Controls.Add(treeBottomPanel);
+			chartPanel.Controls.Add(resultChartsPanel);
 			chartPanel.Controls.Add(chartLabel);
 			chartPanel.Controls.Add(summaryPanel);
 			chartPanel.Controls.Add(pieLabel);
@@ -1785,14 +1785,14 @@ namespace App
 			chartPanel.Name = StringTable.ec();
 			chartPanel.Size = new System.Drawing.Size(629, 441);
 			chartPanel.TabIndex = 4;
-			treeBottomPanel.AutoSizeMode = AutoSizeMode.GrowAndShrink;
-			treeBottomPanel.Controls.Add(pieChart);
-			treeBottomPanel.Controls.Add(mainCartesianChart);
-			treeBottomPanel.Dock = DockStyle.Fill;
-			treeBottomPanel.Location = new System.Drawing.Point(0, 50);
-			treeBottomPanel.Name = StringTable.eD();
-			treeBottomPanel.Size = new System.Drawing.Size(629, 366);
-			treeBottomPanel.TabIndex = 7;
+			resultChartsPanel.AutoSizeMode = AutoSizeMode.GrowAndShrink;
+			resultChartsPanel.Controls.Add(pieChart);
+			resultChartsPanel.Controls.Add(mainCartesianChart);
+			resultChartsPanel.Dock = DockStyle.Fill;
+			resultChartsPanel.Location = new System.Drawing.Point(0, 50);
+			resultChartsPanel.Name = StringTable.eD();
+			resultChartsPanel.Size = new System.Drawing.Size(629, 366);
+			resultChartsPanel.TabIndex = 7;
 			((System.Windows.Forms.Control)pieChart).Dock = DockStyle.Fill;
 			((System.Windows.Forms.Control)pieChart).Font = new System.Drawing.Font(StringTable.r(), 10.8f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			((System.Windows.Forms.Control)pieChart).Location = new System.Drawing.Point(0, 0);
@@ -1986,7 +1986,7 @@ namespace App
 			browserButton.Text = StringTable.eL();
 			browserButton.Click += new EventHandler(OnBrowserClick);
 			detailTabs.Controls.Add(listTab);
-			detailTabs.Controls.Add(treeTab);
+			detailTabs.Controls.Add(measuresTab);
 			detailTabs.Controls.Add(detailTab);
 			detailTabs.Controls.Add(gridTab);
 			detailTabs.Controls.Add(textTab);
@@ -2111,178 +2111,178 @@ namespace App
 			rangeComboBox.Name = StringTable.Fn();
 			rangeComboBox.Size = new System.Drawing.Size(141, 23);
 			rangeComboBox.Visible = false;
-			treeTab.Controls.Add(treeTabs);
-			treeTab.Location = new System.Drawing.Point(4, 22);
-			treeTab.Name = StringTable.FO();
-			treeTab.Padding = new Padding(3);
-			treeTab.Size = new System.Drawing.Size(711, 474);
-			treeTab.TabIndex = 7;
-			treeTab.Text = StringTable.Fo();
-			treeTab.UseVisualStyleBackColor = true;
-			treeTabs.Controls.Add(treeFirstTab);
-			treeTabs.Controls.Add(treeSecondTab);
-			treeTabs.Controls.Add(treeThirdTab);
-			treeTabs.Dock = DockStyle.Fill;
-			treeTabs.Location = new System.Drawing.Point(3, 3);
-			treeTabs.Name = StringTable.FP();
-			treeTabs.SelectedIndex = 0;
-			treeTabs.Size = new System.Drawing.Size(705, 468);
-			treeTabs.TabIndex = 43;
-			treeFirstTab.Controls.Add(treeListView);
-			treeFirstTab.Controls.Add(treeToolStrip);
-			treeFirstTab.Location = new System.Drawing.Point(4, 22);
-			treeFirstTab.Name = StringTable.Fp();
-			treeFirstTab.Padding = new Padding(3);
-			treeFirstTab.Size = new System.Drawing.Size(697, 442);
-			treeFirstTab.TabIndex = 0;
-			treeFirstTab.Text = StringTable.FQ();
-			treeFirstTab.UseVisualStyleBackColor = true;
-			treeListView.Columns.AddRange(new ColumnHeader[]
+			measuresTab.Controls.Add(measureTabs);
+			measuresTab.Location = new System.Drawing.Point(4, 22);
+			measuresTab.Name = StringTable.FO();
+			measuresTab.Padding = new Padding(3);
+			measuresTab.Size = new System.Drawing.Size(711, 474);
+			measuresTab.TabIndex = 7;
+			measuresTab.Text = StringTable.Fo();
+			measuresTab.UseVisualStyleBackColor = true;
+			measureTabs.Controls.Add(metricsTab);
+			measureTabs.Controls.Add(correlationTab);
+			measureTabs.Controls.Add(differenceTab);
+			measureTabs.Dock = DockStyle.Fill;
+			measureTabs.Location = new System.Drawing.Point(3, 3);
+			measureTabs.Name = StringTable.FP();
+			measureTabs.SelectedIndex = 0;
+			measureTabs.Size = new System.Drawing.Size(705, 468);
+			measureTabs.TabIndex = 43;
+			metricsTab.Controls.Add(metricsListView);
+			metricsTab.Controls.Add(metricsToolStrip);
+			metricsTab.Location = new System.Drawing.Point(4, 22);
+			metricsTab.Name = StringTable.Fp();
+			metricsTab.Padding = new Padding(3);
+			metricsTab.Size = new System.Drawing.Size(697, 442);
+			metricsTab.TabIndex = 0;
+			metricsTab.Text = StringTable.FQ();
+			metricsTab.UseVisualStyleBackColor = true;
+			metricsListView.Columns.AddRange(new ColumnHeader[]
 			{
-			treeNameColumn
+			metricsNameColumn
 			});
-			treeListView.Dock = DockStyle.Fill;
-			treeListView.FullRowSelect = true;
-			treeListView.HideSelection = false;
-			treeListView.Location = new System.Drawing.Point(3, 30);
-			treeListView.Name = StringTable.Fq();
-			treeListView.Size = new System.Drawing.Size(691, 409);
-			treeListView.TabIndex = 41;
-			treeListView.UseCompatibleStateImageBehavior = false;
-			treeListView.View = View.Details;
-			treeListView.ColumnClick += new ColumnClickEventHandler(OnTreeColumnClick);
-			treeNameColumn.Text = StringTable.Ce();
-			treeNameColumn.Width = 173;
-			treeToolStrip.ImageScalingSize = new System.Drawing.Size(20, 20);
-			treeToolStrip.Items.AddRange(new ToolStripItem[]
+			metricsListView.Dock = DockStyle.Fill;
+			metricsListView.FullRowSelect = true;
+			metricsListView.HideSelection = false;
+			metricsListView.Location = new System.Drawing.Point(3, 30);
+			metricsListView.Name = StringTable.Fq();
+			metricsListView.Size = new System.Drawing.Size(691, 409);
+			metricsListView.TabIndex = 41;
+			metricsListView.UseCompatibleStateImageBehavior = false;
+			metricsListView.View = View.Details;
+			metricsListView.ColumnClick += new ColumnClickEventHandler(OnTreeColumnClick);
+			metricsNameColumn.Text = StringTable.Ce();
+			metricsNameColumn.Width = 173;
+			metricsToolStrip.ImageScalingSize = new System.Drawing.Size(20, 20);
+			metricsToolStrip.Items.AddRange(new ToolStripItem[]
 			{
-			treeExpandButton,
-			treeCollapseButton,
-			treeSeparator
+			metricsSaveButton,
+			metricsCopyButton,
+			metricsSeparator
 			});
-			treeToolStrip.Location = new System.Drawing.Point(3, 3);
-			treeToolStrip.Name = StringTable.FR();
-			treeToolStrip.Size = new System.Drawing.Size(691, 27);
-			treeToolStrip.TabIndex = 43;
-			treeToolStrip.Text = StringTable.FR();
-			treeExpandButton.BackColor = System.Drawing.Color.Transparent;
-			treeExpandButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.Fr());
-			treeExpandButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			treeExpandButton.Name = StringTable.FS();
-			treeExpandButton.Size = new System.Drawing.Size(107, 24);
-			treeExpandButton.Text = StringTable.ER();
-			treeExpandButton.Click += new EventHandler(OnTreeExpandClick);
-			treeCollapseButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.Fs());
-			treeCollapseButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			treeCollapseButton.Name = StringTable.FT();
-			treeCollapseButton.Size = new System.Drawing.Size(67, 24);
-			treeCollapseButton.Text = StringTable.Ep();
-			treeCollapseButton.Click += new EventHandler(OnTreeCollapseClick);
-			treeSeparator.Name = StringTable.Ft();
-			treeSeparator.Size = new System.Drawing.Size(6, 27);
-			treeSecondTab.Controls.Add(treeSecondListView);
-			treeSecondTab.Controls.Add(treeSecondToolStrip);
-			treeSecondTab.Location = new System.Drawing.Point(4, 22);
-			treeSecondTab.Name = StringTable.FU();
-			treeSecondTab.Padding = new Padding(3);
-			treeSecondTab.Size = new System.Drawing.Size(697, 442);
-			treeSecondTab.TabIndex = 1;
-			treeSecondTab.Text = StringTable.Fu();
-			treeSecondTab.UseVisualStyleBackColor = true;
-			treeSecondListView.Columns.AddRange(new ColumnHeader[]
+			metricsToolStrip.Location = new System.Drawing.Point(3, 3);
+			metricsToolStrip.Name = StringTable.FR();
+			metricsToolStrip.Size = new System.Drawing.Size(691, 27);
+			metricsToolStrip.TabIndex = 43;
+			metricsToolStrip.Text = StringTable.FR();
+			metricsSaveButton.BackColor = System.Drawing.Color.Transparent;
+			metricsSaveButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.Fr());
+			metricsSaveButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			metricsSaveButton.Name = StringTable.FS();
+			metricsSaveButton.Size = new System.Drawing.Size(107, 24);
+			metricsSaveButton.Text = StringTable.ER();
+			metricsSaveButton.Click += new EventHandler(OnTreeExpandClick);
+			metricsCopyButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.Fs());
+			metricsCopyButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			metricsCopyButton.Name = StringTable.FT();
+			metricsCopyButton.Size = new System.Drawing.Size(67, 24);
+			metricsCopyButton.Text = StringTable.Ep();
+			metricsCopyButton.Click += new EventHandler(OnTreeCollapseClick);
+			metricsSeparator.Name = StringTable.Ft();
+			metricsSeparator.Size = new System.Drawing.Size(6, 27);
+			correlationTab.Controls.Add(correlationListView);
+			correlationTab.Controls.Add(correlationToolStrip);
+			correlationTab.Location = new System.Drawing.Point(4, 22);
+			correlationTab.Name = StringTable.FU();
+			correlationTab.Padding = new Padding(3);
+			correlationTab.Size = new System.Drawing.Size(697, 442);
+			correlationTab.TabIndex = 1;
+			correlationTab.Text = StringTable.Fu();
+			correlationTab.UseVisualStyleBackColor = true;
+			correlationListView.Columns.AddRange(new ColumnHeader[]
 			{
-			treeSecondNameColumn
+			correlationNameColumn
 			});
-			treeSecondListView.Dock = DockStyle.Fill;
-			treeSecondListView.FullRowSelect = true;
-			treeSecondListView.HideSelection = false;
-			treeSecondListView.Location = new System.Drawing.Point(3, 30);
-			treeSecondListView.Name = StringTable.FV();
-			treeSecondListView.Size = new System.Drawing.Size(691, 409);
-			treeSecondListView.TabIndex = 44;
-			treeSecondListView.UseCompatibleStateImageBehavior = false;
-			treeSecondListView.View = View.Details;
-			treeSecondNameColumn.Text = StringTable.Ce();
-			treeSecondNameColumn.Width = 173;
-			treeSecondToolStrip.ImageScalingSize = new System.Drawing.Size(20, 20);
-			treeSecondToolStrip.Items.AddRange(new ToolStripItem[]
+			correlationListView.Dock = DockStyle.Fill;
+			correlationListView.FullRowSelect = true;
+			correlationListView.HideSelection = false;
+			correlationListView.Location = new System.Drawing.Point(3, 30);
+			correlationListView.Name = StringTable.FV();
+			correlationListView.Size = new System.Drawing.Size(691, 409);
+			correlationListView.TabIndex = 44;
+			correlationListView.UseCompatibleStateImageBehavior = false;
+			correlationListView.View = View.Details;
+			correlationNameColumn.Text = StringTable.Ce();
+			correlationNameColumn.Width = 173;
+			correlationToolStrip.ImageScalingSize = new System.Drawing.Size(20, 20);
+			correlationToolStrip.Items.AddRange(new ToolStripItem[]
 			{
-			treeSecondExpandButton,
-			treeSecondCollapseButton,
-			treeSecondSeparator
+			correlationSaveButton,
+			correlationCopyButton,
+			correlationSeparator
 			});
-			treeSecondToolStrip.Location = new System.Drawing.Point(3, 3);
-			treeSecondToolStrip.Name = StringTable.Fv();
-			treeSecondToolStrip.Size = new System.Drawing.Size(691, 27);
-			treeSecondToolStrip.TabIndex = 45;
-			treeSecondToolStrip.Text = StringTable.Fv();
-			treeSecondExpandButton.BackColor = System.Drawing.Color.Transparent;
-			treeSecondExpandButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.FW());
-			treeSecondExpandButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			treeSecondExpandButton.Name = StringTable.Fw();
-			treeSecondExpandButton.Size = new System.Drawing.Size(107, 24);
-			treeSecondExpandButton.Text = StringTable.ER();
-			treeSecondExpandButton.Click += new EventHandler(OnTreeSecondExpandClick);
-			treeSecondCollapseButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.FX());
-			treeSecondCollapseButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			treeSecondCollapseButton.Name = StringTable.Fx();
-			treeSecondCollapseButton.Size = new System.Drawing.Size(67, 24);
-			treeSecondCollapseButton.Text = StringTable.Ep();
-			treeSecondCollapseButton.Click += new EventHandler(OnTreeSecondCollapseClick);
-			treeSecondSeparator.Name = StringTable.FY();
-			treeSecondSeparator.Size = new System.Drawing.Size(6, 27);
-			treeThirdTab.Controls.Add(treeThirdListView);
-			treeThirdTab.Controls.Add(treeThirdToolStrip);
-			treeThirdTab.Location = new System.Drawing.Point(4, 22);
-			treeThirdTab.Name = StringTable.Fy();
-			treeThirdTab.Padding = new Padding(3);
-			treeThirdTab.Size = new System.Drawing.Size(697, 442);
-			treeThirdTab.TabIndex = 2;
-			treeThirdTab.Text = StringTable.FZ();
-			treeThirdTab.UseVisualStyleBackColor = true;
-			treeThirdListView.Columns.AddRange(new ColumnHeader[]
+			correlationToolStrip.Location = new System.Drawing.Point(3, 3);
+			correlationToolStrip.Name = StringTable.Fv();
+			correlationToolStrip.Size = new System.Drawing.Size(691, 27);
+			correlationToolStrip.TabIndex = 45;
+			correlationToolStrip.Text = StringTable.Fv();
+			correlationSaveButton.BackColor = System.Drawing.Color.Transparent;
+			correlationSaveButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.FW());
+			correlationSaveButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			correlationSaveButton.Name = StringTable.Fw();
+			correlationSaveButton.Size = new System.Drawing.Size(107, 24);
+			correlationSaveButton.Text = StringTable.ER();
+			correlationSaveButton.Click += new EventHandler(OnTreeSecondExpandClick);
+			correlationCopyButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.FX());
+			correlationCopyButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			correlationCopyButton.Name = StringTable.Fx();
+			correlationCopyButton.Size = new System.Drawing.Size(67, 24);
+			correlationCopyButton.Text = StringTable.Ep();
+			correlationCopyButton.Click += new EventHandler(OnTreeSecondCollapseClick);
+			correlationSeparator.Name = StringTable.FY();
+			correlationSeparator.Size = new System.Drawing.Size(6, 27);
+			differenceTab.Controls.Add(differenceListView);
+			differenceTab.Controls.Add(differenceToolStrip);
+			differenceTab.Location = new System.Drawing.Point(4, 22);
+			differenceTab.Name = StringTable.Fy();
+			differenceTab.Padding = new Padding(3);
+			differenceTab.Size = new System.Drawing.Size(697, 442);
+			differenceTab.TabIndex = 2;
+			differenceTab.Text = StringTable.FZ();
+			differenceTab.UseVisualStyleBackColor = true;
+			differenceListView.Columns.AddRange(new ColumnHeader[]
 			{
-			treeThirdNameColumn
+			differenceNameColumn
 			});
-			treeThirdListView.Dock = DockStyle.Fill;
-			treeThirdListView.FullRowSelect = true;
-			treeThirdListView.HideSelection = false;
-			treeThirdListView.Location = new System.Drawing.Point(3, 30);
-			treeThirdListView.Name = StringTable.Fz();
-			treeThirdListView.Size = new System.Drawing.Size(691, 409);
-			treeThirdListView.TabIndex = 46;
-			treeThirdListView.UseCompatibleStateImageBehavior = false;
-			treeThirdListView.View = View.Details;
-			treeThirdNameColumn.Text = StringTable.Ce();
-			treeThirdNameColumn.Width = 173;
-			treeThirdToolStrip.ImageScalingSize = new System.Drawing.Size(20, 20);
-			treeThirdToolStrip.Items.AddRange(new ToolStripItem[]
+			differenceListView.Dock = DockStyle.Fill;
+			differenceListView.FullRowSelect = true;
+			differenceListView.HideSelection = false;
+			differenceListView.Location = new System.Drawing.Point(3, 30);
+			differenceListView.Name = StringTable.Fz();
+			differenceListView.Size = new System.Drawing.Size(691, 409);
+			differenceListView.TabIndex = 46;
+			differenceListView.UseCompatibleStateImageBehavior = false;
+			differenceListView.View = View.Details;
+			differenceNameColumn.Text = StringTable.Ce();
+			differenceNameColumn.Width = 173;
+			differenceToolStrip.ImageScalingSize = new System.Drawing.Size(20, 20);
+			differenceToolStrip.Items.AddRange(new ToolStripItem[]
 			{
-			treeThirdExpandButton,
-			treeThirdCollapseButton,
-			treeThirdSeparator
+			differenceSaveButton,
+			differenceCopyButton,
+			differenceSeparator
 			});
-			treeThirdToolStrip.Location = new System.Drawing.Point(3, 3);
-			treeThirdToolStrip.Name = StringTable.fA();
-			treeThirdToolStrip.Size = new System.Drawing.Size(691, 27);
-			treeThirdToolStrip.TabIndex = 47;
-			treeThirdToolStrip.Text = StringTable.fA();
-			treeThirdExpandButton.BackColor = System.Drawing.Color.Transparent;
-			treeThirdExpandButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.fa());
-			treeThirdExpandButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			treeThirdExpandButton.Name = StringTable.fB();
-			treeThirdExpandButton.Size = new System.Drawing.Size(107, 24);
-			treeThirdExpandButton.Text = StringTable.ER();
-			treeThirdExpandButton.Click += new EventHandler(OnTreeThirdExpandClick);
-			treeThirdCollapseButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.fb());
-			treeThirdCollapseButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			treeThirdCollapseButton.Name = StringTable.fC();
-			treeThirdCollapseButton.Size = new System.Drawing.Size(67, 24);
-			treeThirdCollapseButton.Text = StringTable.Ep();
-			treeThirdCollapseButton.Click += new EventHandler(OnTreeThirdCollapseClick);
-			treeThirdSeparator.Name = StringTable.fc();
-			treeThirdSeparator.Size = new System.Drawing.Size(6, 27);
-			detailTab.Controls.Add(treeBottomTabs);
+			differenceToolStrip.Location = new System.Drawing.Point(3, 3);
+			differenceToolStrip.Name = StringTable.fA();
+			differenceToolStrip.Size = new System.Drawing.Size(691, 27);
+			differenceToolStrip.TabIndex = 47;
+			differenceToolStrip.Text = StringTable.fA();
+			differenceSaveButton.BackColor = System.Drawing.Color.Transparent;
+			differenceSaveButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.fa());
+			differenceSaveButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			differenceSaveButton.Name = StringTable.fB();
+			differenceSaveButton.Size = new System.Drawing.Size(107, 24);
+			differenceSaveButton.Text = StringTable.ER();
+			differenceSaveButton.Click += new EventHandler(OnTreeThirdExpandClick);
+			differenceCopyButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.fb());
+			differenceCopyButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			differenceCopyButton.Name = StringTable.fC();
+			differenceCopyButton.Size = new System.Drawing.Size(67, 24);
+			differenceCopyButton.Text = StringTable.Ep();
+			differenceCopyButton.Click += new EventHandler(OnTreeThirdCollapseClick);
+			differenceSeparator.Name = StringTable.fc();
+			differenceSeparator.Size = new System.Drawing.Size(6, 27);
+			detailTab.Controls.Add(modelTabs);
 			detailTab.Location = new System.Drawing.Point(4, 22);
 			detailTab.Name = StringTable.fD();
 			detailTab.Padding = new Padding(3);
@@ -2290,23 +2290,23 @@ namespace App
 			detailTab.TabIndex = 0;
 			detailTab.Text = StringTable.fd();
 			detailTab.UseVisualStyleBackColor = true;
-			treeBottomTabs.Controls.Add(treeBottomFirstTab);
-			treeBottomTabs.Controls.Add(treeBottomSecondTab);
-			treeBottomTabs.Dock = DockStyle.Fill;
-			treeBottomTabs.Location = new System.Drawing.Point(3, 3);
-			treeBottomTabs.Name = StringTable.fE();
-			treeBottomTabs.SelectedIndex = 0;
-			treeBottomTabs.Size = new System.Drawing.Size(705, 468);
-			treeBottomTabs.TabIndex = 38;
-			treeBottomFirstTab.Controls.Add(summaryTextBox);
-			treeBottomFirstTab.Controls.Add(listToolStrip);
-			treeBottomFirstTab.Location = new System.Drawing.Point(4, 22);
-			treeBottomFirstTab.Name = StringTable.fe();
-			treeBottomFirstTab.Padding = new Padding(3);
-			treeBottomFirstTab.Size = new System.Drawing.Size(697, 442);
-			treeBottomFirstTab.TabIndex = 0;
-			treeBottomFirstTab.Text = StringTable.fF();
-			treeBottomFirstTab.UseVisualStyleBackColor = true;
+			modelTabs.Controls.Add(modelSummaryTab);
+			modelTabs.Controls.Add(modelTreeTab);
+			modelTabs.Dock = DockStyle.Fill;
+			modelTabs.Location = new System.Drawing.Point(3, 3);
+			modelTabs.Name = StringTable.fE();
+			modelTabs.SelectedIndex = 0;
+			modelTabs.Size = new System.Drawing.Size(705, 468);
+			modelTabs.TabIndex = 38;
+			modelSummaryTab.Controls.Add(summaryTextBox);
+			modelSummaryTab.Controls.Add(listToolStrip);
+			modelSummaryTab.Location = new System.Drawing.Point(4, 22);
+			modelSummaryTab.Name = StringTable.fe();
+			modelSummaryTab.Padding = new Padding(3);
+			modelSummaryTab.Size = new System.Drawing.Size(697, 442);
+			modelSummaryTab.TabIndex = 0;
+			modelSummaryTab.Text = StringTable.fF();
+			modelSummaryTab.UseVisualStyleBackColor = true;
 			summaryTextBox.Dock = DockStyle.Fill;
 			summaryTextBox.Font = new System.Drawing.Font(StringTable.Em(), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			summaryTextBox.Location = new System.Drawing.Point(3, 30);
@@ -2410,38 +2410,38 @@ namespace App
 			browserCopyButton.Size = new System.Drawing.Size(161, 24);
 			browserCopyButton.Text = StringTable.fl();
 			browserCopyButton.Click += new EventHandler(OnBrowserCopyClick);
-			treeBottomSecondTab.Controls.Add(folderTreeView);
-			treeBottomSecondTab.Controls.Add(folderToolStrip);
-			treeBottomSecondTab.Location = new System.Drawing.Point(4, 22);
-			treeBottomSecondTab.Name = StringTable.fM();
-			treeBottomSecondTab.Padding = new Padding(3);
-			treeBottomSecondTab.Size = new System.Drawing.Size(697, 442);
-			treeBottomSecondTab.TabIndex = 1;
-			treeBottomSecondTab.Text = StringTable.fm();
-			treeBottomSecondTab.UseVisualStyleBackColor = true;
-			folderTreeView.Dock = DockStyle.Fill;
-			folderTreeView.Location = new System.Drawing.Point(3, 30);
-			folderTreeView.Name = StringTable.fN();
-			folderTreeView.Size = new System.Drawing.Size(691, 409);
-			folderTreeView.TabIndex = 0;
-			folderTreeView.AfterSelect += new TreeViewEventHandler(OnFolderTreeAfterSelect);
-			folderToolStrip.ImageScalingSize = new System.Drawing.Size(20, 20);
-			folderToolStrip.Items.AddRange(new ToolStripItem[]
+			modelTreeTab.Controls.Add(resultTreeView);
+			modelTreeTab.Controls.Add(resultTreeToolStrip);
+			modelTreeTab.Location = new System.Drawing.Point(4, 22);
+			modelTreeTab.Name = StringTable.fM();
+			modelTreeTab.Padding = new Padding(3);
+			modelTreeTab.Size = new System.Drawing.Size(697, 442);
+			modelTreeTab.TabIndex = 1;
+			modelTreeTab.Text = StringTable.fm();
+			modelTreeTab.UseVisualStyleBackColor = true;
+			resultTreeView.Dock = DockStyle.Fill;
+			resultTreeView.Location = new System.Drawing.Point(3, 30);
+			resultTreeView.Name = StringTable.fN();
+			resultTreeView.Size = new System.Drawing.Size(691, 409);
+			resultTreeView.TabIndex = 0;
+			resultTreeView.AfterSelect += new TreeViewEventHandler(OnFolderTreeAfterSelect);
+			resultTreeToolStrip.ImageScalingSize = new System.Drawing.Size(20, 20);
+			resultTreeToolStrip.Items.AddRange(new ToolStripItem[]
 			{
-			folderRefreshButton,
+			resultTreeRefreshButton,
 			browserSaveButton
 			});
-			folderToolStrip.Location = new System.Drawing.Point(3, 3);
-			folderToolStrip.Name = StringTable.fn();
-			folderToolStrip.Size = new System.Drawing.Size(691, 27);
-			folderToolStrip.TabIndex = 41;
-			folderToolStrip.Text = StringTable.fn();
-			folderRefreshButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.fO());
-			folderRefreshButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			folderRefreshButton.Name = StringTable.fo();
-			folderRefreshButton.Size = new System.Drawing.Size(202, 24);
-			folderRefreshButton.Text = StringTable.fP();
-			folderRefreshButton.Click += new EventHandler(OnFolderRefreshClick);
+			resultTreeToolStrip.Location = new System.Drawing.Point(3, 3);
+			resultTreeToolStrip.Name = StringTable.fn();
+			resultTreeToolStrip.Size = new System.Drawing.Size(691, 27);
+			resultTreeToolStrip.TabIndex = 41;
+			resultTreeToolStrip.Text = StringTable.fn();
+			resultTreeRefreshButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.fO());
+			resultTreeRefreshButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			resultTreeRefreshButton.Name = StringTable.fo();
+			resultTreeRefreshButton.Size = new System.Drawing.Size(202, 24);
+			resultTreeRefreshButton.Text = StringTable.fP();
+			resultTreeRefreshButton.Click += new EventHandler(OnFolderRefreshClick);
 			browserSaveButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.fp());
 			browserSaveButton.ImageTransparentColor = System.Drawing.Color.Magenta;
 			browserSaveButton.Name = StringTable.fQ();
@@ -2801,7 +2801,7 @@ namespace App
 			graphCopyButton,
 			exportFormatSeparator,
 			axisXComboBox,
-			exportRangeComboBox
+			axisYComboBox
 			});
 			graphToolStrip.Location = new System.Drawing.Point(3, 3);
 			graphToolStrip.Name = StringTable.gA();
@@ -2828,11 +2828,11 @@ namespace App
 			axisXComboBox.Name = StringTable.gD();
 			axisXComboBox.Size = new System.Drawing.Size(75, 27);
 			axisXComboBox.SelectedIndexChanged += new EventHandler(OnAxisSelectionChanged);
-			exportRangeComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
-			exportRangeComboBox.Font = new System.Drawing.Font(StringTable.r(), 9f);
-			exportRangeComboBox.Name = StringTable.gd();
-			exportRangeComboBox.Size = new System.Drawing.Size(75, 27);
-			exportRangeComboBox.SelectedIndexChanged += new EventHandler(OnAxisSelectionChanged);
+			axisYComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+			axisYComboBox.Font = new System.Drawing.Font(StringTable.r(), 9f);
+			axisYComboBox.Name = StringTable.gd();
+			axisYComboBox.Size = new System.Drawing.Size(75, 27);
+			axisYComboBox.SelectedIndexChanged += new EventHandler(OnAxisSelectionChanged);
 			reportPreviewTab.Controls.Add(reportListView);
 			reportPreviewTab.Controls.Add(reportToolStrip);
 			reportPreviewTab.Location = new System.Drawing.Point(4, 22);
@@ -3644,10 +3644,10 @@ namespace App
 			outerSplit.Panel2.ResumeLayout(false);
 			((System.ComponentModel.ISupportInitialize)outerSplit).EndInit();
 			outerSplit.ResumeLayout(false);
-			viewTabs.ResumeLayout(false);
-			viewFirstTab.ResumeLayout(false);
+			calculatorSourceTabs.ResumeLayout(false);
+			catalogueTab.ResumeLayout(false);
 			leftPanel.ResumeLayout(false);
-			viewSecondTab.ResumeLayout(false);
+			folderTab.ResumeLayout(false);
 			historyToolStrip.ResumeLayout(false);
 			historyToolStrip.PerformLayout();
 			rightPanel.ResumeLayout(false);
@@ -3682,7 +3682,7 @@ namespace App
 			inputTab.PerformLayout();
 			chartPanel.ResumeLayout(false);
 			chartPanel.PerformLayout();
-			treeBottomPanel.ResumeLayout(false);
+			resultChartsPanel.ResumeLayout(false);
 			summaryPanel.ResumeLayout(false);
 			summaryPanel.PerformLayout();
 			detailToolStrip.ResumeLayout(false);
@@ -3701,30 +3701,30 @@ namespace App
 			browserPanel.ResumeLayout(false);
 			listOptionsToolStrip.ResumeLayout(false);
 			listOptionsToolStrip.PerformLayout();
-			treeTab.ResumeLayout(false);
-			treeTabs.ResumeLayout(false);
-			treeFirstTab.ResumeLayout(false);
-			treeFirstTab.PerformLayout();
-			treeToolStrip.ResumeLayout(false);
-			treeToolStrip.PerformLayout();
-			treeSecondTab.ResumeLayout(false);
-			treeSecondTab.PerformLayout();
-			treeSecondToolStrip.ResumeLayout(false);
-			treeSecondToolStrip.PerformLayout();
-			treeThirdTab.ResumeLayout(false);
-			treeThirdTab.PerformLayout();
-			treeThirdToolStrip.ResumeLayout(false);
-			treeThirdToolStrip.PerformLayout();
+			measuresTab.ResumeLayout(false);
+			measureTabs.ResumeLayout(false);
+			metricsTab.ResumeLayout(false);
+			metricsTab.PerformLayout();
+			metricsToolStrip.ResumeLayout(false);
+			metricsToolStrip.PerformLayout();
+			correlationTab.ResumeLayout(false);
+			correlationTab.PerformLayout();
+			correlationToolStrip.ResumeLayout(false);
+			correlationToolStrip.PerformLayout();
+			differenceTab.ResumeLayout(false);
+			differenceTab.PerformLayout();
+			differenceToolStrip.ResumeLayout(false);
+			differenceToolStrip.PerformLayout();
 			detailTab.ResumeLayout(false);
-			treeBottomTabs.ResumeLayout(false);
-			treeBottomFirstTab.ResumeLayout(false);
-			treeBottomFirstTab.PerformLayout();
+			modelTabs.ResumeLayout(false);
+			modelSummaryTab.ResumeLayout(false);
+			modelSummaryTab.PerformLayout();
 			listToolStrip.ResumeLayout(false);
 			listToolStrip.PerformLayout();
-			treeBottomSecondTab.ResumeLayout(false);
-			treeBottomSecondTab.PerformLayout();
-			folderToolStrip.ResumeLayout(false);
-			folderToolStrip.PerformLayout();
+			modelTreeTab.ResumeLayout(false);
+			modelTreeTab.PerformLayout();
+			resultTreeToolStrip.ResumeLayout(false);
+			resultTreeToolStrip.PerformLayout();
 			gridTab.ResumeLayout(false);
 			gridTab.PerformLayout();
 			gridPanel.ResumeLayout(false);

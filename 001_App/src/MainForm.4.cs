@@ -108,14 +108,14 @@ public partial class MainForm : Form {
 		public CultureInfo Culture;
 
 		internal void AddReportToList() {
-			string fileName = Path.GetFileName(this.Owner.outputFolder);
+			string fileName = Path.GetFileName(this.Owner.runningFilePath);
 			// The result columns are rebuilt only when the status text differs from the last
 			// folder, and the status text then records it; otherwise existing rows are kept and
 			// new rows are appended under the same columns.
-			if (this.Owner.statusText != this.Owner.lastFolder) {
+			if (this.Owner.listedCalculatorId != this.Owner.runningCalculatorId) {
 				this.Owner.resultListView.Columns.Clear();
 				this.Owner.resultListView.Items.Clear();
-				this.Owner.statusText = this.Owner.lastFolder;
+				this.Owner.listedCalculatorId = this.Owner.runningCalculatorId;
 				this.Owner.resultListView.Columns.Add(StringTable.tt());
 				this.Owner.resultListView.Columns.Add(StringTable.tU());
 				this.Owner.resultListView.Columns.Add(StringTable.tu());
@@ -135,7 +135,7 @@ public partial class MainForm : Form {
 			if (!flag) {
 				this.Owner.resultListView.BeginUpdate();
 				ListViewItem listViewItem = this.Owner.resultListView.Items.Add(fileName);
-				listViewItem.SubItems.Add(this.Owner.currentFile);
+				listViewItem.SubItems.Add(this.Owner.runningCalculatorName);
 				// The third column shows E with the format from StringTable.Bi and the suffix from
 				// StringTable.bh, formatted with the given culture.
 				listViewItem.SubItems.Add(this.Report.E().ToString(StringTable.Bi(), (IFormatProvider) this.Culture) + StringTable.bh());
@@ -208,14 +208,14 @@ public partial class MainForm : Form {
 		public AnalysisResult Source;
 
 		internal void BuildTree() {
-			this.Owner.folderTreeView.BeginUpdate();
-			this.Owner.folderTreeView.Nodes.Clear();
+			this.Owner.resultTreeView.BeginUpdate();
+			this.Owner.resultTreeView.Nodes.Clear();
 			TreeNode treeNode1 = new TreeNode(StringTable.tV());
-			this.Owner.folderTreeView.Nodes.Add(treeNode1);
+			this.Owner.resultTreeView.Nodes.Add(treeNode1);
 			this.Owner.PopulateResultTree(this.Source, treeNode1);
-			this.Owner.folderTreeView.SelectedNode = treeNode1;
+			this.Owner.resultTreeView.SelectedNode = treeNode1;
 			treeNode1.Expand();
-			this.Owner.folderTreeView.EndUpdate();
+			this.Owner.resultTreeView.EndUpdate();
 		}
 	}
 
@@ -228,40 +228,40 @@ public partial class MainForm : Form {
 		public MainForm Owner;
 
 		internal void FillColumns() {
-			this.Owner.treeListView.BeginUpdate();
-			this.Owner.treeListView.Sorting = SortOrder.None;
-			this.Owner.treeListView.Columns.Clear();
-			this.Owner.treeListView.Columns.Add(StringTable.Ce());
-			ColumnHeader columnHeader1 = this.Owner.treeListView.Columns.Add(StringTable.tv());
+			this.Owner.metricsListView.BeginUpdate();
+			this.Owner.metricsListView.Sorting = SortOrder.None;
+			this.Owner.metricsListView.Columns.Clear();
+			this.Owner.metricsListView.Columns.Add(StringTable.Ce());
+			ColumnHeader columnHeader1 = this.Owner.metricsListView.Columns.Add(StringTable.tv());
 			columnHeader1.TextAlign = HorizontalAlignment.Right;
 			columnHeader1.Tag = (object) StringTable.TI();
-			ColumnHeader columnHeader2 = this.Owner.treeListView.Columns.Add(StringTable.tW());
+			ColumnHeader columnHeader2 = this.Owner.metricsListView.Columns.Add(StringTable.tW());
 			columnHeader2.TextAlign = HorizontalAlignment.Right;
 			columnHeader2.Tag = (object) StringTable.TI();
-			ColumnHeader columnHeader3 = this.Owner.treeListView.Columns.Add(StringTable.tw());
+			ColumnHeader columnHeader3 = this.Owner.metricsListView.Columns.Add(StringTable.tw());
 			columnHeader3.TextAlign = HorizontalAlignment.Right;
 			columnHeader3.Tag = (object) StringTable.TI();
-			ColumnHeader columnHeader4 = this.Owner.treeListView.Columns.Add(StringTable.tX());
+			ColumnHeader columnHeader4 = this.Owner.metricsListView.Columns.Add(StringTable.tX());
 			columnHeader4.TextAlign = HorizontalAlignment.Right;
 			columnHeader4.Tag = (object) StringTable.TI();
-			ColumnHeader columnHeader5 = this.Owner.treeListView.Columns.Add(StringTable.tx());
+			ColumnHeader columnHeader5 = this.Owner.metricsListView.Columns.Add(StringTable.tx());
 			columnHeader5.TextAlign = HorizontalAlignment.Right;
 			columnHeader5.Tag = (object) StringTable.TI();
-			this.Owner.treeListView.Items.Clear();
+			this.Owner.metricsListView.Items.Clear();
 			// Rows are ordered by bjs descending. Each zone list is searched for the record whose
 			// name matches the sample; FirstOrDefault returns null when nothing matches, and
 			// calling b() on that null throws.
 			foreach (Sample sample in this.Sources.OrderByDescending<Sample, double>((Func<Sample, double>) (item => item.bjs()))) {
 				MainForm.ItemMatcher matcher = new MainForm.ItemMatcher();
 				matcher.Item = sample;
-				ListViewItem listViewItem = this.Owner.treeListView.Items.Add(matcher.Item.A().Name);
+				ListViewItem listViewItem = this.Owner.metricsListView.Items.Add(matcher.Item.A().Name);
 				listViewItem.SubItems.Add(matcher.Item.bjs().ToString(StringTable.tY()));
 				listViewItem.SubItems.Add(this.Zones.FirstOrDefault<ZoneRecord>(new Func<ZoneRecord, bool>(matcher.MatchesFirst)).b().ToString(StringTable.Cg()));
 				listViewItem.SubItems.Add(this.ZonesFirst.FirstOrDefault<ZoneRecord>(new Func<ZoneRecord, bool>(matcher.MatchesSecond)).b().ToString(StringTable.Cg()));
 				listViewItem.SubItems.Add(this.ZonesSecond.FirstOrDefault<ZoneRecord>(new Func<ZoneRecord, bool>(matcher.MatchesThird)).b().ToString(StringTable.Cg()));
 				listViewItem.SubItems.Add(this.ZonesThird.FirstOrDefault<ZoneRecord>(new Func<ZoneRecord, bool>(matcher.MatchesFourth)).b().ToString(StringTable.tY()));
 			}
-			ListViewExporter.AutoSizeColumns(this.Owner.treeListView);
+			ListViewExporter.AutoSizeColumns(this.Owner.metricsListView);
 		}
 	}
 
@@ -281,7 +281,7 @@ public partial class MainForm : Form {
 		public MainForm Owner;
 		public Dataset Data;
 
-		internal void EndColumnUpdate() => this.Owner.treeSecondListView.EndUpdate();
+		internal void EndColumnUpdate() => this.Owner.correlationListView.EndUpdate();
 	}
 
 	private sealed class ColumnGridRenderer {
@@ -290,16 +290,16 @@ public partial class MainForm : Form {
 
 		internal void RenderColumns() {
 			int num = 0;
-			this.Parent.Owner.treeSecondListView.BeginUpdate();
-			this.Parent.Owner.treeSecondListView.Columns.Clear();
-			this.Parent.Owner.treeSecondListView.Columns.Add(StringTable.K());
-			this.Parent.Owner.treeSecondListView.Items.Clear();
+			this.Parent.Owner.correlationListView.BeginUpdate();
+			this.Parent.Owner.correlationListView.Columns.Clear();
+			this.Parent.Owner.correlationListView.Columns.Add(StringTable.K());
+			this.Parent.Owner.correlationListView.Items.Clear();
 			foreach (ColumnInfo d in this.Parent.Data.Columns)
-				this.Parent.Owner.treeSecondListView.Columns.Add(d.Name).TextAlign = HorizontalAlignment.Right;
+				this.Parent.Owner.correlationListView.Columns.Add(d.Name).TextAlign = HorizontalAlignment.Right;
 			// The loop adds one row per Columns entry; the break on the count stops it after the last
 			// entry.
 			foreach (ColumnInfo d in this.Parent.Data.Columns) {
-				this.Parent.Owner.treeSecondListView.Items.Add(d.Name).UseItemStyleForSubItems = false;
+				this.Parent.Owner.correlationListView.Items.Add(d.Name).UseItemStyleForSubItems = false;
 				++num;
 				if (num == this.Parent.Data.Columns.Count)
 					break;
@@ -308,7 +308,7 @@ public partial class MainForm : Form {
 			List<Color> list2 = this.Parent.Owner.GetColorGradient(Color.White, Color.Red, 100).ToList<Color>();
 			num = 0;
 			foreach (Sample b in this.Items) {
-				ListViewItem.ListViewSubItem listViewSubItem = this.Parent.Owner.treeSecondListView.Items[num].SubItems.Add(b.bjs() != 0.0 ? b.bjs().ToString(StringTable.tY()) : string.Empty);
+				ListViewItem.ListViewSubItem listViewSubItem = this.Parent.Owner.correlationListView.Items[num].SubItems.Add(b.bjs() != 0.0 ? b.bjs().ToString(StringTable.tY()) : string.Empty);
 				// The absolute value is floored after scaling by 100, so 0.537 gives 53 and -0.42
 				// gives 42. Values of 1 or more are capped at 99 to stay inside the 100-colour
 				// ramps.
@@ -330,7 +330,7 @@ public partial class MainForm : Form {
 				if (num == this.Parent.Data.Columns.Count)
 					num = 0;
 			}
-			this.Parent.Owner.treeSecondListView.EndUpdate();
+			this.Parent.Owner.correlationListView.EndUpdate();
 		}
 	}
 
@@ -338,7 +338,7 @@ public partial class MainForm : Form {
 		public MainForm Owner;
 		public Dataset Data;
 
-		internal void EndAverageUpdate() => this.Owner.treeThirdListView.EndUpdate();
+		internal void EndAverageUpdate() => this.Owner.differenceListView.EndUpdate();
 	}
 
 	private sealed class AverageGridRenderer {
@@ -347,14 +347,14 @@ public partial class MainForm : Form {
 
 		internal void RenderAverages() {
 			int num = 0;
-			this.Parent.Owner.treeThirdListView.BeginUpdate();
-			this.Parent.Owner.treeThirdListView.Columns.Clear();
-			this.Parent.Owner.treeThirdListView.Columns.Add(StringTable.K());
-			this.Parent.Owner.treeThirdListView.Items.Clear();
+			this.Parent.Owner.differenceListView.BeginUpdate();
+			this.Parent.Owner.differenceListView.Columns.Clear();
+			this.Parent.Owner.differenceListView.Columns.Add(StringTable.K());
+			this.Parent.Owner.differenceListView.Items.Clear();
 			foreach (ColumnInfo d in this.Parent.Data.Columns)
-				this.Parent.Owner.treeThirdListView.Columns.Add(d.Name).TextAlign = HorizontalAlignment.Right;
+				this.Parent.Owner.differenceListView.Columns.Add(d.Name).TextAlign = HorizontalAlignment.Right;
 			foreach (ColumnInfo d in this.Parent.Data.Columns) {
-				this.Parent.Owner.treeThirdListView.Items.Add(d.Name).UseItemStyleForSubItems = false;
+				this.Parent.Owner.differenceListView.Items.Add(d.Name).UseItemStyleForSubItems = false;
 				++num;
 				if (num == this.Parent.Data.Columns.Count)
 					break;
@@ -367,7 +367,7 @@ public partial class MainForm : Form {
 			List<Color> list2 = this.Parent.Owner.GetColorGradient(Color.White, Color.Red, 100).ToList<Color>();
 			num = 0;
 			foreach (ZoneRecord z in this.Items) {
-				ListViewItem listViewItem = this.Parent.Owner.treeThirdListView.Items[num];
+				ListViewItem listViewItem = this.Parent.Owner.differenceListView.Items[num];
 				// The index is the value's share of the maximum in percent: with a maximum of 8, a
 				// value of 2 gives 25. Zero or negative values use 0, and the maximum itself is
 				// capped at 99.
@@ -390,7 +390,7 @@ public partial class MainForm : Form {
 				if (num == this.Parent.Data.Columns.Count)
 					num = 0;
 			}
-			this.Parent.Owner.treeThirdListView.EndUpdate();
+			this.Parent.Owner.differenceListView.EndUpdate();
 		}
 	}
 
@@ -531,10 +531,10 @@ public partial class MainForm : Form {
 			this.Owner.a(this.Entry.Report);
 			// As in the report listing, columns are reset only when the folder changes. Rows are
 			// de-duplicated on the entry key, so repeated runs of the same entry do not add rows.
-			if (this.Owner.statusText != this.Owner.lastFolder) {
+			if (this.Owner.listedCalculatorId != this.Owner.runningCalculatorId) {
 				this.Owner.resultListView.Columns.Clear();
 				this.Owner.resultListView.Items.Clear();
-				this.Owner.statusText = this.Owner.lastFolder;
+				this.Owner.listedCalculatorId = this.Owner.runningCalculatorId;
 				this.Owner.resultListView.Columns.Add(StringTable.tt());
 				this.Owner.resultListView.Columns.Add(StringTable.tU());
 			}
@@ -548,7 +548,7 @@ public partial class MainForm : Form {
 			if (!flag) {
 				this.Owner.resultListView.BeginUpdate();
 				ListViewItem listViewItem = this.Owner.resultListView.Items.Add(Path.GetFileName(this.Entry.c));
-				listViewItem.SubItems.Add(this.Owner.currentFile);
+				listViewItem.SubItems.Add(this.Owner.runningCalculatorName);
 				listViewItem.Tag = (object) this.Entry;
 				ListViewExporter.AutoSizeColumns(this.Owner.resultListView);
 				this.Owner.resultListView.EndUpdate();

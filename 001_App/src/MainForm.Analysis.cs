@@ -184,7 +184,7 @@ namespace App {
         }
 
         private void EndMetricsUpdate() {
-            treeListView.EndUpdate();
+            metricsListView.EndUpdate();
         }
 
         /// <summary>
@@ -244,31 +244,31 @@ namespace App {
         private void OnTreeColumnClick(object sender, ColumnClickEventArgs e) {
             itemSorter.Order = itemSorter.Column == e.Column && itemSorter.Order == SortOrder.Ascending ? SortOrder.Descending : SortOrder.Ascending;
             itemSorter.Column = e.Column;
-            treeListView.Sort();
+            metricsListView.Sort();
         }
 
         private void OnTreeExpandClick(object sender, EventArgs e) {
-            SaveText(ListViewExporter.ToText(treeListView));
+            SaveText(ListViewExporter.ToText(metricsListView));
         }
 
         private void OnTreeCollapseClick(object sender, EventArgs e) {
-            CopyText(ListViewExporter.ToText(treeListView));
+            CopyText(ListViewExporter.ToText(metricsListView));
         }
 
         private void OnTreeSecondExpandClick(object sender, EventArgs e) {
-            SaveText(ListViewExporter.ToText(treeSecondListView));
+            SaveText(ListViewExporter.ToText(correlationListView));
         }
 
         private void OnTreeSecondCollapseClick(object sender, EventArgs e) {
-            CopyText(ListViewExporter.ToText(treeSecondListView));
+            CopyText(ListViewExporter.ToText(correlationListView));
         }
 
         private void OnTreeThirdExpandClick(object sender, EventArgs e) {
-            SaveText(ListViewExporter.ToText(treeThirdListView));
+            SaveText(ListViewExporter.ToText(differenceListView));
         }
 
         private void OnTreeThirdCollapseClick(object sender, EventArgs e) {
-            CopyText(ListViewExporter.ToText(treeThirdListView));
+            CopyText(ListViewExporter.ToText(differenceListView));
         }
 
         private void OnHelpClick(object sender, EventArgs e) {
@@ -301,7 +301,7 @@ namespace App {
             if (name == null) {
                 return;
             }
-            foreach (ListView list in new[] { listView, treeListView }) {
+            foreach (ListView list in new[] { listView, metricsListView }) {
                 foreach (ListViewItem item in list.Items) {
                     item.Selected = item.Text == name;
                 }

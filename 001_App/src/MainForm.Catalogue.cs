@@ -184,7 +184,7 @@ namespace App {
         private void ClearResults() {
             fileListView.Items.Clear();
             summaryTextBox.Text = string.Empty;
-            folderTreeView.Nodes.Clear();
+            resultTreeView.Nodes.Clear();
         }
 
         private void ResetCharts() {
@@ -196,7 +196,7 @@ namespace App {
         }
 
         private void OnHistorySelectedIndexChanged(object sender, EventArgs e) {
-            if (historyListView.SelectedItems.Count > 0 && historyListView.SelectedItems[0].Tag is Calculator calculator) {
+            if (catalogueListView.SelectedItems.Count > 0 && catalogueListView.SelectedItems[0].Tag is Calculator calculator) {
                 descriptionTextBox.Text = calculator.Description;
             }
         }
@@ -229,7 +229,7 @@ namespace App {
             BatchRunner batch = new BatchRunner();
             batch.owner = this;
             batch.files = resultListBox.Items.Cast<object>().Select(item => item.ToString()).ToList();
-            batch.selectedItems = historyListView.SelectedItems.Cast<ListViewItem>().ToList();
+            batch.selectedItems = catalogueListView.SelectedItems.Cast<ListViewItem>().ToList();
             batch.runAllCalculators = batch.selectedItems.Count > 0;
             batch.emptyString = string.Empty;
             batch.outputFolder = inputPathTextBox.Text;

@@ -81,7 +81,7 @@ namespace App {
         /// </summary>
         private void ExpandAxesAround(double[] point, Axis axisX, Axis axisY) {
             CentreAxis(axisX, axisXComboBox.SelectedIndex, point);
-            CentreAxis(axisY, exportRangeComboBox.SelectedIndex, point);
+            CentreAxis(axisY, axisYComboBox.SelectedIndex, point);
         }
 
         private void CentreAxis(Axis axis, int column, double[] point) {
@@ -124,7 +124,7 @@ namespace App {
         /// restoring the selections.
         /// </summary>
         private void OnAxisSelectionChanged(object sender, EventArgs e) {
-            if (isLoaded) {
+            if (isFillingAxisSelectors) {
                 return;
             }
             ScatterChartBuilder builder = new ScatterChartBuilder();
@@ -132,7 +132,7 @@ namespace App {
             builder.data = sampleDataset;
             builder.matrix = sampleMatrix;
             builder.xColumn = axisXComboBox.SelectedIndex;
-            builder.yColumn = exportRangeComboBox.SelectedIndex;
+            builder.yColumn = axisYComboBox.SelectedIndex;
             builder.BuildChart();
         }
 

@@ -32,22 +32,22 @@ namespace App {
         private double[][] sampleMatrix;
         private App.Core.RunReport dataSet;
 
-        private string lastFolder;
+        private string runningCalculatorId;
 
-        private string currentFile;
-        private string outputFolder;
+        private string runningCalculatorName;
+        private string runningFilePath;
 
         private AnalysisOptions resultsStore;
 
-        private string statusText;
-        private bool isLoaded;
+        private string listedCalculatorId;
+        private bool isFillingAxisSelectors;
         private bool isInitializing;
 
         private App.Core.ItemSorter itemSorter;
 
         private bool isDemoMode = true;
 
-        private Dictionary<string, string> settingsMap = new Dictionary<string, string>();
+        private Dictionary<string, string> populationMap = new Dictionary<string, string>();
 
         private DateTime startTime = DateTime.Now;
         private bool autoRefresh = true;
@@ -131,12 +131,12 @@ namespace App {
         private SaveFileDialog saveFileDialog;
         private ToolStripButton detailLoadButton;
         private TabPage historyTab;
-        private ListView historyListView;
+        private ListView catalogueListView;
         private ColumnHeader locusColumn;
         private ColumnHeader historyNameColumn;
         private ColumnHeader historyCountColumn;
         private ToolStrip historyToolStrip;
-        private ToolStripButton historyRefreshButton;
+        private ToolStripButton catalogueRefreshButton;
         private ColumnHeader historyValueColumn;
         private Panel leftPanel;
         private Panel rightPanel;
@@ -294,7 +294,7 @@ namespace App {
         private Panel exportFormatPanel;
         private ToolStripSeparator exportFormatSeparator;
         private ToolStripComboBox axisXComboBox;
-        private ToolStripComboBox exportRangeComboBox;
+        private ToolStripComboBox axisYComboBox;
         private TabControl reportTabs;
         private TabPage reportTab;
         private TabPage reportPreviewTab;
@@ -352,36 +352,36 @@ namespace App {
         private TabPage scatterTab;
         private Scatter.ScatterPlot scatterPlot;
         private TrackBar scatterTrackBar;
-        private TabPage treeTab;
-        private ListView treeListView;
-        private ColumnHeader treeNameColumn;
-        private TabControl treeTabs;
-        private TabPage treeFirstTab;
-        private ToolStrip treeToolStrip;
-        private ToolStripButton treeExpandButton;
-        private ToolStripButton treeCollapseButton;
-        private ToolStripSeparator treeSeparator;
-        private TabPage treeSecondTab;
-        private ListView treeSecondListView;
-        private ColumnHeader treeSecondNameColumn;
-        private ToolStrip treeSecondToolStrip;
-        private ToolStripButton treeSecondExpandButton;
-        private ToolStripButton treeSecondCollapseButton;
-        private ToolStripSeparator treeSecondSeparator;
-        private TabPage treeThirdTab;
-        private ListView treeThirdListView;
-        private ColumnHeader treeThirdNameColumn;
-        private ToolStrip treeThirdToolStrip;
-        private ToolStripButton treeThirdExpandButton;
-        private ToolStripButton treeThirdCollapseButton;
-        private ToolStripSeparator treeThirdSeparator;
-        private Panel treeBottomPanel;
-        private TabControl treeBottomTabs;
-        private TabPage treeBottomFirstTab;
-        private TabPage treeBottomSecondTab;
-        private TreeView folderTreeView;
-        private ToolStrip folderToolStrip;
-        private ToolStripButton folderRefreshButton;
+        private TabPage measuresTab;
+        private ListView metricsListView;
+        private ColumnHeader metricsNameColumn;
+        private TabControl measureTabs;
+        private TabPage metricsTab;
+        private ToolStrip metricsToolStrip;
+        private ToolStripButton metricsSaveButton;
+        private ToolStripButton metricsCopyButton;
+        private ToolStripSeparator metricsSeparator;
+        private TabPage correlationTab;
+        private ListView correlationListView;
+        private ColumnHeader correlationNameColumn;
+        private ToolStrip correlationToolStrip;
+        private ToolStripButton correlationSaveButton;
+        private ToolStripButton correlationCopyButton;
+        private ToolStripSeparator correlationSeparator;
+        private TabPage differenceTab;
+        private ListView differenceListView;
+        private ColumnHeader differenceNameColumn;
+        private ToolStrip differenceToolStrip;
+        private ToolStripButton differenceSaveButton;
+        private ToolStripButton differenceCopyButton;
+        private ToolStripSeparator differenceSeparator;
+        private Panel resultChartsPanel;
+        private TabControl modelTabs;
+        private TabPage modelSummaryTab;
+        private TabPage modelTreeTab;
+        private TreeView resultTreeView;
+        private ToolStrip resultTreeToolStrip;
+        private ToolStripButton resultTreeRefreshButton;
         private TabPage hiddenTab;
         private App.Core.ChartView primaryView;
         private ToolStrip primaryToolStrip;
@@ -396,9 +396,9 @@ namespace App {
         private ToolStripSeparator viewSeparator;
         private Label axisLabel;
         private Label gridLabel;
-        private TabControl viewTabs;
-        private TabPage viewFirstTab;
-        private TabPage viewSecondTab;
+        private TabControl calculatorSourceTabs;
+        private TabPage catalogueTab;
+        private TabPage folderTab;
         private BetterFolderBrowser folderBrowser;
         private ToolStripButton browserButton;
         private Panel browserPanel;
@@ -460,7 +460,7 @@ namespace App {
 
             limitsComboBox.SelectedIndex = 0;
 
-            LoadSettings();
+            LoadPopulationMap();
 
             // The flag is held true while the initial selection is set, so the change handler for
             // this combo can tell it apart from a user choice.
@@ -481,7 +481,7 @@ namespace App {
 
             itemSorter = new App.Core.ItemSorter();
 
-            treeListView.ListViewItemSorter = itemSorter;
+            metricsListView.ListViewItemSorter = itemSorter;
             // These tabs are built by the designer but taken out at startup, so they are not
             // reachable until added back.
             browserTabs.TabPages.Remove(dataGridTab);
@@ -840,9 +840,9 @@ namespace App {
 
         /// <summary>
         /// Loads the population name map that the reference data files are read with. The lines
-        /// come from the store off the UI thread, and settingsMap stays empty until they arrive.
+        /// come from the store off the UI thread, and populationMap stays empty until they arrive.
         /// </summary>
-        private void LoadSettings() {
+        private void LoadPopulationMap() {
             PopulationMapBuilder builder = new PopulationMapBuilder();
             builder.owner = this;
             builder.store = new Authenticator();

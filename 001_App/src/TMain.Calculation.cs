@@ -180,11 +180,11 @@ namespace App
             /// </summary>
             internal void FillSelectors()
                 {
-                // isLoaded is true only while the lists are rebuilt and their selections restored.
-                this.owner.isLoaded = true;
+                // isFillingAxisSelectors is true only while the lists are rebuilt and their selections restored.
+                this.owner.isFillingAxisSelectors = true;
 
                 this.owner.axisXComboBox.Items.Clear();
-                this.owner.exportRangeComboBox.Items.Clear();
+                this.owner.axisYComboBox.Items.Clear();
                 this.owner.axisXComboBox.BeginUpdate();
 
                 int i = 0;
@@ -193,18 +193,18 @@ namespace App
                     {
                     ++i;
                     this.owner.axisXComboBox.Items.Add(StringTable.GetString2084() + i.ToString());
-                    this.owner.exportRangeComboBox.Items.Add(StringTable.GetString2084() + i.ToString());
+                    this.owner.axisYComboBox.Items.Add(StringTable.GetString2084() + i.ToString());
                     }
 
                 this.owner.axisXComboBox.EndUpdate();
-                this.owner.exportRangeComboBox.EndUpdate();
+                this.owner.axisYComboBox.EndUpdate();
 
                 // Each restored index must be -1 or within the new item count, or setting it
                 // throws.
                 this.owner.axisXComboBox.SelectedIndex = this.selectedRowIndex;
-                this.owner.exportRangeComboBox.SelectedIndex = this.selectedColumnIndex;
+                this.owner.axisYComboBox.SelectedIndex = this.selectedColumnIndex;
 
-                this.owner.isLoaded = false;
+                this.owner.isFillingAxisSelectors = false;
                 }
             }
 
@@ -476,8 +476,8 @@ namespace App
 
             internal void PopulateCalculators()
                 {
-                this.loader.owner.historyListView.BeginUpdate();
-                this.loader.owner.historyListView.Items.Clear();
+                this.loader.owner.catalogueListView.BeginUpdate();
+                this.loader.owner.catalogueListView.Items.Clear();
 
                 foreach (Calculator calculator in this.storeRoot.AdmixtureStore.Calculators.Calculator)
                     {
@@ -485,7 +485,7 @@ namespace App
                     if (calculator.Enabled)
                         {
                         DateTime releaseDate = calculator.ReleaseDate;
-                        ListViewItem item = this.loader.owner.historyListView.Items.Add(calculator.Name);
+                        ListViewItem item = this.loader.owner.catalogueListView.Items.Add(calculator.Name);
                         item.SubItems.Add(calculator.Era);
                         item.SubItems.Add(calculator.Populations ? StringTable.GetString654() : StringTable.AbsentText());
                         item.SubItems.Add(calculator.Map ? StringTable.GetString654() : StringTable.AbsentText());
@@ -508,7 +508,7 @@ namespace App
                         }
                     }
 
-                this.loader.owner.historyListView.EndUpdate();
+                this.loader.owner.catalogueListView.EndUpdate();
                 }
             }
 
@@ -546,13 +546,13 @@ namespace App
                             }
                         }
 
-                    this.owner.settingsMap = map;
+                    this.owner.populationMap = map;
                     return;
                     }
 
-                // With no lines, an empty map is stored, so settingsMap is not left null after
+                // With no lines, an empty map is stored, so populationMap is not left null after
                 // this runs.
-                this.owner.settingsMap = new Dictionary<string, string>();
+                this.owner.populationMap = new Dictionary<string, string>();
                 }
             }
 
@@ -600,9 +600,9 @@ namespace App
 
                             // These owner fields are overwritten for every job and describe the
                             // job now running.
-                            this.owner.lastFolder = job.calculator.ID;
-                            this.owner.currentFile = job.calculator.Name;
-                            this.owner.outputFolder = job.fileItem.filePath;
+                            this.owner.runningCalculatorId = job.calculator.ID;
+                            this.owner.runningCalculatorName = job.calculator.Name;
+                            this.owner.runningFilePath = job.fileItem.filePath;
 
                             job.calculatorFolder = Path.Combine(this.owner.GetCalculatorsFolder(), job.calculator.ID);
 
@@ -632,9 +632,9 @@ namespace App
                         continue;
                         }
 
-                    this.owner.lastFolder = this.emptyString;
-                    this.owner.currentFile = this.emptyString;
-                    this.owner.outputFolder = fileItem.filePath;
+                    this.owner.runningCalculatorId = this.emptyString;
+                    this.owner.runningCalculatorName = this.emptyString;
+                    this.owner.runningFilePath = fileItem.filePath;
 
                     // The delegate is created once and cached on the shared step, so every file
                     // reuses the same RunStep action.
@@ -659,7 +659,7 @@ namespace App
                     {
                     // The last argument is true only for the final file, because fileIndex is
                     // 1-based and reaches files.Count on the last one.
-                    this.batch.owner.RunCalculator(this.batch.outputFolder, this.batch.owner.outputFolder, false, true, this.fileIndex == this.batch.files.Count);
+                    this.batch.owner.RunCalculator(this.batch.outputFolder, this.batch.owner.runningFilePath, false, true, this.fileIndex == this.batch.files.Count);
                     }
                 catch (Exception ex)
                     {
@@ -909,9 +909,9 @@ namespace App
 
                     try
                         {
-                        if (form.historyListView.SelectedItems.Count != 0)
+                        if (form.catalogueListView.SelectedItems.Count != 0)
                             {
-                            if (form.historyListView.SelectedItems[0].Tag is Calculator calculator)
+                            if (form.catalogueListView.SelectedItems[0].Tag is Calculator calculator)
                                 {
                                 if (((Control)form.pieChart).Tag is List<WeightResult> admixtureResults)
                                     {
@@ -1048,7 +1048,7 @@ namespace App
                     {
                     // A single-file run with all three flags off. Errors are shown to the user
                     // instead of thrown.
-                    this.owner.RunCalculator(this.path, this.owner.outputFolder, false, false, false);
+                    this.owner.RunCalculator(this.path, this.owner.runningFilePath, false, false, false);
                     }
                 catch (Exception ex)
                     {
