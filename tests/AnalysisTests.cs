@@ -125,7 +125,7 @@ namespace App.Tests
             {
                 Analyse(window, Job(60d, 31d, 9d), new List<string>(), true);
 
-                ListView list = window.Control<ListView>("listView");
+                ListView list = window.Control<ListView>("populationsListView");
                 ListView metrics = window.Control<ListView>("metricsListView");
                 ListView averages = window.Control<ListView>("differenceListView");
                 // The metrics are read as shown, after their tab has been opened.
@@ -148,12 +148,12 @@ namespace App.Tests
                         .Where(cell => cell.Text.Length > 0).OrderByDescending(cell => Number(cell.Text)).First();
                     Assert.Equal(Color.FromArgb(255, 255, 57, 57).ToArgb(), largest.BackColor.ToArgb());
 
-                    string[] table = window.Control<RichTextBox>("textBox").Lines.Where(line => line.Length > 0).ToArray();
+                    string[] table = window.Control<RichTextBox>("distanceTableTextBox").Lines.Where(line => line.Length > 0).ToArray();
                     Assert.Equal(6, table.Length);
                     Assert.StartsWith("Westmark\t", table[1]);
                     Assert.Equal(5, window.Control<LiveCharts.WinForms.CartesianChart>("lineChart").Series.Count);
                     // One plot label per population and the tab's own for the sample.
-                    Assert.Equal(6, window.Control<Panel>("gridPanel").Controls.OfType<Label>().Count(label => label.Tag is int));
+                    Assert.Equal(6, window.Control<Panel>("clusterPanel").Controls.OfType<Label>().Count(label => label.Tag is int));
                     Assert.Equal(5, window.Control<System.Windows.Forms.DataVisualization.Charting.Chart>("reportChart").Series.Count - 1);
                     return true;
                 });
@@ -229,7 +229,7 @@ namespace App.Tests
             {
                 window.Call("RunClustering", dataset, sample, 2);
 
-                Dictionary<string, Color> colours = window.Ui(() => window.Control<Panel>("gridPanel").Controls.OfType<Label>()
+                Dictionary<string, Color> colours = window.Ui(() => window.Control<Panel>("clusterPanel").Controls.OfType<Label>()
                     .Where(label => label.Tag is int).ToDictionary(label => label.Text.StartsWith("P") ? label.Text : "sample", label => label.BackColor));
                 Assert.Equal(7, colours.Count);
                 Assert.Equal(new[] { colours["P0"] }, new[] { "P1", "P2", "sample" }.Select(name => colours[name]).Distinct());

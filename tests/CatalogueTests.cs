@@ -128,7 +128,7 @@ namespace App.Tests
             {
                 Field<ListView>(form, "catalogueListView").Items[0].Selected = true;
             }
-            Field<ListBox>(form, "resultListBox").Items.AddRange(kits.Select(kit => Path.Combine(Kits, kit)).ToArray());
+            Field<ListBox>(form, "kitListBox").Items.AddRange(kits.Select(kit => Path.Combine(Kits, kit)).ToArray());
             RichTextBox log = Field<RichTextBox>(form, "logTextBox");
             using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
             {
@@ -141,7 +141,7 @@ namespace App.Tests
                     }
                 };
                 timer.Start();
-                Field<Button>(form, "browserRunButton").PerformClick();
+                Field<Button>(form, "batchRunButton").PerformClick();
                 Pump(() => boxes.Count > 0 && log.Text.EndsWith(Environment.NewLine));
             }
             return boxes;

@@ -71,7 +71,7 @@ namespace App.Tests
 
             OnUi(() =>
             {
-                ListView components = Get<ListView>("fileListView");
+                ListView components = Get<ListView>("componentsListView");
                 Assert.Equal(new[] { "Northland", "Southmark", "Eastvale" }, components.Items.Cast<ListViewItem>().Select(item => item.Text));
                 Assert.Equal(new[] { 60.02, 31.00, 8.98 }.Select(Percent), components.Items.Cast<ListViewItem>().Select(item => item.SubItems[1].Text));
                 List<double> slices = Get<PieChart>("pieChart").Series.Cast<PieSeries>().Select(series => (double)series.Values[0]).ToList();
@@ -105,7 +105,7 @@ namespace App.Tests
                 Assert.Equal(new[] { 100d, 50d }, rows[0].Values.Cast<double>());
                 Assert.False(Get<PieChart>("pieChart").Visible);
 
-                ListView heat = Get<ListView>("fileListView");
+                ListView heat = Get<ListView>("componentsListView");
                 Assert.Equal(3, heat.Columns.Count);
                 Assert.Equal(new[] { 3, 3, 3 }, heat.Items.Cast<ListViewItem>().Select(item => item.SubItems.Count));
                 // 100 % takes the last colour of the white-to-blue ramp, below 1 % the first.
@@ -128,7 +128,7 @@ namespace App.Tests
                 ListView stored = Get<ListView>("resultListView");
                 Assert.Equal(new[] { "kit-a.txt", "kit-b.txt" }, stored.Items.Cast<ListViewItem>().Select(item => item.Text));
                 Assert.Equal("Stand-in calculator", stored.Items[0].SubItems[1].Text);
-                Assert.Equal("Eastvale", Get<ListView>("fileListView").Items[0].Text);
+                Assert.Equal("Eastvale", Get<ListView>("componentsListView").Items[0].Text);
                 // A run enables this button (BuildRunSettings) and the reset after it disables it.
                 Get<ToolStripButton>("zoomOutButton").Enabled = true;
                 stored.Items[0].Selected = true;
@@ -143,7 +143,7 @@ namespace App.Tests
             string[] expected = { "Northland", "Southmark", "Eastvale" };
             OnUi(() =>
             {
-                Assert.Equal(expected, Get<ListView>("fileListView").Items.Cast<ListViewItem>().Select(item => item.Text));
+                Assert.Equal(expected, Get<ListView>("componentsListView").Items.Cast<ListViewItem>().Select(item => item.Text));
                 Assert.Equal(new[] { 60.02, 31.00, 8.98 }, Get<PieChart>("pieChart").Series.Select(series => (double)series.Values[0]));
                 Assert.Equal(2, Get<ListView>("resultListView").Items.Count);
             });
@@ -161,7 +161,7 @@ namespace App.Tests
 
             string link = OnUi(() =>
             {
-                Assert.True(Get<ToolStripButton>("detailLoadButton").Enabled);
+                Assert.True(Get<ToolStripButton>("shareLinkButton").Enabled);
                 List<WeightResult> shown = Assert.IsType<List<WeightResult>>(Get<PieChart>("pieChart").Tag);
                 CalculatorResult result = new CalculatorResult { ResultId = Guid.NewGuid(), ComponentResult = shown.Select(c => c.GetCalculatorComponentResult()).ToList() };
                 return (string)Call("GetAdmixtureShareLink", result.ResultId, "5b0f1d2e-8c4a-4e7b-9d3f-1a2b3c4d5e6f", JsonConvert.SerializeObject(result), "summary");

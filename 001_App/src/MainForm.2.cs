@@ -32,7 +32,7 @@ namespace App
             isRunning = false;
             folderGroupBox.Enabled = false;
             parametersGroupBox.Enabled = false;
-            fileListView.Items.Clear();
+            componentsListView.Items.Clear();
             try
             {
                 string runName = Path.GetFileNameWithoutExtension(fileComboBox.Text) + StringTable.RunFolderSuffix();
@@ -94,7 +94,7 @@ namespace App
                 settings.ExportEnabled = exportCheckBox.Checked && secondFileComboBox.SelectedItem != null;
                 settings.BrowserFirst = browserFirstCheckBox.Checked;
                 settings.ExportOption = exportOptionCheckBox.Checked;
-                settings.SingleResult = resultListBox.Items.Count <= 1;
+                settings.SingleResult = kitListBox.Items.Count <= 1;
 
                 // An index outside 0–2 leaves Mode at its default.
                 if (modeComboBox.SelectedIndex == 0)
@@ -528,7 +528,7 @@ namespace App
                     Log(StringTable.ChartStageMessage());
                     List<double> weights = group.Select<WeightResult, double>(CallbackCache.Instance.WeightValue).ToList();
                     ChartData chartData = BuildChartData(columnValues, weights, columnNames, pair.Parent.Settings.ChartMode, false);
-                    ShowChartData(chartData, columnValues.Count, weights.Count, textBox, StringTable.GroupLabelPrefix() + ((int)group.Key).ToString() + StringTable.GroupLabelSuffix(), true, false);
+                    ShowChartData(chartData, columnValues.Count, weights.Count, distanceTableTextBox, StringTable.GroupLabelPrefix() + ((int)group.Key).ToString() + StringTable.GroupLabelSuffix(), true, false);
                     string table = FormatChartData(chartData, columnValues.Count, weights.Count, StringTable.GroupLabelPrefix() + ((int)group.Key).ToString() + StringTable.GroupLabelSuffix(), false);
                     pair.Parent.Settings.GroupTables.Add((int)group.Key, table);
                 }
@@ -763,7 +763,7 @@ namespace App
             saver.Owner = this;
             saver.Settings = job;
             ChartData chartData = BuildChartData(columnValues, weights, columnNames, saver.Settings.ChartMode, saver.Settings.ChartFlag);
-            ShowChartData(chartData, columnValues.Count, weights.Count, textBox, string.Empty, false, true);
+            ShowChartData(chartData, columnValues.Count, weights.Count, distanceTableTextBox, string.Empty, false, true);
             PlotLineChart(chartData, lineChart);
             BeginInvoke(new MethodInvoker(saver.SaveSelection));
         }

@@ -113,11 +113,11 @@ namespace App
 			zoomOutButton = new ToolStripButton();
 			printButton = new ToolStripButton();
 			rightPanel = new Panel();
-			browserRunButton = new Button();
-			resultButton = new Button();
-			resultListBox = new ListBox();
+			batchRunButton = new Button();
+			kitAddButton = new Button();
+			kitListBox = new ListBox();
 			filterLabel = new Label();
-			clearButton = new Button();
+			kitClearButton = new Button();
 			searchLabel = new Label();
 			searchTextBox = new TextBox();
 			resultPanel = new Panel();
@@ -149,7 +149,7 @@ namespace App
 			nameLabel = new Label();
 			remarksTextBox = new TextBox();
 			footerInfoLabel = new Label();
-			settingsTab = new TabPage();
+			logTab = new TabPage();
 			logTextBox = new RichTextBox();
 			progressBar = new ProgressBar();
 			lineToolStrip = new ToolStrip();
@@ -165,9 +165,9 @@ namespace App
 			resultToolStrip = new ToolStrip();
 			resultPrintButton = new ToolStripButton();
 			resultSeparator = new ToolStripSeparator();
-			resultOpenButton = new ToolStripButton();
-			resultSaveButton = new ToolStripButton();
 			resultCopyButton = new ToolStripButton();
+			resultSaveButton = new ToolStripButton();
+			resultShowButton = new ToolStripButton();
 			inputTab = new TabPage();
 			chartPanel = new Panel();
 			resultChartsPanel = new Panel();
@@ -178,37 +178,37 @@ namespace App
 			summaryCaptionLabel = new Label();
 			pieLabel = new Label();
 			detailToolStrip = new ToolStrip();
-			detailSaveButton = new ToolStripButton();
-			footerButton = new ToolStripButton();
-			detailLoadButton = new ToolStripButton();
+			weightsSaveButton = new ToolStripButton();
+			chartPanelCopyButton = new ToolStripButton();
+			shareLinkButton = new ToolStripButton();
 			undoButton = new ToolStripButton();
 			exportShareButton = new ToolStripButton();
-			outputTab = new TabPage();
-			fileListView = new ListView();
+			componentsTab = new TabPage();
+			componentsListView = new ListView();
 			nameColumn = new ColumnHeader();
 			sizeColumn = new ColumnHeader();
-			chartToolStrip = new ToolStrip();
-			reportDeleteButton = new ToolStripButton();
-			zoomInButton = new ToolStripButton();
+			componentsToolStrip = new ToolStrip();
+			componentsSaveButton = new ToolStripButton();
+			componentsCopyButton = new ToolStripButton();
 			exportEmailButton = new ToolStripButton();
 			hiddenTab = new TabPage();
 			primaryView = new ChartView();
 			primaryToolStrip = new ToolStrip();
 			primaryRefreshButton = new ToolStripButton();
-			browserButton = new ToolStripButton();
+			primaryCopyButton = new ToolStripButton();
 			detailTabs = new TabControl();
-			listTab = new TabPage();
-			listView = new ListView();
-			listNameColumn = new ColumnHeader();
+			populationsTab = new TabPage();
+			populationsListView = new ListView();
+			populationsNameColumn = new ColumnHeader();
 			browserPanel = new Panel();
 			browserLabel = new Label();
-			listOptionsToolStrip = new ToolStrip();
-			listAddButton = new ToolStripButton();
-			listRemoveButton = new ToolStripButton();
-			listSeparator = new ToolStripSeparator();
+			populationsToolStrip = new ToolStrip();
+			populationsSaveButton = new ToolStripButton();
+			populationsCopyButton = new ToolStripButton();
+			populationsSeparator = new ToolStripSeparator();
 			zoomLabel = new ToolStripLabel();
 			zoomComboBox = new ToolStripComboBox();
-			listClearButton = new ToolStripButton();
+			populationsRecalculateButton = new ToolStripButton();
 			viewSeparator = new ToolStripSeparator();
 			rangeToolLabel = new ToolStripLabel();
 			rangeComboBox = new ToolStripComboBox();
@@ -239,46 +239,46 @@ namespace App
 			modelTabs = new TabControl();
 			modelSummaryTab = new TabPage();
 			summaryTextBox = new RichTextBox();
-			listToolStrip = new ToolStrip();
-			helpButton = new ToolStripButton();
-			addItemButton = new ToolStripButton();
+			summaryTextToolStrip = new ToolStrip();
+			summaryTextSaveButton = new ToolStripButton();
+			summaryTextCopyButton = new ToolStripButton();
 			footerSeparator = new ToolStripSeparator();
-			browserFilterLabel = new ToolStripLabel();
-			browserFilterComboBox = new ToolStripComboBox();
-			browserCopyButton = new ToolStripButton();
+			summaryGroupLabel = new ToolStripLabel();
+			summaryGroupComboBox = new ToolStripComboBox();
+			coefficientsCopyButton = new ToolStripButton();
 			modelTreeTab = new TabPage();
 			resultTreeView = new TreeView();
 			resultTreeToolStrip = new ToolStrip();
 			resultTreeRefreshButton = new ToolStripButton();
-			browserSaveButton = new ToolStripButton();
-			gridTab = new TabPage();
-			gridPanel = new Panel();
-			gridLabel = new Label();
+			coefficientsSaveButton = new ToolStripButton();
+			clusterTab = new TabPage();
+			clusterPanel = new Panel();
+			clusterSampleLabel = new Label();
 			axisLabel = new Label();
-			gridToolStrip = new ToolStrip();
-			gridAddButton = new ToolStripButton();
-			gridRemoveButton = new ToolStripButton();
-			gridSeparator = new ToolStripSeparator();
+			clusterToolStrip = new ToolStrip();
+			clusterSaveButton = new ToolStripButton();
+			clusterCopyButton = new ToolStripButton();
+			clusterSeparator = new ToolStripSeparator();
 			gridFilterComboBox = new ToolStripComboBox();
-			textTab = new TabPage();
-			textBox = new RichTextBox();
+			distanceTab = new TabPage();
+			distanceTableTextBox = new RichTextBox();
 			lineSplitter = new Splitter();
 			lineChart = new LiveCharts.WinForms.CartesianChart();
-			textToolStrip = new ToolStrip();
-			textSaveButton = new ToolStripButton();
-			averagesLoadButton = new ToolStripButton();
-			textOpenButton = new ToolStripButton();
-			textSeparator = new ToolStripSeparator();
-			browserSortLabel = new ToolStripLabel();
-			browserSortComboBox = new ToolStripComboBox();
+			distanceToolStrip = new ToolStrip();
+			distanceTableSaveButton = new ToolStripButton();
+			referenceLoadButton = new ToolStripButton();
+			distanceTableCopyButton = new ToolStripButton();
+			distanceSeparator = new ToolStripSeparator();
+			tableGroupLabel = new ToolStripLabel();
+			tableGroupComboBox = new ToolStripComboBox();
 			browserSeparator = new ToolStripSeparator();
 			browserModeLabel = new ToolStripLabel();
 			resultFilterComboBox = new ToolStripComboBox();
 			resultFilterLabel = new ToolStripLabel();
 			browserModeComboBox = new ToolStripComboBox();
 			resultRefreshButton = new ToolStripButton();
-			browserTab = new TabPage();
-			browserTextBox = new RichTextBox();
+			coefficientsTab = new TabPage();
+			coefficientsTextBox = new RichTextBox();
 			graphTab = new TabPage();
 			reportTabs = new TabControl();
 			reportTab = new TabPage();
@@ -298,31 +298,31 @@ namespace App
 			reportListView = new ListView();
 			reportNameColumn = new ColumnHeader();
 			reportToolStrip = new ToolStrip();
-			reportAddButton = new ToolStripButton();
-			reportEditButton = new ToolStripButton();
+			reportCopyButton = new ToolStripButton();
+			reportSaveButton = new ToolStripButton();
 			scatterTab = new TabPage();
 			scatterPlot = new Scatter.ScatterPlot();
 			scatterTrackBar = new TrackBar();
 			exportPreviewTab = new TabPage();
 			exportListView = new ListView();
 			exportOptionsToolStrip = new ToolStrip();
-			exportOptionOneButton = new ToolStripButton();
-			exportOptionTwoButton = new ToolStripButton();
+			exportListSaveButton = new ToolStripButton();
+			exportListCopyButton = new ToolStripButton();
 			resultSplitter = new Splitter();
 			resultChart = new System.Windows.Forms.DataVisualization.Charting.Chart();
 			exportToolStrip = new ToolStrip();
-			exportAddButton = new ToolStripButton();
-			exportEditButton = new ToolStripButton();
+			exportChartSaveButton = new ToolStripButton();
+			exportChartCopyButton = new ToolStripButton();
 			exportDeleteButton = new ToolStripButton();
 			chartTab = new TabPage();
 			reportChart = new System.Windows.Forms.DataVisualization.Charting.Chart();
 			seriesCheckedList = new CheckedListBox();
 			chartOptionsToolStrip = new ToolStrip();
-			chartShowButton = new ToolStripButton();
+			chartCopyButton = new ToolStripButton();
 			chartOptionsSeparator = new ToolStripSeparator();
 			chartHideButton = new ToolStripButton();
 			chartResetButton = new ToolStripButton();
-			chartExportButton = new ToolStripButton();
+			chartSaveButton = new ToolStripButton();
 			chartSplitter = new Splitter();
 			browserOptionsPanel = new Panel();
 			browserHintLabel = new Label();
@@ -350,7 +350,7 @@ namespace App
 			sideTab = new TabPage();
 			sideTextBox = new RichTextBox();
 			sideToolStrip = new ToolStrip();
-			sideOpenButton = new ToolStripButton();
+			sideCopyButton = new ToolStripButton();
 			sideSaveButton = new ToolStripButton();
 			sideSeparator = new ToolStripSeparator();
 			sideMenuButton = new ToolStripDropDownButton();
@@ -431,7 +431,7 @@ namespace App
 			limitsContentPanel.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)limitsMinNumeric).BeginInit();
 			((System.ComponentModel.ISupportInitialize)limitsMaxNumeric).BeginInit();
-			settingsTab.SuspendLayout();
+			logTab.SuspendLayout();
 			lineToolStrip.SuspendLayout();
 			resultsTab.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)innerSplit).BeginInit();
@@ -446,14 +446,14 @@ namespace App
 			resultChartsPanel.SuspendLayout();
 			summaryPanel.SuspendLayout();
 			detailToolStrip.SuspendLayout();
-			outputTab.SuspendLayout();
-			chartToolStrip.SuspendLayout();
+			componentsTab.SuspendLayout();
+			componentsToolStrip.SuspendLayout();
 			hiddenTab.SuspendLayout();
 			primaryToolStrip.SuspendLayout();
 			detailTabs.SuspendLayout();
-			listTab.SuspendLayout();
+			populationsTab.SuspendLayout();
 			browserPanel.SuspendLayout();
-			listOptionsToolStrip.SuspendLayout();
+			populationsToolStrip.SuspendLayout();
 			measuresTab.SuspendLayout();
 			measureTabs.SuspendLayout();
 			metricsTab.SuspendLayout();
@@ -465,15 +465,15 @@ namespace App
 			detailTab.SuspendLayout();
 			modelTabs.SuspendLayout();
 			modelSummaryTab.SuspendLayout();
-			listToolStrip.SuspendLayout();
+			summaryTextToolStrip.SuspendLayout();
 			modelTreeTab.SuspendLayout();
 			resultTreeToolStrip.SuspendLayout();
-			gridTab.SuspendLayout();
-			gridPanel.SuspendLayout();
-			gridToolStrip.SuspendLayout();
-			textTab.SuspendLayout();
-			textToolStrip.SuspendLayout();
-			browserTab.SuspendLayout();
+			clusterTab.SuspendLayout();
+			clusterPanel.SuspendLayout();
+			clusterToolStrip.SuspendLayout();
+			distanceTab.SuspendLayout();
+			distanceToolStrip.SuspendLayout();
+			coefficientsTab.SuspendLayout();
 			graphTab.SuspendLayout();
 			reportTabs.SuspendLayout();
 			reportTab.SuspendLayout();
@@ -1120,7 +1120,7 @@ namespace App
 			modeComboBox.SelectedIndexChanged += new EventHandler(OnModeChanged);
 			browserTabs.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
 			browserTabs.Controls.Add(historyTab);
-			browserTabs.Controls.Add(settingsTab);
+			browserTabs.Controls.Add(logTab);
 			browserTabs.Controls.Add(resultsTab);
 			browserTabs.Controls.Add(dataGridTab);
 			browserTabs.Location = new System.Drawing.Point(12, 89);
@@ -1287,11 +1287,11 @@ namespace App
 			printButton.Size = new System.Drawing.Size(63, 24);
 			printButton.Text = StringTable.dI();
 			printButton.Visible = false;
-			rightPanel.Controls.Add(browserRunButton);
-			rightPanel.Controls.Add(resultButton);
-			rightPanel.Controls.Add(resultListBox);
+			rightPanel.Controls.Add(batchRunButton);
+			rightPanel.Controls.Add(kitAddButton);
+			rightPanel.Controls.Add(kitListBox);
 			rightPanel.Controls.Add(filterLabel);
-			rightPanel.Controls.Add(clearButton);
+			rightPanel.Controls.Add(kitClearButton);
 			rightPanel.Controls.Add(searchLabel);
 			rightPanel.Controls.Add(searchTextBox);
 			rightPanel.Dock = DockStyle.Top;
@@ -1299,29 +1299,29 @@ namespace App
 			rightPanel.Name = StringTable.di();
 			rightPanel.Size = new System.Drawing.Size(615, 147);
 			rightPanel.TabIndex = 3;
-			browserRunButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-			browserRunButton.Location = new System.Drawing.Point(527, 68);
-			browserRunButton.Name = StringTable.dJ();
-			browserRunButton.Size = new System.Drawing.Size(75, 22);
-			browserRunButton.TabIndex = 15;
-			browserRunButton.Text = StringTable.dj();
-			browserRunButton.UseVisualStyleBackColor = true;
-			browserRunButton.Click += new EventHandler(OnBrowserRunClick);
-			resultButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-			resultButton.Location = new System.Drawing.Point(527, 96);
-			resultButton.Name = StringTable.dK();
-			resultButton.Size = new System.Drawing.Size(75, 22);
-			resultButton.TabIndex = 14;
-			resultButton.Text = StringTable.ct();
-			resultButton.UseVisualStyleBackColor = true;
-			resultButton.Click += new EventHandler(OnResultButtonClick);
-			resultListBox.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
-			resultListBox.FormattingEnabled = true;
-			resultListBox.Location = new System.Drawing.Point(78, 40);
-			resultListBox.Name = StringTable.dk();
-			resultListBox.Size = new System.Drawing.Size(443, 95);
-			resultListBox.TabIndex = 13;
-			resultListBox.SelectedIndexChanged += new EventHandler(OnResultListSelectedIndexChanged);
+			batchRunButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			batchRunButton.Location = new System.Drawing.Point(527, 68);
+			batchRunButton.Name = StringTable.dJ();
+			batchRunButton.Size = new System.Drawing.Size(75, 22);
+			batchRunButton.TabIndex = 15;
+			batchRunButton.Text = StringTable.dj();
+			batchRunButton.UseVisualStyleBackColor = true;
+			batchRunButton.Click += new EventHandler(OnBrowserRunClick);
+			kitAddButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			kitAddButton.Location = new System.Drawing.Point(527, 96);
+			kitAddButton.Name = StringTable.dK();
+			kitAddButton.Size = new System.Drawing.Size(75, 22);
+			kitAddButton.TabIndex = 14;
+			kitAddButton.Text = StringTable.ct();
+			kitAddButton.UseVisualStyleBackColor = true;
+			kitAddButton.Click += new EventHandler(OnResultButtonClick);
+			kitListBox.Anchor = AnchorStyles.Top | AnchorStyles.Left | AnchorStyles.Right;
+			kitListBox.FormattingEnabled = true;
+			kitListBox.Location = new System.Drawing.Point(78, 40);
+			kitListBox.Name = StringTable.dk();
+			kitListBox.Size = new System.Drawing.Size(443, 95);
+			kitListBox.TabIndex = 13;
+			kitListBox.SelectedIndexChanged += new EventHandler(OnResultListSelectedIndexChanged);
 			filterLabel.AutoSize = true;
 			filterLabel.Font = new System.Drawing.Font(StringTable.r(), 10.2f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			filterLabel.Location = new System.Drawing.Point(14, 11);
@@ -1329,14 +1329,14 @@ namespace App
 			filterLabel.Size = new System.Drawing.Size(377, 19);
 			filterLabel.TabIndex = 12;
 			filterLabel.Text = StringTable.dl();
-			clearButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-			clearButton.Location = new System.Drawing.Point(527, 40);
-			clearButton.Name = StringTable.dM();
-			clearButton.Size = new System.Drawing.Size(75, 22);
-			clearButton.TabIndex = 11;
-			clearButton.Text = StringTable.cP();
-			clearButton.UseVisualStyleBackColor = true;
-			clearButton.Click += new EventHandler(OnClearClick);
+			kitClearButton.Anchor = AnchorStyles.Top | AnchorStyles.Right;
+			kitClearButton.Location = new System.Drawing.Point(527, 40);
+			kitClearButton.Name = StringTable.dM();
+			kitClearButton.Size = new System.Drawing.Size(75, 22);
+			kitClearButton.TabIndex = 11;
+			kitClearButton.Text = StringTable.cP();
+			kitClearButton.UseVisualStyleBackColor = true;
+			kitClearButton.Click += new EventHandler(OnClearClick);
 			searchLabel.AutoSize = true;
 			searchLabel.Location = new System.Drawing.Point(15, 40);
 			searchLabel.Name = StringTable.dm();
@@ -1621,16 +1621,16 @@ namespace App
 			footerInfoLabel.Size = new System.Drawing.Size(80, 13);
 			footerInfoLabel.TabIndex = 26;
 			footerInfoLabel.Text = StringTable.EL();
-			settingsTab.Controls.Add(logTextBox);
-			settingsTab.Controls.Add(progressBar);
-			settingsTab.Controls.Add(lineToolStrip);
-			settingsTab.Location = new System.Drawing.Point(4, 22);
-			settingsTab.Name = StringTable.El();
-			settingsTab.Padding = new Padding(3);
-			settingsTab.Size = new System.Drawing.Size(1376, 536);
-			settingsTab.TabIndex = 1;
-			settingsTab.Text = StringTable.EM();
-			settingsTab.UseVisualStyleBackColor = true;
+			logTab.Controls.Add(logTextBox);
+			logTab.Controls.Add(progressBar);
+			logTab.Controls.Add(lineToolStrip);
+			logTab.Location = new System.Drawing.Point(4, 22);
+			logTab.Name = StringTable.El();
+			logTab.Padding = new Padding(3);
+			logTab.Size = new System.Drawing.Size(1376, 536);
+			logTab.TabIndex = 1;
+			logTab.Text = StringTable.EM();
+			logTab.UseVisualStyleBackColor = true;
 			logTextBox.Dock = DockStyle.Fill;
 			logTextBox.Font = new System.Drawing.Font(StringTable.Em(), 9f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			logTextBox.Location = new System.Drawing.Point(3, 30);
@@ -1689,7 +1689,7 @@ namespace App
 			innerSplit.TabIndex = 52;
 			mainTabs.Controls.Add(resultTab);
 			mainTabs.Controls.Add(inputTab);
-			mainTabs.Controls.Add(outputTab);
+			mainTabs.Controls.Add(componentsTab);
 			mainTabs.Controls.Add(hiddenTab);
 			mainTabs.Dock = DockStyle.Fill;
 			mainTabs.Location = new System.Drawing.Point(0, 0);
@@ -1731,9 +1731,9 @@ namespace App
 			{
 			resultPrintButton,
 			resultSeparator,
-			resultOpenButton,
+			resultCopyButton,
 			resultSaveButton,
-			resultCopyButton
+			resultShowButton
 			});
 			resultToolStrip.Location = new System.Drawing.Point(3, 3);
 			resultToolStrip.Name = StringTable.Ev();
@@ -1748,12 +1748,12 @@ namespace App
 			resultPrintButton.Click += new EventHandler(OnResultPrintClick);
 			resultSeparator.Name = StringTable.EY();
 			resultSeparator.Size = new System.Drawing.Size(6, 27);
-			resultOpenButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.Ey());
-			resultOpenButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			resultOpenButton.Name = StringTable.EZ();
-			resultOpenButton.Size = new System.Drawing.Size(67, 24);
-			resultOpenButton.Text = StringTable.Ep();
-			resultOpenButton.Click += new EventHandler(OnResultOpenClick);
+			resultCopyButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.Ey());
+			resultCopyButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			resultCopyButton.Name = StringTable.EZ();
+			resultCopyButton.Size = new System.Drawing.Size(67, 24);
+			resultCopyButton.Text = StringTable.Ep();
+			resultCopyButton.Click += new EventHandler(OnResultOpenClick);
 			resultSaveButton.BackColor = System.Drawing.Color.Transparent;
 			resultSaveButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.Ez());
 			resultSaveButton.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -1761,12 +1761,12 @@ namespace App
 			resultSaveButton.Size = new System.Drawing.Size(107, 24);
 			resultSaveButton.Text = StringTable.ER();
 			resultSaveButton.Click += new EventHandler(OnResultSaveClick);
-			resultCopyButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.ea());
-			resultCopyButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			resultCopyButton.Name = StringTable.eB();
-			resultCopyButton.Size = new System.Drawing.Size(67, 24);
-			resultCopyButton.Text = StringTable.ct();
-			resultCopyButton.Click += new EventHandler(OnResultCopyClick);
+			resultShowButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.ea());
+			resultShowButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			resultShowButton.Name = StringTable.eB();
+			resultShowButton.Size = new System.Drawing.Size(67, 24);
+			resultShowButton.Text = StringTable.ct();
+			resultShowButton.Click += new EventHandler(OnResultCopyClick);
 			inputTab.Controls.Add(chartPanel);
 			inputTab.Controls.Add(detailToolStrip);
 			inputTab.Location = new System.Drawing.Point(4, 22);
@@ -1838,9 +1838,9 @@ namespace App
 			detailToolStrip.ImageScalingSize = new System.Drawing.Size(20, 20);
 			detailToolStrip.Items.AddRange(new ToolStripItem[]
 			{
-			detailSaveButton,
-			footerButton,
-			detailLoadButton,
+			weightsSaveButton,
+			chartPanelCopyButton,
+			shareLinkButton,
 			undoButton,
 			exportShareButton
 			});
@@ -1849,27 +1849,27 @@ namespace App
 			detailToolStrip.Size = new System.Drawing.Size(629, 27);
 			detailToolStrip.TabIndex = 1;
 			detailToolStrip.Text = StringTable.EW();
-			detailSaveButton.BackColor = System.Drawing.Color.Transparent;
-			detailSaveButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.ei());
-			detailSaveButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			detailSaveButton.Name = StringTable.eJ();
-			detailSaveButton.Size = new System.Drawing.Size(101, 24);
-			detailSaveButton.Text = StringTable.ej();
-			detailSaveButton.Click += new EventHandler(OnDetailSaveClick);
-			footerButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.eK());
-			footerButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			footerButton.Name = StringTable.ek();
-			footerButton.Size = new System.Drawing.Size(153, 24);
-			footerButton.Text = StringTable.eL();
-			footerButton.Click += new EventHandler(OnFooterClick);
-			detailLoadButton.Enabled = false;
-			detailLoadButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.el());
-			detailLoadButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			detailLoadButton.Name = StringTable.eM();
-			detailLoadButton.Size = new System.Drawing.Size(116, 24);
-			detailLoadButton.Text = StringTable.em();
-			detailLoadButton.Visible = false;
-			detailLoadButton.Click += new EventHandler(OnDetailLoadClick);
+			weightsSaveButton.BackColor = System.Drawing.Color.Transparent;
+			weightsSaveButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.ei());
+			weightsSaveButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			weightsSaveButton.Name = StringTable.eJ();
+			weightsSaveButton.Size = new System.Drawing.Size(101, 24);
+			weightsSaveButton.Text = StringTable.ej();
+			weightsSaveButton.Click += new EventHandler(OnDetailSaveClick);
+			chartPanelCopyButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.eK());
+			chartPanelCopyButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			chartPanelCopyButton.Name = StringTable.ek();
+			chartPanelCopyButton.Size = new System.Drawing.Size(153, 24);
+			chartPanelCopyButton.Text = StringTable.eL();
+			chartPanelCopyButton.Click += new EventHandler(OnFooterClick);
+			shareLinkButton.Enabled = false;
+			shareLinkButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.el());
+			shareLinkButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			shareLinkButton.Name = StringTable.eM();
+			shareLinkButton.Size = new System.Drawing.Size(116, 24);
+			shareLinkButton.Text = StringTable.em();
+			shareLinkButton.Visible = false;
+			shareLinkButton.Click += new EventHandler(OnDetailLoadClick);
 			undoButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.eN());
 			undoButton.ImageTransparentColor = System.Drawing.Color.Magenta;
 			undoButton.Name = StringTable.en();
@@ -1883,59 +1883,59 @@ namespace App
 			exportShareButton.Text = StringTable.ep();
 			exportShareButton.Visible = false;
 			exportShareButton.Click += new EventHandler(OnExportShareClick);
-			outputTab.Controls.Add(fileListView);
-			outputTab.Controls.Add(chartToolStrip);
-			outputTab.Location = new System.Drawing.Point(4, 22);
-			outputTab.Name = StringTable.eQ();
-			outputTab.Padding = new Padding(3);
-			outputTab.Size = new System.Drawing.Size(635, 474);
-			outputTab.TabIndex = 1;
-			outputTab.Text = StringTable.eq();
-			outputTab.UseVisualStyleBackColor = true;
-			fileListView.Columns.AddRange(new ColumnHeader[]
+			componentsTab.Controls.Add(componentsListView);
+			componentsTab.Controls.Add(componentsToolStrip);
+			componentsTab.Location = new System.Drawing.Point(4, 22);
+			componentsTab.Name = StringTable.eQ();
+			componentsTab.Padding = new Padding(3);
+			componentsTab.Size = new System.Drawing.Size(635, 474);
+			componentsTab.TabIndex = 1;
+			componentsTab.Text = StringTable.eq();
+			componentsTab.UseVisualStyleBackColor = true;
+			componentsListView.Columns.AddRange(new ColumnHeader[]
 			{
 			nameColumn,
 			sizeColumn
 			});
-			fileListView.Dock = DockStyle.Fill;
-			fileListView.Font = new System.Drawing.Font(StringTable.r(), 12f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			fileListView.HideSelection = false;
-			fileListView.Location = new System.Drawing.Point(3, 30);
-			fileListView.Name = StringTable.eR();
-			fileListView.Size = new System.Drawing.Size(629, 441);
-			fileListView.TabIndex = 38;
-			fileListView.UseCompatibleStateImageBehavior = false;
-			fileListView.View = View.Details;
+			componentsListView.Dock = DockStyle.Fill;
+			componentsListView.Font = new System.Drawing.Font(StringTable.r(), 12f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			componentsListView.HideSelection = false;
+			componentsListView.Location = new System.Drawing.Point(3, 30);
+			componentsListView.Name = StringTable.eR();
+			componentsListView.Size = new System.Drawing.Size(629, 441);
+			componentsListView.TabIndex = 38;
+			componentsListView.UseCompatibleStateImageBehavior = false;
+			componentsListView.View = View.Details;
 			nameColumn.Text = StringTable.EV();
 			nameColumn.Width = 250;
 			sizeColumn.Text = StringTable.bh();
 			sizeColumn.TextAlign = HorizontalAlignment.Right;
 			sizeColumn.Width = 100;
-			chartToolStrip.ImageScalingSize = new System.Drawing.Size(20, 20);
-			chartToolStrip.Items.AddRange(new ToolStripItem[]
+			componentsToolStrip.ImageScalingSize = new System.Drawing.Size(20, 20);
+			componentsToolStrip.Items.AddRange(new ToolStripItem[]
 			{
-			reportDeleteButton,
-			zoomInButton,
+			componentsSaveButton,
+			componentsCopyButton,
 			exportEmailButton
 			});
-			chartToolStrip.Location = new System.Drawing.Point(3, 3);
-			chartToolStrip.Name = StringTable.er();
-			chartToolStrip.Size = new System.Drawing.Size(629, 27);
-			chartToolStrip.TabIndex = 39;
-			chartToolStrip.Text = StringTable.EW();
-			reportDeleteButton.BackColor = System.Drawing.Color.Transparent;
-			reportDeleteButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.eS());
-			reportDeleteButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			reportDeleteButton.Name = StringTable.es();
-			reportDeleteButton.Size = new System.Drawing.Size(107, 24);
-			reportDeleteButton.Text = StringTable.ER();
-			reportDeleteButton.Click += new EventHandler(OnReportDeleteClick);
-			zoomInButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.eT());
-			zoomInButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			zoomInButton.Name = StringTable.et();
-			zoomInButton.Size = new System.Drawing.Size(67, 24);
-			zoomInButton.Text = StringTable.Ep();
-			zoomInButton.Click += new EventHandler(OnZoomInClick);
+			componentsToolStrip.Location = new System.Drawing.Point(3, 3);
+			componentsToolStrip.Name = StringTable.er();
+			componentsToolStrip.Size = new System.Drawing.Size(629, 27);
+			componentsToolStrip.TabIndex = 39;
+			componentsToolStrip.Text = StringTable.EW();
+			componentsSaveButton.BackColor = System.Drawing.Color.Transparent;
+			componentsSaveButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.eS());
+			componentsSaveButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			componentsSaveButton.Name = StringTable.es();
+			componentsSaveButton.Size = new System.Drawing.Size(107, 24);
+			componentsSaveButton.Text = StringTable.ER();
+			componentsSaveButton.Click += new EventHandler(OnReportDeleteClick);
+			componentsCopyButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.eT());
+			componentsCopyButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			componentsCopyButton.Name = StringTable.et();
+			componentsCopyButton.Size = new System.Drawing.Size(67, 24);
+			componentsCopyButton.Text = StringTable.Ep();
+			componentsCopyButton.Click += new EventHandler(OnZoomInClick);
 			exportEmailButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.eU());
 			exportEmailButton.ImageTransparentColor = System.Drawing.Color.Magenta;
 			exportEmailButton.Name = StringTable.eu();
@@ -1965,7 +1965,7 @@ namespace App
 			primaryToolStrip.Items.AddRange(new ToolStripItem[]
 			{
 			primaryRefreshButton,
-			browserButton
+			primaryCopyButton
 			});
 			primaryToolStrip.Location = new System.Drawing.Point(3, 3);
 			primaryToolStrip.Name = StringTable.eX();
@@ -1979,18 +1979,18 @@ namespace App
 			primaryRefreshButton.Text = StringTable.ey();
 			primaryRefreshButton.Visible = false;
 			primaryRefreshButton.Click += new EventHandler(OnPrimaryRefreshClick);
-			browserButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.eZ());
-			browserButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			browserButton.Name = StringTable.ez();
-			browserButton.Size = new System.Drawing.Size(153, 24);
-			browserButton.Text = StringTable.eL();
-			browserButton.Click += new EventHandler(OnBrowserClick);
-			detailTabs.Controls.Add(listTab);
+			primaryCopyButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.eZ());
+			primaryCopyButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			primaryCopyButton.Name = StringTable.ez();
+			primaryCopyButton.Size = new System.Drawing.Size(153, 24);
+			primaryCopyButton.Text = StringTable.eL();
+			primaryCopyButton.Click += new EventHandler(OnBrowserClick);
+			detailTabs.Controls.Add(populationsTab);
 			detailTabs.Controls.Add(measuresTab);
 			detailTabs.Controls.Add(detailTab);
-			detailTabs.Controls.Add(gridTab);
-			detailTabs.Controls.Add(textTab);
-			detailTabs.Controls.Add(browserTab);
+			detailTabs.Controls.Add(clusterTab);
+			detailTabs.Controls.Add(distanceTab);
+			detailTabs.Controls.Add(coefficientsTab);
 			detailTabs.Controls.Add(graphTab);
 			detailTabs.Controls.Add(exportPreviewTab);
 			detailTabs.Controls.Add(chartTab);
@@ -2000,32 +2000,32 @@ namespace App
 			detailTabs.SelectedIndex = 0;
 			detailTabs.Size = new System.Drawing.Size(719, 500);
 			detailTabs.TabIndex = 40;
-			listTab.Controls.Add(listView);
-			listTab.Controls.Add(browserPanel);
-			listTab.Controls.Add(listOptionsToolStrip);
-			listTab.Location = new System.Drawing.Point(4, 22);
-			listTab.Name = StringTable.Fa();
-			listTab.Padding = new Padding(3);
-			listTab.Size = new System.Drawing.Size(711, 474);
-			listTab.TabIndex = 6;
-			listTab.Text = StringTable.FB();
-			listTab.UseVisualStyleBackColor = true;
-			listView.CheckBoxes = true;
-			listView.Columns.AddRange(new ColumnHeader[]
+			populationsTab.Controls.Add(populationsListView);
+			populationsTab.Controls.Add(browserPanel);
+			populationsTab.Controls.Add(populationsToolStrip);
+			populationsTab.Location = new System.Drawing.Point(4, 22);
+			populationsTab.Name = StringTable.Fa();
+			populationsTab.Padding = new Padding(3);
+			populationsTab.Size = new System.Drawing.Size(711, 474);
+			populationsTab.TabIndex = 6;
+			populationsTab.Text = StringTable.FB();
+			populationsTab.UseVisualStyleBackColor = true;
+			populationsListView.CheckBoxes = true;
+			populationsListView.Columns.AddRange(new ColumnHeader[]
 			{
-			listNameColumn
+			populationsNameColumn
 			});
-			listView.Dock = DockStyle.Fill;
-			listView.FullRowSelect = true;
-			listView.HideSelection = false;
-			listView.Location = new System.Drawing.Point(3, 75);
-			listView.Name = StringTable.Fb();
-			listView.Size = new System.Drawing.Size(705, 396);
-			listView.TabIndex = 1;
-			listView.UseCompatibleStateImageBehavior = false;
-			listView.View = View.Details;
-			listNameColumn.Text = StringTable.Ce();
-			listNameColumn.Width = 173;
+			populationsListView.Dock = DockStyle.Fill;
+			populationsListView.FullRowSelect = true;
+			populationsListView.HideSelection = false;
+			populationsListView.Location = new System.Drawing.Point(3, 75);
+			populationsListView.Name = StringTable.Fb();
+			populationsListView.Size = new System.Drawing.Size(705, 396);
+			populationsListView.TabIndex = 1;
+			populationsListView.UseCompatibleStateImageBehavior = false;
+			populationsListView.View = View.Details;
+			populationsNameColumn.Text = StringTable.Ce();
+			populationsNameColumn.Width = 173;
 			browserPanel.Controls.Add(browserLabel);
 			browserPanel.Dock = DockStyle.Top;
 			browserPanel.Location = new System.Drawing.Point(3, 30);
@@ -2038,41 +2038,41 @@ namespace App
 			browserLabel.Size = new System.Drawing.Size(690, 34);
 			browserLabel.TabIndex = 0;
 			browserLabel.Text = componentResourceManager.GetString(StringTable.FD());
-			listOptionsToolStrip.GripStyle = ToolStripGripStyle.Hidden;
-			listOptionsToolStrip.ImageScalingSize = new System.Drawing.Size(20, 20);
-			listOptionsToolStrip.Items.AddRange(new ToolStripItem[]
+			populationsToolStrip.GripStyle = ToolStripGripStyle.Hidden;
+			populationsToolStrip.ImageScalingSize = new System.Drawing.Size(20, 20);
+			populationsToolStrip.Items.AddRange(new ToolStripItem[]
 			{
-			listAddButton,
-			listRemoveButton,
-			listSeparator,
+			populationsSaveButton,
+			populationsCopyButton,
+			populationsSeparator,
 			zoomLabel,
 			zoomComboBox,
-			listClearButton,
+			populationsRecalculateButton,
 			viewSeparator,
 			rangeToolLabel,
 			rangeComboBox
 			});
-			listOptionsToolStrip.LayoutStyle = ToolStripLayoutStyle.Flow;
-			listOptionsToolStrip.Location = new System.Drawing.Point(3, 3);
-			listOptionsToolStrip.Name = StringTable.Fd();
-			listOptionsToolStrip.Size = new System.Drawing.Size(705, 27);
-			listOptionsToolStrip.TabIndex = 40;
-			listOptionsToolStrip.Text = StringTable.Fd();
-			listAddButton.BackColor = System.Drawing.Color.Transparent;
-			listAddButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.FE());
-			listAddButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			listAddButton.Name = StringTable.Fe();
-			listAddButton.Size = new System.Drawing.Size(190, 24);
-			listAddButton.Text = StringTable.FF();
-			listAddButton.Click += new EventHandler(OnListAddClick);
-			listRemoveButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.Ff());
-			listRemoveButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			listRemoveButton.Name = StringTable.FG();
-			listRemoveButton.Size = new System.Drawing.Size(67, 24);
-			listRemoveButton.Text = StringTable.Ep();
-			listRemoveButton.Click += new EventHandler(OnListRemoveClick);
-			listSeparator.Name = StringTable.Fg();
-			listSeparator.Size = new System.Drawing.Size(6, 23);
+			populationsToolStrip.LayoutStyle = ToolStripLayoutStyle.Flow;
+			populationsToolStrip.Location = new System.Drawing.Point(3, 3);
+			populationsToolStrip.Name = StringTable.Fd();
+			populationsToolStrip.Size = new System.Drawing.Size(705, 27);
+			populationsToolStrip.TabIndex = 40;
+			populationsToolStrip.Text = StringTable.Fd();
+			populationsSaveButton.BackColor = System.Drawing.Color.Transparent;
+			populationsSaveButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.FE());
+			populationsSaveButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			populationsSaveButton.Name = StringTable.Fe();
+			populationsSaveButton.Size = new System.Drawing.Size(190, 24);
+			populationsSaveButton.Text = StringTable.FF();
+			populationsSaveButton.Click += new EventHandler(OnListAddClick);
+			populationsCopyButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.Ff());
+			populationsCopyButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			populationsCopyButton.Name = StringTable.FG();
+			populationsCopyButton.Size = new System.Drawing.Size(67, 24);
+			populationsCopyButton.Text = StringTable.Ep();
+			populationsCopyButton.Click += new EventHandler(OnListRemoveClick);
+			populationsSeparator.Name = StringTable.Fg();
+			populationsSeparator.Size = new System.Drawing.Size(6, 23);
 			zoomLabel.Name = StringTable.FH();
 			zoomLabel.Size = new System.Drawing.Size(125, 20);
 			zoomLabel.Text = StringTable.Fh();
@@ -2086,13 +2086,13 @@ namespace App
 			});
 			zoomComboBox.Name = StringTable.FI();
 			zoomComboBox.Size = new System.Drawing.Size(120, 23);
-			listClearButton.Enabled = false;
-			listClearButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.Fi());
-			listClearButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			listClearButton.Name = StringTable.FJ();
-			listClearButton.Size = new System.Drawing.Size(151, 24);
-			listClearButton.Text = StringTable.Fj();
-			listClearButton.Click += new EventHandler(OnListClearClick);
+			populationsRecalculateButton.Enabled = false;
+			populationsRecalculateButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.Fi());
+			populationsRecalculateButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			populationsRecalculateButton.Name = StringTable.FJ();
+			populationsRecalculateButton.Size = new System.Drawing.Size(151, 24);
+			populationsRecalculateButton.Text = StringTable.Fj();
+			populationsRecalculateButton.Click += new EventHandler(OnListClearClick);
 			viewSeparator.Name = StringTable.FK();
 			viewSeparator.Size = new System.Drawing.Size(6, 23);
 			rangeToolLabel.Name = StringTable.Fk();
@@ -2299,7 +2299,7 @@ namespace App
 			modelTabs.Size = new System.Drawing.Size(705, 468);
 			modelTabs.TabIndex = 38;
 			modelSummaryTab.Controls.Add(summaryTextBox);
-			modelSummaryTab.Controls.Add(listToolStrip);
+			modelSummaryTab.Controls.Add(summaryTextToolStrip);
 			modelSummaryTab.Location = new System.Drawing.Point(4, 22);
 			modelSummaryTab.Name = StringTable.fe();
 			modelSummaryTab.Padding = new Padding(3);
@@ -2315,40 +2315,40 @@ namespace App
 			summaryTextBox.Size = new System.Drawing.Size(691, 409);
 			summaryTextBox.TabIndex = 36;
 			summaryTextBox.Text = StringTable.au();
-			listToolStrip.ImageScalingSize = new System.Drawing.Size(20, 20);
-			listToolStrip.Items.AddRange(new ToolStripItem[]
+			summaryTextToolStrip.ImageScalingSize = new System.Drawing.Size(20, 20);
+			summaryTextToolStrip.Items.AddRange(new ToolStripItem[]
 			{
-			helpButton,
-			addItemButton,
+			summaryTextSaveButton,
+			summaryTextCopyButton,
 			footerSeparator,
-			browserFilterLabel,
-			browserFilterComboBox,
-			browserCopyButton
+			summaryGroupLabel,
+			summaryGroupComboBox,
+			coefficientsCopyButton
 			});
-			listToolStrip.Location = new System.Drawing.Point(3, 3);
-			listToolStrip.Name = StringTable.fG();
-			listToolStrip.Size = new System.Drawing.Size(691, 27);
-			listToolStrip.TabIndex = 37;
-			listToolStrip.Text = StringTable.fG();
-			helpButton.BackColor = System.Drawing.Color.Transparent;
-			helpButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.fg());
-			helpButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			helpButton.Name = StringTable.fH();
-			helpButton.Size = new System.Drawing.Size(107, 24);
-			helpButton.Text = StringTable.ER();
-			helpButton.Click += new EventHandler(OnHelpClick);
-			addItemButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.fh());
-			addItemButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			addItemButton.Name = StringTable.fI();
-			addItemButton.Size = new System.Drawing.Size(67, 24);
-			addItemButton.Text = StringTable.Ep();
-			addItemButton.Click += new EventHandler(OnAddItemClick);
+			summaryTextToolStrip.Location = new System.Drawing.Point(3, 3);
+			summaryTextToolStrip.Name = StringTable.fG();
+			summaryTextToolStrip.Size = new System.Drawing.Size(691, 27);
+			summaryTextToolStrip.TabIndex = 37;
+			summaryTextToolStrip.Text = StringTable.fG();
+			summaryTextSaveButton.BackColor = System.Drawing.Color.Transparent;
+			summaryTextSaveButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.fg());
+			summaryTextSaveButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			summaryTextSaveButton.Name = StringTable.fH();
+			summaryTextSaveButton.Size = new System.Drawing.Size(107, 24);
+			summaryTextSaveButton.Text = StringTable.ER();
+			summaryTextSaveButton.Click += new EventHandler(OnHelpClick);
+			summaryTextCopyButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.fh());
+			summaryTextCopyButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			summaryTextCopyButton.Name = StringTable.fI();
+			summaryTextCopyButton.Size = new System.Drawing.Size(67, 24);
+			summaryTextCopyButton.Text = StringTable.Ep();
+			summaryTextCopyButton.Click += new EventHandler(OnAddItemClick);
 			footerSeparator.Name = StringTable.fi();
 			footerSeparator.Size = new System.Drawing.Size(6, 27);
-			browserFilterLabel.Name = StringTable.fJ();
-			browserFilterLabel.Size = new System.Drawing.Size(98, 24);
-			browserFilterLabel.Text = StringTable.DL();
-			browserFilterComboBox.AutoCompleteCustomSource.AddRange(new string[]
+			summaryGroupLabel.Name = StringTable.fJ();
+			summaryGroupLabel.Size = new System.Drawing.Size(98, 24);
+			summaryGroupLabel.Text = StringTable.DL();
+			summaryGroupComboBox.AutoCompleteCustomSource.AddRange(new string[]
 			{
 			StringTable.fj(),
 			StringTable.N(),
@@ -2374,9 +2374,9 @@ namespace App
 			StringTable.DG(),
 			StringTable.Dg()
 			});
-			browserFilterComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
-			browserFilterComboBox.Font = new System.Drawing.Font(StringTable.r(), 9f);
-			browserFilterComboBox.Items.AddRange(new object[]
+			summaryGroupComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+			summaryGroupComboBox.Font = new System.Drawing.Font(StringTable.r(), 9f);
+			summaryGroupComboBox.Items.AddRange(new object[]
 			{
 			StringTable.N(),
 			StringTable.cX(),
@@ -2401,15 +2401,15 @@ namespace App
 			StringTable.DG(),
 			StringTable.Dg()
 			});
-			browserFilterComboBox.Name = StringTable.fK();
-			browserFilterComboBox.Size = new System.Drawing.Size(75, 27);
-			browserFilterComboBox.SelectedIndexChanged += new EventHandler(OnBrowserFilterChanged);
-			browserCopyButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.fk());
-			browserCopyButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			browserCopyButton.Name = StringTable.fL();
-			browserCopyButton.Size = new System.Drawing.Size(161, 24);
-			browserCopyButton.Text = StringTable.fl();
-			browserCopyButton.Click += new EventHandler(OnBrowserCopyClick);
+			summaryGroupComboBox.Name = StringTable.fK();
+			summaryGroupComboBox.Size = new System.Drawing.Size(75, 27);
+			summaryGroupComboBox.SelectedIndexChanged += new EventHandler(OnBrowserFilterChanged);
+			coefficientsCopyButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.fk());
+			coefficientsCopyButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			coefficientsCopyButton.Name = StringTable.fL();
+			coefficientsCopyButton.Size = new System.Drawing.Size(161, 24);
+			coefficientsCopyButton.Text = StringTable.fl();
+			coefficientsCopyButton.Click += new EventHandler(OnBrowserCopyClick);
 			modelTreeTab.Controls.Add(resultTreeView);
 			modelTreeTab.Controls.Add(resultTreeToolStrip);
 			modelTreeTab.Location = new System.Drawing.Point(4, 22);
@@ -2429,7 +2429,7 @@ namespace App
 			resultTreeToolStrip.Items.AddRange(new ToolStripItem[]
 			{
 			resultTreeRefreshButton,
-			browserSaveButton
+			coefficientsSaveButton
 			});
 			resultTreeToolStrip.Location = new System.Drawing.Point(3, 3);
 			resultTreeToolStrip.Name = StringTable.fn();
@@ -2442,37 +2442,37 @@ namespace App
 			resultTreeRefreshButton.Size = new System.Drawing.Size(202, 24);
 			resultTreeRefreshButton.Text = StringTable.fP();
 			resultTreeRefreshButton.Click += new EventHandler(OnFolderRefreshClick);
-			browserSaveButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.fp());
-			browserSaveButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			browserSaveButton.Name = StringTable.fQ();
-			browserSaveButton.Size = new System.Drawing.Size(161, 24);
-			browserSaveButton.Text = StringTable.fl();
-			browserSaveButton.Click += new EventHandler(OnBrowserSaveClick);
-			gridTab.Controls.Add(gridPanel);
-			gridTab.Controls.Add(gridToolStrip);
-			gridTab.Location = new System.Drawing.Point(4, 22);
-			gridTab.Name = StringTable.fq();
-			gridTab.Padding = new Padding(3);
-			gridTab.Size = new System.Drawing.Size(711, 474);
-			gridTab.TabIndex = 3;
-			gridTab.Text = StringTable.fR();
-			gridTab.UseVisualStyleBackColor = true;
-			gridTab.DoubleClick += new EventHandler(OnGridTabDoubleClick);
-			gridPanel.Controls.Add(gridLabel);
-			gridPanel.Controls.Add(axisLabel);
-			gridPanel.Dock = DockStyle.Fill;
-			gridPanel.Location = new System.Drawing.Point(3, 3);
-			gridPanel.Name = StringTable.fr();
-			gridPanel.Size = new System.Drawing.Size(705, 468);
-			gridPanel.TabIndex = 42;
-			gridLabel.AutoSize = true;
-			gridLabel.Font = new System.Drawing.Font(StringTable.r(), 10.2f, FontStyle.Bold, GraphicsUnit.Point, 0);
-			gridLabel.Location = new System.Drawing.Point(3, 4);
-			gridLabel.Name = StringTable.fS();
-			gridLabel.Size = new System.Drawing.Size(145, 19);
-			gridLabel.TabIndex = 10;
-			gridLabel.Text = StringTable.eG();
-			gridLabel.Visible = false;
+			coefficientsSaveButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.fp());
+			coefficientsSaveButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			coefficientsSaveButton.Name = StringTable.fQ();
+			coefficientsSaveButton.Size = new System.Drawing.Size(161, 24);
+			coefficientsSaveButton.Text = StringTable.fl();
+			coefficientsSaveButton.Click += new EventHandler(OnBrowserSaveClick);
+			clusterTab.Controls.Add(clusterPanel);
+			clusterTab.Controls.Add(clusterToolStrip);
+			clusterTab.Location = new System.Drawing.Point(4, 22);
+			clusterTab.Name = StringTable.fq();
+			clusterTab.Padding = new Padding(3);
+			clusterTab.Size = new System.Drawing.Size(711, 474);
+			clusterTab.TabIndex = 3;
+			clusterTab.Text = StringTable.fR();
+			clusterTab.UseVisualStyleBackColor = true;
+			clusterTab.DoubleClick += new EventHandler(OnGridTabDoubleClick);
+			clusterPanel.Controls.Add(clusterSampleLabel);
+			clusterPanel.Controls.Add(axisLabel);
+			clusterPanel.Dock = DockStyle.Fill;
+			clusterPanel.Location = new System.Drawing.Point(3, 3);
+			clusterPanel.Name = StringTable.fr();
+			clusterPanel.Size = new System.Drawing.Size(705, 468);
+			clusterPanel.TabIndex = 42;
+			clusterSampleLabel.AutoSize = true;
+			clusterSampleLabel.Font = new System.Drawing.Font(StringTable.r(), 10.2f, FontStyle.Bold, GraphicsUnit.Point, 0);
+			clusterSampleLabel.Location = new System.Drawing.Point(3, 4);
+			clusterSampleLabel.Name = StringTable.fS();
+			clusterSampleLabel.Size = new System.Drawing.Size(145, 19);
+			clusterSampleLabel.TabIndex = 10;
+			clusterSampleLabel.Text = StringTable.eG();
+			clusterSampleLabel.Visible = false;
 			axisLabel.Anchor = AnchorStyles.Top;
 			axisLabel.AutoSize = true;
 			axisLabel.Font = new System.Drawing.Font(StringTable.r(), 7.8f, FontStyle.Bold, GraphicsUnit.Point, 0);
@@ -2481,35 +2481,35 @@ namespace App
 			axisLabel.Size = new System.Drawing.Size(293, 13);
 			axisLabel.TabIndex = 8;
 			axisLabel.Text = StringTable.fT();
-			gridToolStrip.ImageScalingSize = new System.Drawing.Size(20, 20);
-			gridToolStrip.Items.AddRange(new ToolStripItem[]
+			clusterToolStrip.ImageScalingSize = new System.Drawing.Size(20, 20);
+			clusterToolStrip.Items.AddRange(new ToolStripItem[]
 			{
-			gridAddButton,
-			gridRemoveButton,
-			gridSeparator,
+			clusterSaveButton,
+			clusterCopyButton,
+			clusterSeparator,
 			gridFilterComboBox
 			});
-			gridToolStrip.Location = new System.Drawing.Point(3, 3);
-			gridToolStrip.Name = StringTable.ft();
-			gridToolStrip.Size = new System.Drawing.Size(576, 27);
-			gridToolStrip.TabIndex = 41;
-			gridToolStrip.Text = StringTable.ft();
-			gridToolStrip.Visible = false;
-			gridAddButton.BackColor = System.Drawing.Color.Transparent;
-			gridAddButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.fU());
-			gridAddButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			gridAddButton.Name = StringTable.fu();
-			gridAddButton.Size = new System.Drawing.Size(107, 24);
-			gridAddButton.Text = StringTable.ER();
-			gridAddButton.Click += new EventHandler(OnGridAddClick);
-			gridRemoveButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.fV());
-			gridRemoveButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			gridRemoveButton.Name = StringTable.fv();
-			gridRemoveButton.Size = new System.Drawing.Size(67, 24);
-			gridRemoveButton.Text = StringTable.Ep();
-			gridRemoveButton.Click += new EventHandler(OnGridRemoveClick);
-			gridSeparator.Name = StringTable.fW();
-			gridSeparator.Size = new System.Drawing.Size(6, 27);
+			clusterToolStrip.Location = new System.Drawing.Point(3, 3);
+			clusterToolStrip.Name = StringTable.ft();
+			clusterToolStrip.Size = new System.Drawing.Size(576, 27);
+			clusterToolStrip.TabIndex = 41;
+			clusterToolStrip.Text = StringTable.ft();
+			clusterToolStrip.Visible = false;
+			clusterSaveButton.BackColor = System.Drawing.Color.Transparent;
+			clusterSaveButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.fU());
+			clusterSaveButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			clusterSaveButton.Name = StringTable.fu();
+			clusterSaveButton.Size = new System.Drawing.Size(107, 24);
+			clusterSaveButton.Text = StringTable.ER();
+			clusterSaveButton.Click += new EventHandler(OnGridAddClick);
+			clusterCopyButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.fV());
+			clusterCopyButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			clusterCopyButton.Name = StringTable.fv();
+			clusterCopyButton.Size = new System.Drawing.Size(67, 24);
+			clusterCopyButton.Text = StringTable.Ep();
+			clusterCopyButton.Click += new EventHandler(OnGridRemoveClick);
+			clusterSeparator.Name = StringTable.fW();
+			clusterSeparator.Size = new System.Drawing.Size(6, 27);
 			gridFilterComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
 			gridFilterComboBox.Font = new System.Drawing.Font(StringTable.r(), 9f);
 			gridFilterComboBox.Items.AddRange(new object[]
@@ -2522,25 +2522,25 @@ namespace App
 			gridFilterComboBox.Size = new System.Drawing.Size(121, 27);
 			gridFilterComboBox.Visible = false;
 			gridFilterComboBox.SelectedIndexChanged += new EventHandler(OnGridFilterChanged);
-			textTab.Controls.Add(textBox);
-			textTab.Controls.Add(lineSplitter);
-			textTab.Controls.Add(lineChart);
-			textTab.Controls.Add(textToolStrip);
-			textTab.Location = new System.Drawing.Point(4, 22);
-			textTab.Name = StringTable.fy();
-			textTab.Padding = new Padding(3);
-			textTab.Size = new System.Drawing.Size(711, 474);
-			textTab.TabIndex = 2;
-			textTab.Text = StringTable.fZ();
-			textTab.UseVisualStyleBackColor = true;
-			textBox.Dock = DockStyle.Fill;
-			textBox.Font = new System.Drawing.Font(StringTable.Em(), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			textBox.Location = new System.Drawing.Point(3, 257);
-			textBox.Name = StringTable.fz();
-			textBox.ReadOnly = true;
-			textBox.Size = new System.Drawing.Size(705, 214);
-			textBox.TabIndex = 38;
-			textBox.Text = StringTable.au();
+			distanceTab.Controls.Add(distanceTableTextBox);
+			distanceTab.Controls.Add(lineSplitter);
+			distanceTab.Controls.Add(lineChart);
+			distanceTab.Controls.Add(distanceToolStrip);
+			distanceTab.Location = new System.Drawing.Point(4, 22);
+			distanceTab.Name = StringTable.fy();
+			distanceTab.Padding = new Padding(3);
+			distanceTab.Size = new System.Drawing.Size(711, 474);
+			distanceTab.TabIndex = 2;
+			distanceTab.Text = StringTable.fZ();
+			distanceTab.UseVisualStyleBackColor = true;
+			distanceTableTextBox.Dock = DockStyle.Fill;
+			distanceTableTextBox.Font = new System.Drawing.Font(StringTable.Em(), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			distanceTableTextBox.Location = new System.Drawing.Point(3, 257);
+			distanceTableTextBox.Name = StringTable.fz();
+			distanceTableTextBox.ReadOnly = true;
+			distanceTableTextBox.Size = new System.Drawing.Size(705, 214);
+			distanceTableTextBox.TabIndex = 38;
+			distanceTableTextBox.Text = StringTable.au();
 			lineSplitter.Dock = DockStyle.Top;
 			lineSplitter.Location = new System.Drawing.Point(3, 247);
 			lineSplitter.Name = StringTable.GA();
@@ -2553,16 +2553,16 @@ namespace App
 			((System.Windows.Forms.Control)lineChart).Size = new System.Drawing.Size(705, 190);
 			((System.Windows.Forms.Control)lineChart).TabIndex = 40;
 			((System.Windows.Forms.Control)lineChart).Text = StringTable.GB();
-			textToolStrip.GripStyle = ToolStripGripStyle.Hidden;
-			textToolStrip.ImageScalingSize = new System.Drawing.Size(20, 20);
-			textToolStrip.Items.AddRange(new ToolStripItem[]
+			distanceToolStrip.GripStyle = ToolStripGripStyle.Hidden;
+			distanceToolStrip.ImageScalingSize = new System.Drawing.Size(20, 20);
+			distanceToolStrip.Items.AddRange(new ToolStripItem[]
 			{
-			textSaveButton,
-			averagesLoadButton,
-			textOpenButton,
-			textSeparator,
-			browserSortLabel,
-			browserSortComboBox,
+			distanceTableSaveButton,
+			referenceLoadButton,
+			distanceTableCopyButton,
+			distanceSeparator,
+			tableGroupLabel,
+			tableGroupComboBox,
 			browserSeparator,
 			browserModeLabel,
 			resultFilterComboBox,
@@ -2570,38 +2570,38 @@ namespace App
 			browserModeComboBox,
 			resultRefreshButton
 			});
-			textToolStrip.LayoutStyle = ToolStripLayoutStyle.Flow;
-			textToolStrip.Location = new System.Drawing.Point(3, 3);
-			textToolStrip.Name = StringTable.Gb();
-			textToolStrip.Size = new System.Drawing.Size(705, 54);
-			textToolStrip.TabIndex = 39;
-			textToolStrip.Text = StringTable.Gb();
-			textSaveButton.BackColor = System.Drawing.Color.Transparent;
-			textSaveButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.GC());
-			textSaveButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			textSaveButton.Name = StringTable.Gc();
-			textSaveButton.Size = new System.Drawing.Size(190, 24);
-			textSaveButton.Text = StringTable.FF();
-			textSaveButton.Click += new EventHandler(OnTextSaveClick);
-			averagesLoadButton.BackColor = System.Drawing.Color.Transparent;
-			averagesLoadButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.GD());
-			averagesLoadButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			averagesLoadButton.Name = StringTable.Gd();
-			averagesLoadButton.Size = new System.Drawing.Size(144, 24);
-			averagesLoadButton.Text = StringTable.GE();
-			averagesLoadButton.Click += new EventHandler(OnAveragesLoadClick);
-			textOpenButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.Ge());
-			textOpenButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			textOpenButton.Name = StringTable.GF();
-			textOpenButton.Size = new System.Drawing.Size(67, 24);
-			textOpenButton.Text = StringTable.Ep();
-			textOpenButton.Click += new EventHandler(OnTextOpenClick);
-			textSeparator.Name = StringTable.Gf();
-			textSeparator.Size = new System.Drawing.Size(6, 23);
-			browserSortLabel.Name = StringTable.GG();
-			browserSortLabel.Size = new System.Drawing.Size(98, 20);
-			browserSortLabel.Text = StringTable.DL();
-			browserSortComboBox.AutoCompleteCustomSource.AddRange(new string[]
+			distanceToolStrip.LayoutStyle = ToolStripLayoutStyle.Flow;
+			distanceToolStrip.Location = new System.Drawing.Point(3, 3);
+			distanceToolStrip.Name = StringTable.Gb();
+			distanceToolStrip.Size = new System.Drawing.Size(705, 54);
+			distanceToolStrip.TabIndex = 39;
+			distanceToolStrip.Text = StringTable.Gb();
+			distanceTableSaveButton.BackColor = System.Drawing.Color.Transparent;
+			distanceTableSaveButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.GC());
+			distanceTableSaveButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			distanceTableSaveButton.Name = StringTable.Gc();
+			distanceTableSaveButton.Size = new System.Drawing.Size(190, 24);
+			distanceTableSaveButton.Text = StringTable.FF();
+			distanceTableSaveButton.Click += new EventHandler(OnTextSaveClick);
+			referenceLoadButton.BackColor = System.Drawing.Color.Transparent;
+			referenceLoadButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.GD());
+			referenceLoadButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			referenceLoadButton.Name = StringTable.Gd();
+			referenceLoadButton.Size = new System.Drawing.Size(144, 24);
+			referenceLoadButton.Text = StringTable.GE();
+			referenceLoadButton.Click += new EventHandler(OnAveragesLoadClick);
+			distanceTableCopyButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.Ge());
+			distanceTableCopyButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			distanceTableCopyButton.Name = StringTable.GF();
+			distanceTableCopyButton.Size = new System.Drawing.Size(67, 24);
+			distanceTableCopyButton.Text = StringTable.Ep();
+			distanceTableCopyButton.Click += new EventHandler(OnTextOpenClick);
+			distanceSeparator.Name = StringTable.Gf();
+			distanceSeparator.Size = new System.Drawing.Size(6, 23);
+			tableGroupLabel.Name = StringTable.GG();
+			tableGroupLabel.Size = new System.Drawing.Size(98, 20);
+			tableGroupLabel.Text = StringTable.DL();
+			tableGroupComboBox.AutoCompleteCustomSource.AddRange(new string[]
 			{
 			StringTable.fj(),
 			StringTable.N(),
@@ -2627,9 +2627,9 @@ namespace App
 			StringTable.DG(),
 			StringTable.Dg()
 			});
-			browserSortComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
-			browserSortComboBox.Font = new System.Drawing.Font(StringTable.r(), 9f);
-			browserSortComboBox.Items.AddRange(new object[]
+			tableGroupComboBox.DropDownStyle = ComboBoxStyle.DropDownList;
+			tableGroupComboBox.Font = new System.Drawing.Font(StringTable.r(), 9f);
+			tableGroupComboBox.Items.AddRange(new object[]
 			{
 			StringTable.N(),
 			StringTable.cX(),
@@ -2654,9 +2654,9 @@ namespace App
 			StringTable.DG(),
 			StringTable.Dg()
 			});
-			browserSortComboBox.Name = StringTable.Gg();
-			browserSortComboBox.Size = new System.Drawing.Size(75, 23);
-			browserSortComboBox.SelectedIndexChanged += new EventHandler(OnBrowserSortChanged);
+			tableGroupComboBox.Name = StringTable.Gg();
+			tableGroupComboBox.Size = new System.Drawing.Size(75, 23);
+			tableGroupComboBox.SelectedIndexChanged += new EventHandler(OnBrowserSortChanged);
 			browserSeparator.Name = StringTable.GH();
 			browserSeparator.Size = new System.Drawing.Size(6, 23);
 			browserModeLabel.Name = StringTable.Gh();
@@ -2699,22 +2699,22 @@ namespace App
 			resultRefreshButton.Size = new System.Drawing.Size(151, 24);
 			resultRefreshButton.Text = StringTable.Fj();
 			resultRefreshButton.Click += new EventHandler(OnResultRefreshClick);
-			browserTab.Controls.Add(browserTextBox);
-			browserTab.Location = new System.Drawing.Point(4, 22);
-			browserTab.Name = StringTable.GR();
-			browserTab.Padding = new Padding(3);
-			browserTab.Size = new System.Drawing.Size(711, 474);
-			browserTab.TabIndex = 8;
-			browserTab.Text = StringTable.Gr();
-			browserTab.UseVisualStyleBackColor = true;
-			browserTextBox.Dock = DockStyle.Fill;
-			browserTextBox.Font = new System.Drawing.Font(StringTable.Em(), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
-			browserTextBox.Location = new System.Drawing.Point(3, 3);
-			browserTextBox.Name = StringTable.GS();
-			browserTextBox.ReadOnly = true;
-			browserTextBox.Size = new System.Drawing.Size(705, 468);
-			browserTextBox.TabIndex = 39;
-			browserTextBox.Text = StringTable.au();
+			coefficientsTab.Controls.Add(coefficientsTextBox);
+			coefficientsTab.Location = new System.Drawing.Point(4, 22);
+			coefficientsTab.Name = StringTable.GR();
+			coefficientsTab.Padding = new Padding(3);
+			coefficientsTab.Size = new System.Drawing.Size(711, 474);
+			coefficientsTab.TabIndex = 8;
+			coefficientsTab.Text = StringTable.Gr();
+			coefficientsTab.UseVisualStyleBackColor = true;
+			coefficientsTextBox.Dock = DockStyle.Fill;
+			coefficientsTextBox.Font = new System.Drawing.Font(StringTable.Em(), 9.75f, FontStyle.Regular, GraphicsUnit.Point, 0);
+			coefficientsTextBox.Location = new System.Drawing.Point(3, 3);
+			coefficientsTextBox.Name = StringTable.GS();
+			coefficientsTextBox.ReadOnly = true;
+			coefficientsTextBox.Size = new System.Drawing.Size(705, 468);
+			coefficientsTextBox.TabIndex = 39;
+			coefficientsTextBox.Text = StringTable.au();
 			graphTab.Controls.Add(reportTabs);
 			graphTab.Location = new System.Drawing.Point(4, 22);
 			graphTab.Name = StringTable.Gs();
@@ -2861,27 +2861,27 @@ namespace App
 			reportToolStrip.ImageScalingSize = new System.Drawing.Size(20, 20);
 			reportToolStrip.Items.AddRange(new ToolStripItem[]
 			{
-			reportAddButton,
-			reportEditButton
+			reportCopyButton,
+			reportSaveButton
 			});
 			reportToolStrip.Location = new System.Drawing.Point(3, 3);
 			reportToolStrip.Name = StringTable.gf();
 			reportToolStrip.Size = new System.Drawing.Size(691, 27);
 			reportToolStrip.TabIndex = 40;
 			reportToolStrip.Text = StringTable.gf();
-			reportAddButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.gG());
-			reportAddButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			reportAddButton.Name = StringTable.gg();
-			reportAddButton.Size = new System.Drawing.Size(67, 24);
-			reportAddButton.Text = StringTable.Ep();
-			reportAddButton.Click += new EventHandler(OnReportAddClick);
-			reportEditButton.BackColor = System.Drawing.Color.Transparent;
-			reportEditButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.gH());
-			reportEditButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			reportEditButton.Name = StringTable.gh();
-			reportEditButton.Size = new System.Drawing.Size(107, 24);
-			reportEditButton.Text = StringTable.ER();
-			reportEditButton.Click += new EventHandler(OnReportEditClick);
+			reportCopyButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.gG());
+			reportCopyButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			reportCopyButton.Name = StringTable.gg();
+			reportCopyButton.Size = new System.Drawing.Size(67, 24);
+			reportCopyButton.Text = StringTable.Ep();
+			reportCopyButton.Click += new EventHandler(OnReportAddClick);
+			reportSaveButton.BackColor = System.Drawing.Color.Transparent;
+			reportSaveButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.gH());
+			reportSaveButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			reportSaveButton.Name = StringTable.gh();
+			reportSaveButton.Size = new System.Drawing.Size(107, 24);
+			reportSaveButton.Text = StringTable.ER();
+			reportSaveButton.Click += new EventHandler(OnReportEditClick);
 			scatterTab.Controls.Add(scatterPlot);
 			scatterTab.Controls.Add(scatterTrackBar);
 			scatterTab.Location = new System.Drawing.Point(4, 22);
@@ -2940,27 +2940,27 @@ namespace App
 			exportOptionsToolStrip.ImageScalingSize = new System.Drawing.Size(20, 20);
 			exportOptionsToolStrip.Items.AddRange(new ToolStripItem[]
 			{
-			exportOptionOneButton,
-			exportOptionTwoButton
+			exportListSaveButton,
+			exportListCopyButton
 			});
 			exportOptionsToolStrip.Location = new System.Drawing.Point(3, 443);
 			exportOptionsToolStrip.Name = StringTable.gl();
 			exportOptionsToolStrip.Size = new System.Drawing.Size(705, 27);
 			exportOptionsToolStrip.TabIndex = 43;
 			exportOptionsToolStrip.Text = StringTable.gl();
-			exportOptionOneButton.BackColor = System.Drawing.Color.Transparent;
-			exportOptionOneButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.gM());
-			exportOptionOneButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			exportOptionOneButton.Name = StringTable.gm();
-			exportOptionOneButton.Size = new System.Drawing.Size(107, 24);
-			exportOptionOneButton.Text = StringTable.ER();
-			exportOptionOneButton.Click += new EventHandler(OnExportOptionOneClick);
-			exportOptionTwoButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.gN());
-			exportOptionTwoButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			exportOptionTwoButton.Name = StringTable.gn();
-			exportOptionTwoButton.Size = new System.Drawing.Size(153, 24);
-			exportOptionTwoButton.Text = StringTable.eL();
-			exportOptionTwoButton.Click += new EventHandler(OnExportOptionTwoClick);
+			exportListSaveButton.BackColor = System.Drawing.Color.Transparent;
+			exportListSaveButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.gM());
+			exportListSaveButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			exportListSaveButton.Name = StringTable.gm();
+			exportListSaveButton.Size = new System.Drawing.Size(107, 24);
+			exportListSaveButton.Text = StringTable.ER();
+			exportListSaveButton.Click += new EventHandler(OnExportOptionOneClick);
+			exportListCopyButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.gN());
+			exportListCopyButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			exportListCopyButton.Name = StringTable.gn();
+			exportListCopyButton.Size = new System.Drawing.Size(153, 24);
+			exportListCopyButton.Text = StringTable.eL();
+			exportListCopyButton.Click += new EventHandler(OnExportOptionTwoClick);
 			resultSplitter.Dock = DockStyle.Top;
 			resultSplitter.Location = new System.Drawing.Point(3, 438);
 			resultSplitter.Name = StringTable.gO();
@@ -2984,8 +2984,8 @@ namespace App
 			exportToolStrip.ImageScalingSize = new System.Drawing.Size(20, 20);
 			exportToolStrip.Items.AddRange(new ToolStripItem[]
 			{
-			exportAddButton,
-			exportEditButton,
+			exportChartSaveButton,
+			exportChartCopyButton,
 			exportDeleteButton
 			});
 			exportToolStrip.Location = new System.Drawing.Point(3, 3);
@@ -2993,19 +2993,19 @@ namespace App
 			exportToolStrip.Size = new System.Drawing.Size(705, 27);
 			exportToolStrip.TabIndex = 42;
 			exportToolStrip.Text = StringTable.gl();
-			exportAddButton.BackColor = System.Drawing.Color.Transparent;
-			exportAddButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.gp());
-			exportAddButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			exportAddButton.Name = StringTable.gQ();
-			exportAddButton.Size = new System.Drawing.Size(107, 24);
-			exportAddButton.Text = StringTable.ER();
-			exportAddButton.Click += new EventHandler(OnExportAddClick);
-			exportEditButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.gq());
-			exportEditButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			exportEditButton.Name = StringTable.gR();
-			exportEditButton.Size = new System.Drawing.Size(153, 24);
-			exportEditButton.Text = StringTable.eL();
-			exportEditButton.Click += new EventHandler(OnExportEditClick);
+			exportChartSaveButton.BackColor = System.Drawing.Color.Transparent;
+			exportChartSaveButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.gp());
+			exportChartSaveButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			exportChartSaveButton.Name = StringTable.gQ();
+			exportChartSaveButton.Size = new System.Drawing.Size(107, 24);
+			exportChartSaveButton.Text = StringTable.ER();
+			exportChartSaveButton.Click += new EventHandler(OnExportAddClick);
+			exportChartCopyButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.gq());
+			exportChartCopyButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			exportChartCopyButton.Name = StringTable.gR();
+			exportChartCopyButton.Size = new System.Drawing.Size(153, 24);
+			exportChartCopyButton.Text = StringTable.eL();
+			exportChartCopyButton.Click += new EventHandler(OnExportEditClick);
 			exportDeleteButton.Checked = true;
 			exportDeleteButton.CheckOnClick = true;
 			exportDeleteButton.CheckState = CheckState.Checked;
@@ -3052,23 +3052,23 @@ namespace App
 			chartOptionsToolStrip.ImageScalingSize = new System.Drawing.Size(20, 20);
 			chartOptionsToolStrip.Items.AddRange(new ToolStripItem[]
 			{
-			chartShowButton,
+			chartCopyButton,
 			chartOptionsSeparator,
 			chartHideButton,
 			chartResetButton,
-			chartExportButton
+			chartSaveButton
 			});
 			chartOptionsToolStrip.Location = new System.Drawing.Point(2, 2);
 			chartOptionsToolStrip.Name = StringTable.gV();
 			chartOptionsToolStrip.Size = new System.Drawing.Size(707, 27);
 			chartOptionsToolStrip.TabIndex = 43;
 			chartOptionsToolStrip.Text = StringTable.gl();
-			chartShowButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.gv());
-			chartShowButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			chartShowButton.Name = StringTable.gW();
-			chartShowButton.Size = new System.Drawing.Size(153, 24);
-			chartShowButton.Text = StringTable.eL();
-			chartShowButton.Click += new EventHandler(OnChartShowClick);
+			chartCopyButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.gv());
+			chartCopyButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			chartCopyButton.Name = StringTable.gW();
+			chartCopyButton.Size = new System.Drawing.Size(153, 24);
+			chartCopyButton.Text = StringTable.eL();
+			chartCopyButton.Click += new EventHandler(OnChartShowClick);
 			chartOptionsSeparator.Name = StringTable.gw();
 			chartOptionsSeparator.Size = new System.Drawing.Size(6, 27);
 			chartHideButton.Checked = true;
@@ -3089,12 +3089,12 @@ namespace App
 			chartResetButton.Size = new System.Drawing.Size(115, 24);
 			chartResetButton.Text = StringTable.gz();
 			chartResetButton.Click += new EventHandler(OnChartResetClick);
-			chartExportButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.HA());
-			chartExportButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			chartExportButton.Name = StringTable.Ha();
-			chartExportButton.Size = new System.Drawing.Size(112, 24);
-			chartExportButton.Text = StringTable.HB();
-			chartExportButton.Click += new EventHandler(OnChartExportClick);
+			chartSaveButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.HA());
+			chartSaveButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			chartSaveButton.Name = StringTable.Ha();
+			chartSaveButton.Size = new System.Drawing.Size(112, 24);
+			chartSaveButton.Text = StringTable.HB();
+			chartSaveButton.Click += new EventHandler(OnChartExportClick);
 			chartSplitter.Location = new System.Drawing.Point(3, 33);
 			chartSplitter.Margin = new Padding(2);
 			chartSplitter.Name = StringTable.Hb();
@@ -3309,7 +3309,7 @@ namespace App
 			sideToolStrip.ImageScalingSize = new System.Drawing.Size(20, 20);
 			sideToolStrip.Items.AddRange(new ToolStripItem[]
 			{
-			sideOpenButton,
+			sideCopyButton,
 			sideSaveButton,
 			sideSeparator,
 			sideMenuButton
@@ -3319,12 +3319,12 @@ namespace App
 			sideToolStrip.Size = new System.Drawing.Size(374, 27);
 			sideToolStrip.TabIndex = 37;
 			sideToolStrip.Text = StringTable.HU();
-			sideOpenButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.Hu());
-			sideOpenButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			sideOpenButton.Name = StringTable.HV();
-			sideOpenButton.Size = new System.Drawing.Size(67, 24);
-			sideOpenButton.Text = StringTable.Ep();
-			sideOpenButton.Click += new EventHandler(OnSideOpenClick);
+			sideCopyButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.Hu());
+			sideCopyButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			sideCopyButton.Name = StringTable.HV();
+			sideCopyButton.Size = new System.Drawing.Size(67, 24);
+			sideCopyButton.Text = StringTable.Ep();
+			sideCopyButton.Click += new EventHandler(OnSideOpenClick);
 			sideSaveButton.BackColor = System.Drawing.Color.Transparent;
 			sideSaveButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.Hv());
 			sideSaveButton.ImageTransparentColor = System.Drawing.Color.Magenta;
@@ -3664,8 +3664,8 @@ namespace App
 			limitsContentPanel.PerformLayout();
 			((System.ComponentModel.ISupportInitialize)limitsMinNumeric).EndInit();
 			((System.ComponentModel.ISupportInitialize)limitsMaxNumeric).EndInit();
-			settingsTab.ResumeLayout(false);
-			settingsTab.PerformLayout();
+			logTab.ResumeLayout(false);
+			logTab.PerformLayout();
 			lineToolStrip.ResumeLayout(false);
 			lineToolStrip.PerformLayout();
 			resultsTab.ResumeLayout(false);
@@ -3687,20 +3687,20 @@ namespace App
 			summaryPanel.PerformLayout();
 			detailToolStrip.ResumeLayout(false);
 			detailToolStrip.PerformLayout();
-			outputTab.ResumeLayout(false);
-			outputTab.PerformLayout();
-			chartToolStrip.ResumeLayout(false);
-			chartToolStrip.PerformLayout();
+			componentsTab.ResumeLayout(false);
+			componentsTab.PerformLayout();
+			componentsToolStrip.ResumeLayout(false);
+			componentsToolStrip.PerformLayout();
 			hiddenTab.ResumeLayout(false);
 			hiddenTab.PerformLayout();
 			primaryToolStrip.ResumeLayout(false);
 			primaryToolStrip.PerformLayout();
 			detailTabs.ResumeLayout(false);
-			listTab.ResumeLayout(false);
-			listTab.PerformLayout();
+			populationsTab.ResumeLayout(false);
+			populationsTab.PerformLayout();
 			browserPanel.ResumeLayout(false);
-			listOptionsToolStrip.ResumeLayout(false);
-			listOptionsToolStrip.PerformLayout();
+			populationsToolStrip.ResumeLayout(false);
+			populationsToolStrip.PerformLayout();
 			measuresTab.ResumeLayout(false);
 			measureTabs.ResumeLayout(false);
 			metricsTab.ResumeLayout(false);
@@ -3719,23 +3719,23 @@ namespace App
 			modelTabs.ResumeLayout(false);
 			modelSummaryTab.ResumeLayout(false);
 			modelSummaryTab.PerformLayout();
-			listToolStrip.ResumeLayout(false);
-			listToolStrip.PerformLayout();
+			summaryTextToolStrip.ResumeLayout(false);
+			summaryTextToolStrip.PerformLayout();
 			modelTreeTab.ResumeLayout(false);
 			modelTreeTab.PerformLayout();
 			resultTreeToolStrip.ResumeLayout(false);
 			resultTreeToolStrip.PerformLayout();
-			gridTab.ResumeLayout(false);
-			gridTab.PerformLayout();
-			gridPanel.ResumeLayout(false);
-			gridPanel.PerformLayout();
-			gridToolStrip.ResumeLayout(false);
-			gridToolStrip.PerformLayout();
-			textTab.ResumeLayout(false);
-			textTab.PerformLayout();
-			textToolStrip.ResumeLayout(false);
-			textToolStrip.PerformLayout();
-			browserTab.ResumeLayout(false);
+			clusterTab.ResumeLayout(false);
+			clusterTab.PerformLayout();
+			clusterPanel.ResumeLayout(false);
+			clusterPanel.PerformLayout();
+			clusterToolStrip.ResumeLayout(false);
+			clusterToolStrip.PerformLayout();
+			distanceTab.ResumeLayout(false);
+			distanceTab.PerformLayout();
+			distanceToolStrip.ResumeLayout(false);
+			distanceToolStrip.PerformLayout();
+			coefficientsTab.ResumeLayout(false);
 			graphTab.ResumeLayout(false);
 			reportTabs.ResumeLayout(false);
 			reportTab.ResumeLayout(false);

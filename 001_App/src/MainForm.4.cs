@@ -54,8 +54,8 @@ public partial class MainForm : Form {
 			((Control) this.Owner.pieChart).Visible = false;
 			((Control) this.Owner.mainCartesianChart).Visible = true;
 			// A column width of -1 makes Windows Forms size each column to its longest item.
-			for (int index = 0; index < this.Owner.fileListView.Columns.Count; ++index)
-				this.Owner.fileListView.Columns[index].Width = -1;
+			for (int index = 0; index < this.Owner.componentsListView.Columns.Count; ++index)
+				this.Owner.componentsListView.Columns[index].Width = -1;
 		}
 	}
 
@@ -86,17 +86,17 @@ public partial class MainForm : Form {
 					// The cell colour comes from a 100-entry table indexed by the whole-number
 					// part minus one: 37.8 uses entry 36, 100 the last entry, and anything below 1
 					// entry 0, so an index stays inside 0..99 while values stay within 0..100.
-					this.RowState.Context.Owner.fileListView.Items.Add(this.Data.Name).SubItems.Add(this.Data.Value.ToString(StringTable.Bi())).BackColor = this.RowState.Context.Colors[(double) this.Data.Value < 1.0 ? 0 : (int) System.Math.Floor((double) this.Data.Value) - 1];
+					this.RowState.Context.Owner.componentsListView.Items.Add(this.Data.Name).SubItems.Add(this.Data.Value.ToString(StringTable.Bi())).BackColor = this.RowState.Context.Colors[(double) this.Data.Value < 1.0 ? 0 : (int) System.Math.Floor((double) this.Data.Value) - 1];
 					return;
 				}
 			} else {
 				((IList) ((NoisyCollection<ISeriesView>) this.RowState.Context.Series)[this.RowState.Index].Values).Add((object) (double) System.Math.Round((double) this.Data.Value, 1));
 				// The same colour rule as for a new row: below 1 uses entry 0, otherwise floor
 				// minus one, so 55.2 uses entry 54.
-				this.RowState.Context.Owner.fileListView.Items[this.RowState.Index].SubItems.Add(this.Data.Value.ToString(StringTable.Bi())).BackColor = this.RowState.Context.Colors[(double) this.Data.Value < 1.0 ? 0 : (int) System.Math.Floor((double) this.Data.Value) - 1];
+				this.RowState.Context.Owner.componentsListView.Items[this.RowState.Index].SubItems.Add(this.Data.Value.ToString(StringTable.Bi())).BackColor = this.RowState.Context.Colors[(double) this.Data.Value < 1.0 ? 0 : (int) System.Math.Floor((double) this.Data.Value) - 1];
 				// Without this, the row's own style would override the BackColor just set on each
 				// sub-item, and the heat colours would not show.
-				this.RowState.Context.Owner.fileListView.Items[this.RowState.Index].UseItemStyleForSubItems = false;
+				this.RowState.Context.Owner.componentsListView.Items[this.RowState.Index].UseItemStyleForSubItems = false;
 			}
 		}
 	}
@@ -145,11 +145,11 @@ public partial class MainForm : Form {
 				ListViewExporter.AutoSizeColumns(this.Owner.resultListView);
 				this.Owner.resultListView.EndUpdate();
 			}
-			this.Owner.fileListView.BeginUpdate();
+			this.Owner.componentsListView.BeginUpdate();
 			foreach (WeightResult n in this.Report.Weights)
-				this.Owner.fileListView.Items.Add(n.Name).SubItems.Add(n.Percentage.ToString(StringTable.Bi(), (IFormatProvider) this.Culture));
-			ListViewExporter.AutoSizeColumns(this.Owner.fileListView);
-			this.Owner.fileListView.EndUpdate();
+				this.Owner.componentsListView.Items.Add(n.Name).SubItems.Add(n.Percentage.ToString(StringTable.Bi(), (IFormatProvider) this.Culture));
+			ListViewExporter.AutoSizeColumns(this.Owner.componentsListView);
+			this.Owner.componentsListView.EndUpdate();
 		}
 	}
 
@@ -157,9 +157,9 @@ public partial class MainForm : Form {
 		public MainForm Owner;
 		public AnalysisOptions Settings;
 
-		internal void ClearInput() => this.Owner.textBox.Text = string.Empty;
+		internal void ClearInput() => this.Owner.distanceTableTextBox.Text = string.Empty;
 
-		internal void ReadInput() => this.Settings.a = this.Owner.textBox.Text;
+		internal void ReadInput() => this.Settings.a = this.Owner.distanceTableTextBox.Text;
 
 		internal Observation CreateItem(WeightResult result) {
 			Observation objI = new Observation();
@@ -174,7 +174,7 @@ public partial class MainForm : Form {
 
 		internal void ShowFileName() => this.Owner.summaryTextBox.Text = this.Settings.afh;
 
-		internal void ShowLabel() => this.Owner.browserTextBox.Text = this.Settings.B;
+		internal void ShowLabel() => this.Owner.coefficientsTextBox.Text = this.Settings.B;
 	}
 
 	private sealed class TextPairUpdater {
@@ -196,9 +196,9 @@ public partial class MainForm : Form {
 		internal void ApplyResults() {
 			// The generated text is written into the boxes first and then copied from them into
 			// Settings, so Settings always holds exactly what is displayed.
-			this.Parent.Owner.browserTextBox.Text = this.Parent.Owner.FormatCoefficients(this.Results, this.Threshold);
+			this.Parent.Owner.coefficientsTextBox.Text = this.Parent.Owner.FormatCoefficients(this.Results, this.Threshold);
 			this.Parent.Owner.summaryTextBox.Text = this.LabelText;
-			this.Parent.Settings.B = this.Parent.Owner.browserTextBox.Text;
+			this.Parent.Settings.B = this.Parent.Owner.coefficientsTextBox.Text;
 			this.Parent.Settings.afh = this.Parent.Owner.summaryTextBox.Text;
 		}
 	}
@@ -400,7 +400,7 @@ public partial class MainForm : Form {
 
 		internal void SaveSelection() {
 			this.Owner.resultFilterComboBox.SelectedIndex = (int) this.Settings.agb;
-			this.Settings.a = this.Owner.textBox.Text;
+			this.Settings.a = this.Owner.distanceTableTextBox.Text;
 		}
 	}
 
@@ -409,20 +409,20 @@ public partial class MainForm : Form {
 		public Dataset Data;
 
 		internal void FillChecked() {
-			this.Owner.listView.BeginUpdate();
-			this.Owner.listView.Items.Clear();
-			this.Owner.listView.Columns.Clear();
-			this.Owner.listView.Columns.Add(StringTable.Ce());
+			this.Owner.populationsListView.BeginUpdate();
+			this.Owner.populationsListView.Items.Clear();
+			this.Owner.populationsListView.Columns.Clear();
+			this.Owner.populationsListView.Columns.Add(StringTable.Ce());
 			foreach (string str in this.Data.Rows)
-				this.Owner.listView.Columns.Add(str).TextAlign = HorizontalAlignment.Right;
+				this.Owner.populationsListView.Columns.Add(str).TextAlign = HorizontalAlignment.Right;
 			foreach (ColumnInfo d in this.Data.Columns) {
-				ListViewItem listViewItem = this.Owner.listView.Items.Add(d.Name);
+				ListViewItem listViewItem = this.Owner.populationsListView.Items.Add(d.Name);
 				foreach (double num in d.Values)
 					listViewItem.SubItems.Add(num.ToString(StringTable.Bi()));
 				listViewItem.Checked = true;
 			}
-			ListViewExporter.AutoSizeColumns(this.Owner.listView);
-			this.Owner.listView.EndUpdate();
+			ListViewExporter.AutoSizeColumns(this.Owner.populationsListView);
+			this.Owner.populationsListView.EndUpdate();
 		}
 	}
 
@@ -511,7 +511,7 @@ public partial class MainForm : Form {
 		public bool Flag;
 
 		internal void ResetView() {
-			this.Owner.fileListView.Items.Clear();
+			this.Owner.componentsListView.Items.Clear();
 			this.Owner.pieChart.Series.Clear();
 			this.Owner.histogramChart.Series.Clear();
 			this.Owner.trendChart.Series.Clear();
@@ -646,7 +646,7 @@ public partial class MainForm : Form {
 
 		internal string FormatLabel(ChartPoint point) => this.Entry.Percentage.ToString(StringTable.Bi(), (IFormatProvider) this.Parent.Parent.Culture) + StringTable.bh();
 
-		internal void AddListItem() => this.Parent.Parent.Owner.fileListView.Items.Add(this.Entry.Name).SubItems.Add(this.Entry.Percentage.ToString(StringTable.Bi(), (IFormatProvider) this.Parent.Parent.Culture) + StringTable.bh());
+		internal void AddListItem() => this.Parent.Parent.Owner.componentsListView.Items.Add(this.Entry.Name).SubItems.Add(this.Entry.Percentage.ToString(StringTable.Bi(), (IFormatProvider) this.Parent.Parent.Culture) + StringTable.bh());
 	}
 
 	private sealed class TextUpdater {

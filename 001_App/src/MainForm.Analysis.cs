@@ -202,7 +202,7 @@ namespace App {
                 } catch (Exception ex) {
                     Log(StringTable.ErrorPrefix() + ex.Message);
                 }
-                BeginInvoke(new MethodInvoker(() => listClearButton.Enabled = resultRefreshButton.Enabled = true));
+                BeginInvoke(new MethodInvoker(() => populationsRecalculateButton.Enabled = resultRefreshButton.Enabled = true));
             });
         }
 
@@ -210,7 +210,7 @@ namespace App {
         /// The populations unchecked in the preview list are left out of the analysis.
         /// </summary>
         private List<string> GetUncheckedColumns() {
-            return listView.Items.Cast<ListViewItem>().Where(item => !item.Checked).Select(item => item.Text).ToList();
+            return populationsListView.Items.Cast<ListViewItem>().Where(item => !item.Checked).Select(item => item.Text).ToList();
         }
 
         private void SaveText(string text) {
@@ -227,11 +227,11 @@ namespace App {
         }
 
         private void OnListAddClick(object sender, EventArgs e) {
-            SaveText(ListViewExporter.ToText(listView));
+            SaveText(ListViewExporter.ToText(populationsListView));
         }
 
         private void OnListRemoveClick(object sender, EventArgs e) {
-            CopyText(ListViewExporter.ToText(listView));
+            CopyText(ListViewExporter.ToText(populationsListView));
         }
 
         private void OnListClearClick(object sender, EventArgs e) {
@@ -284,13 +284,13 @@ namespace App {
         /// </summary>
         private void OnBrowserFilterChanged(object sender, EventArgs e) {
             string text;
-            if (resultsStore?.GroupResults != null && resultsStore.GroupResults.TryGetValue(browserFilterComboBox.SelectedIndex + 1, out text)) {
+            if (resultsStore?.GroupResults != null && resultsStore.GroupResults.TryGetValue(summaryGroupComboBox.SelectedIndex + 1, out text)) {
                 summaryTextBox.Text = text;
             }
         }
 
         private void OnBrowserCopyClick(object sender, EventArgs e) {
-            CopyText(browserTextBox.Text);
+            CopyText(coefficientsTextBox.Text);
         }
 
         /// <summary>
@@ -301,7 +301,7 @@ namespace App {
             if (name == null) {
                 return;
             }
-            foreach (ListView list in new[] { listView, metricsListView }) {
+            foreach (ListView list in new[] { populationsListView, metricsListView }) {
                 foreach (ListViewItem item in list.Items) {
                     item.Selected = item.Text == name;
                 }
@@ -313,29 +313,29 @@ namespace App {
         }
 
         private void OnBrowserSaveClick(object sender, EventArgs e) {
-            SaveText(browserTextBox.Text);
+            SaveText(coefficientsTextBox.Text);
         }
 
         /// <summary>
         /// Shows or hides the plot's toolbar.
         /// </summary>
         private void OnGridTabDoubleClick(object sender, EventArgs e) {
-            gridToolStrip.Visible = !gridToolStrip.Visible;
+            clusterToolStrip.Visible = !clusterToolStrip.Visible;
         }
 
         private void OnGridAddClick(object sender, EventArgs e) {
-            SaveImage(gridPanel);
+            SaveImage(clusterPanel);
         }
 
         private void OnGridRemoveClick(object sender, EventArgs e) {
-            CopyImage(gridPanel);
+            CopyImage(clusterPanel);
         }
 
         private void OnGridFilterChanged(object sender, EventArgs e) {
         }
 
         private void OnTextSaveClick(object sender, EventArgs e) {
-            SaveText(textBox.Text);
+            SaveText(distanceTableTextBox.Text);
         }
 
         /// <summary>
@@ -350,7 +350,7 @@ namespace App {
         }
 
         private void OnTextOpenClick(object sender, EventArgs e) {
-            CopyText(textBox.Text);
+            CopyText(distanceTableTextBox.Text);
         }
 
         /// <summary>
@@ -358,8 +358,8 @@ namespace App {
         /// </summary>
         private void OnBrowserSortChanged(object sender, EventArgs e) {
             string table;
-            if (resultsStore?.GroupTables != null && resultsStore.GroupTables.TryGetValue(browserSortComboBox.SelectedIndex + 1, out table)) {
-                textBox.Text = table;
+            if (resultsStore?.GroupTables != null && resultsStore.GroupTables.TryGetValue(tableGroupComboBox.SelectedIndex + 1, out table)) {
+                distanceTableTextBox.Text = table;
             }
         }
 
@@ -418,8 +418,8 @@ namespace App {
             /// tab's bold label.
             /// </summary>
             internal void ShowPlot() {
-                Panel panel = this.Owner.gridPanel;
-                foreach (Control old in panel.Controls.Cast<Control>().Where(control => control != this.Owner.gridLabel && control != this.Owner.axisLabel).ToList()) {
+                Panel panel = this.Owner.clusterPanel;
+                foreach (Control old in panel.Controls.Cast<Control>().Where(control => control != this.Owner.clusterSampleLabel && control != this.Owner.axisLabel).ToList()) {
                     panel.Controls.Remove(old);
                     old.Dispose();
                 }
@@ -433,8 +433,8 @@ namespace App {
                 // the second component grows upwards.
                 int margin = 40;
                 for (int i = 0; i < this.Points.Length; i++) {
-                    Label label = i < this.Data.Columns.Count ? new Label() : this.Owner.gridLabel;
-                    if (label != this.Owner.gridLabel) {
+                    Label label = i < this.Data.Columns.Count ? new Label() : this.Owner.clusterSampleLabel;
+                    if (label != this.Owner.clusterSampleLabel) {
                         label.AutoSize = true;
                         label.Text = this.Data.Columns[i].Name;
                         panel.Controls.Add(label);
@@ -446,7 +446,7 @@ namespace App {
                     label.Top = margin + (int)((panel.Height - 2 * margin) * (1d - (this.Points[i][1] - minY) / spanY));
                     label.Visible = true;
                 }
-                this.Owner.gridLabel.BringToFront();
+                this.Owner.clusterSampleLabel.BringToFront();
             }
         }
     }

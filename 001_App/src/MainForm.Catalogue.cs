@@ -182,7 +182,7 @@ namespace App {
         }
 
         private void ClearResults() {
-            fileListView.Items.Clear();
+            componentsListView.Items.Clear();
             summaryTextBox.Text = string.Empty;
             resultTreeView.Nodes.Clear();
         }
@@ -219,7 +219,7 @@ namespace App {
         }
 
         private void OnClearClick(object sender, EventArgs e) {
-            resultListBox.Items.Clear();
+            kitListBox.Items.Clear();
         }
 
         /// <summary>
@@ -228,7 +228,7 @@ namespace App {
         private void OnBrowserRunClick(object sender, EventArgs e) {
             BatchRunner batch = new BatchRunner();
             batch.owner = this;
-            batch.files = resultListBox.Items.Cast<object>().Select(item => item.ToString()).ToList();
+            batch.files = kitListBox.Items.Cast<object>().Select(item => item.ToString()).ToList();
             batch.selectedItems = catalogueListView.SelectedItems.Cast<ListViewItem>().ToList();
             batch.runAllCalculators = batch.selectedItems.Count > 0;
             batch.emptyString = string.Empty;
@@ -246,7 +246,7 @@ namespace App {
                 return;
             }
 
-            resultListBox.Items.AddRange(openFileDialog.FileNames);
+            kitListBox.Items.AddRange(openFileDialog.FileNames);
         }
 
         private void OnFileSelectedIndexChanged(object sender, EventArgs e) {

@@ -61,12 +61,12 @@ namespace App {
         /// A listed report with components can be shared (OnDetailLoadClick).
         /// </summary>
         private void A(App.Core.RunReport report) {
-            detailLoadButton.Visible = true;
-            detailLoadButton.Enabled = report.Weights.Count > 0;
+            shareLinkButton.Visible = true;
+            shareLinkButton.Enabled = report.Weights.Count > 0;
         }
 
         private void c() {
-            ListViewExporter.AutoSizeColumns(fileListView);
+            ListViewExporter.AutoSizeColumns(componentsListView);
         }
 
         private void b() {
@@ -89,7 +89,7 @@ namespace App {
 
         // The buttons of the results tab are matched to their work by their captions: a caption
         // that the scatter tab's buttons share does the same work here (save, copy the list's
-        // text, copy the image); resultCopyButton shares its caption with the button that opens
+        // text, copy the image); resultShowButton shares its caption with the button that opens
         // raw DNA files, and opens a stored run.
         private void OnResultPrintClick(object sender, EventArgs e) {
         }
@@ -145,11 +145,11 @@ namespace App {
         }
 
         private void OnReportDeleteClick(object sender, EventArgs e) {
-            SaveText(ListViewExporter.ToText(fileListView));
+            SaveText(ListViewExporter.ToText(componentsListView));
         }
 
         private void OnZoomInClick(object sender, EventArgs e) {
-            CopyText(ListViewExporter.ToText(fileListView));
+            CopyText(ListViewExporter.ToText(componentsListView));
         }
 
         private void OnExportEmailClick(object sender, EventArgs e) {
@@ -222,9 +222,9 @@ namespace App {
             // The grouped view hides the pie and turns the component list into a heat map; the
             // plain view takes both back.
             internal void PrepareCharts() {
-                Owner.fileListView.Items.Clear();
-                Owner.fileListView.Columns.Clear();
-                Owner.fileListView.Columns.AddRange(new ColumnHeader[] { Owner.nameColumn, Owner.sizeColumn });
+                Owner.componentsListView.Items.Clear();
+                Owner.componentsListView.Columns.Clear();
+                Owner.componentsListView.Columns.AddRange(new ColumnHeader[] { Owner.nameColumn, Owner.sizeColumn });
                 ((Control)Owner.pieChart).Visible = true;
                 ((Control)Owner.mainCartesianChart).Visible = false;
             }
@@ -313,11 +313,11 @@ namespace App {
             // The component list becomes a heat map, one column per group in the order that the
             // rows are published; the pie shares nothing while it is hidden.
             internal void PrepareChart() {
-                Owner.fileListView.Items.Clear();
-                Owner.fileListView.Columns.Clear();
-                Owner.fileListView.Columns.Add(Owner.nameColumn);
+                Owner.componentsListView.Items.Clear();
+                Owner.componentsListView.Columns.Clear();
+                Owner.componentsListView.Columns.Add(Owner.nameColumn);
                 foreach (IGrouping<LetterCode, App.Core.WeightResult> group in Report.Weights.GroupBy(CallbackCache.Instance.WeightSource).OrderBy(CallbackCache.Instance.GroupKey)) {
-                    Owner.fileListView.Columns.Add(((int)group.Key).ToString()).TextAlign = HorizontalAlignment.Right;
+                    Owner.componentsListView.Columns.Add(((int)group.Key).ToString()).TextAlign = HorizontalAlignment.Right;
                 }
                 ((Control)Owner.pieChart).Tag = null;
             }

@@ -840,23 +840,23 @@ namespace App
                 // they were.
                 if (this.calculatorState.Mode == PrimaryMode.PrimaryAlt)
                     {
-                    this.owner.browserFilterComboBox.Enabled = true;
-                    this.owner.browserCopyButton.Enabled = true;
-                    this.owner.browserSortComboBox.Enabled = true;
+                    this.owner.summaryGroupComboBox.Enabled = true;
+                    this.owner.coefficientsCopyButton.Enabled = true;
+                    this.owner.tableGroupComboBox.Enabled = true;
                     this.owner.undoButton.Enabled = false;
                     }
                 else if (this.calculatorState.Mode == PrimaryMode.Primary)
                     {
-                    this.owner.browserFilterComboBox.Enabled = false;
-                    this.owner.browserCopyButton.Enabled = false;
-                    this.owner.browserSortComboBox.Enabled = false;
+                    this.owner.summaryGroupComboBox.Enabled = false;
+                    this.owner.coefficientsCopyButton.Enabled = false;
+                    this.owner.tableGroupComboBox.Enabled = false;
                     this.owner.undoButton.Enabled = true;
                     }
                 else if (this.calculatorState.Mode == PrimaryMode.SecondaryAlt)
                     {
-                    this.owner.browserFilterComboBox.Enabled = false;
-                    this.owner.browserCopyButton.Enabled = false;
-                    this.owner.browserSortComboBox.Enabled = false;
+                    this.owner.summaryGroupComboBox.Enabled = false;
+                    this.owner.coefficientsCopyButton.Enabled = false;
+                    this.owner.tableGroupComboBox.Enabled = false;
                     this.owner.undoButton.Enabled = false;
                     }
 
@@ -902,9 +902,9 @@ namespace App
 
                 try
                     {
-                    string originalText = form.detailLoadButton.Text;
-                    form.detailLoadButton.Text = StringTable.GetString2094();
-                    form.detailLoadButton.Enabled = false;
+                    string originalText = form.shareLinkButton.Text;
+                    form.shareLinkButton.Text = StringTable.GetString2094();
+                    form.shareLinkButton.Enabled = false;
                     bool copied = false;
 
                     try
@@ -945,8 +945,8 @@ namespace App
                         {
                         // This always runs: the button is restored, and the message is shown only
                         // when a link was copied.
-                        form.detailLoadButton.Text = originalText;
-                        form.detailLoadButton.Enabled = true;
+                        form.shareLinkButton.Text = originalText;
+                        form.shareLinkButton.Enabled = true;
                         if (copied)
                             {
                             MessageBox.Show(form, StringTable.GetString2095());
