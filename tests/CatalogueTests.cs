@@ -52,7 +52,7 @@ namespace App.Tests
                 // Only the last file of the batch ends with the completion message.
                 Assert.Single(boxes);
                 Assert.True(File.Exists(Archive));
-                RunReport report = Field<RunReport>(form, "dataSet");
+                RunReport report = Field<RunReport>(form, "shownReport");
                 AssertWeights(report, 8.38, 21.23, 70.39);
                 // The batch logs each file with its place (blank texts between the numbers), and
                 // each run its component count and its matched markers.
@@ -86,7 +86,7 @@ namespace App.Tests
 
                 Assert.Single(boxes);
                 Assert.False(File.Exists(archive));
-                Assert.Null(Field<RunReport>(form, "dataSet"));
+                Assert.Null(Field<RunReport>(form, "shownReport"));
             }
         }
 
@@ -104,7 +104,7 @@ namespace App.Tests
 
                 Assert.True(stopwatch.Elapsed >= TimeSpan.FromSeconds(15));
                 Assert.Equal(written, File.GetLastWriteTime(Archive));
-                AssertWeights(Field<RunReport>(form, "dataSet"), 60.02, 31.00, 8.98);
+                AssertWeights(Field<RunReport>(form, "shownReport"), 60.02, 31.00, 8.98);
             }
         }
 

@@ -208,12 +208,12 @@ namespace App
                 // before the counts are read.
                 Invoke(new MethodInvoker(worker.Prepare));
                 Log(StringTable.ResultCountPrefix() + worker.Job.Report.Weights.Count.ToString());
-                // The stored dataSet and resultsStore are replaced only when something came back.
+                // The stored shownReport and shownJob are replaced only when something came back.
                 // An empty run keeps the previous ones.
                 if (worker.Job.Report.Weights.Count > 0 || worker.Job.Report.Extras.Count > 0)
                 {
-                    dataSet = worker.Job.Report;
-                    resultsStore = worker.Job;
+                    shownReport = worker.Job.Report;
+                    shownJob = worker.Job;
                     RenderCharts(worker.Job);
                     if (worker.Job.RunAnalysis)
                     {

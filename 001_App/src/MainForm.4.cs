@@ -566,7 +566,7 @@ public partial class MainForm : Form {
 
 		internal void ShowTabs() {
 			this.Owner.statusTimeLabel.Text = string.Empty;
-			this.Owner.refreshTimer.Stop();
+			this.Owner.runTimer.Stop();
 			// Any exception from switching tabs, from b() or from I() is swallowed, so a failure
 			// here never reaches the caller.
 			try {

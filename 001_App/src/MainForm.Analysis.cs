@@ -192,7 +192,7 @@ namespace App {
         /// then lets the two recalculation buttons run it again.
         /// </summary>
         private void StartAnalysis(List<string> excludedColumns) {
-            AnalysisOptions job = resultsStore;
+            AnalysisOptions job = shownJob;
             if (job == null) {
                 return;
             }
@@ -284,7 +284,7 @@ namespace App {
         /// </summary>
         private void OnBrowserFilterChanged(object sender, EventArgs e) {
             string text;
-            if (resultsStore?.GroupResults != null && resultsStore.GroupResults.TryGetValue(summaryGroupComboBox.SelectedIndex + 1, out text)) {
+            if (shownJob?.GroupResults != null && shownJob.GroupResults.TryGetValue(summaryGroupComboBox.SelectedIndex + 1, out text)) {
                 summaryTextBox.Text = text;
             }
         }
@@ -309,7 +309,7 @@ namespace App {
         }
 
         private void OnFolderRefreshClick(object sender, EventArgs e) {
-            DisplayResult(resultsStore?.Result);
+            DisplayResult(shownJob?.Result);
         }
 
         private void OnBrowserSaveClick(object sender, EventArgs e) {
@@ -342,10 +342,10 @@ namespace App {
         /// Analyses the shown run against a reference data file of the user's choice.
         /// </summary>
         private void OnAveragesLoadClick(object sender, EventArgs e) {
-            if (resultsStore == null || openFileDialog.ShowDialog() != DialogResult.OK) {
+            if (shownJob == null || openFileDialog.ShowDialog() != DialogResult.OK) {
                 return;
             }
-            resultsStore.DataFilePath = openFileDialog.FileName;
+            shownJob.DataFilePath = openFileDialog.FileName;
             StartAnalysis(new List<string>());
         }
 
@@ -358,7 +358,7 @@ namespace App {
         /// </summary>
         private void OnBrowserSortChanged(object sender, EventArgs e) {
             string table;
-            if (resultsStore?.GroupTables != null && resultsStore.GroupTables.TryGetValue(tableGroupComboBox.SelectedIndex + 1, out table)) {
+            if (shownJob?.GroupTables != null && shownJob.GroupTables.TryGetValue(tableGroupComboBox.SelectedIndex + 1, out table)) {
                 distanceTableTextBox.Text = table;
             }
         }

@@ -143,7 +143,7 @@ namespace App {
             status.StartRun();
 
             startTime = DateTime.Now;
-            refreshTimer.Start();
+            runTimer.Start();
         }
 
         private void OnDownloadProgress(float fraction) {

@@ -51,10 +51,10 @@ namespace App {
         }
 
         /// <summary>
-        /// The shown report is the one that the table save (OnSaveDialogFileOk) writes.
+        /// The shown report is the one that the table save (OnWeightsSaveDialogFileOk) writes.
         /// </summary>
         private void a(App.Core.RunReport report) {
-            dataSet = report;
+            shownReport = report;
         }
 
         /// <summary>
@@ -115,11 +115,11 @@ namespace App {
         }
 
         /// <summary>
-        /// The component table of the shown run goes to the file chosen (OnSaveDialogFileOk).
+        /// The component table of the shown run goes to the file chosen (OnWeightsSaveDialogFileOk).
         /// </summary>
         private void OnDetailSaveClick(object sender, EventArgs e) {
-            if (dataSet != null) {
-                saveFileDialog.ShowDialog();
+            if (shownReport != null) {
+                weightsSaveDialog.ShowDialog();
             }
         }
 

@@ -30,14 +30,14 @@ namespace App {
 
         private Scanner scanner;
         private double[][] sampleMatrix;
-        private App.Core.RunReport dataSet;
+        private App.Core.RunReport shownReport;
 
         private string runningCalculatorId;
 
         private string runningCalculatorName;
         private string runningFilePath;
 
-        private AnalysisOptions resultsStore;
+        private AnalysisOptions shownJob;
 
         private string listedCalculatorId;
         private bool isFillingAxisSelectors;
@@ -128,9 +128,9 @@ namespace App {
         private TextBox detailTextBox;
         private ToolStrip detailToolStrip;
         private ToolStripButton weightsSaveButton;
-        private SaveFileDialog saveFileDialog;
+        private SaveFileDialog weightsSaveDialog;
         private ToolStripButton shareLinkButton;
-        private TabPage historyTab;
+        private TabPage calculatorsTab;
         private ListView catalogueListView;
         private ColumnHeader locusColumn;
         private ColumnHeader historyNameColumn;
@@ -165,7 +165,7 @@ namespace App {
         private Label chartLabel;
         private ColumnHeader percentColumn;
         private Button refreshButton;
-        private Timer refreshTimer;
+        private Timer runTimer;
         private ToolStrip summaryTextToolStrip;
         private ToolStripButton summaryTextCopyButton;
         private Button removeButton;
@@ -527,13 +527,13 @@ namespace App {
             }
         }
 
-        private void OnInputKeyPress(object sender, KeyPressEventArgs e) {
+        private void OnFolderPathKeyPress(object sender, KeyPressEventArgs e) {
         }
 
         /// <summary>
         /// Pressing Return in the path box loads the typed folder, just as browsing does.
         /// </summary>
-        private void OnInputKeyDown(object sender, KeyEventArgs e) {
+        private void OnFolderPathKeyUp(object sender, KeyEventArgs e) {
             if (e.KeyData == Keys.Return) {
                 LoadFolder(folderPathTextBox.Text);
             }
@@ -860,7 +860,7 @@ namespace App {
             e.Cancel = isRunning;
         }
 
-        private void OnRefreshTimerTick(object sender, EventArgs e) {
+        private void OnRunTimerTick(object sender, EventArgs e) {
             // Whole seconds since the run started.
             statusTimeLabel.Text = TimeSpan.FromSeconds((int)(DateTime.Now - startTime).TotalSeconds).ToString();
         }
@@ -896,8 +896,8 @@ namespace App {
         /// <summary>
         /// Writes the component table of the shown run to the chosen file.
         /// </summary>
-        private void OnSaveDialogFileOk(object sender, CancelEventArgs e) {
-            WriteTable(dataSet.Weights, saveFileDialog.FileName);
+        private void OnWeightsSaveDialogFileOk(object sender, CancelEventArgs e) {
+            WriteTable(shownReport.Weights, weightsSaveDialog.FileName);
         }
 
         /// <summary>
