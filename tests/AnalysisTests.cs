@@ -129,7 +129,7 @@ namespace App.Tests
                 ListView metrics = window.Control<ListView>("metricsListView");
                 ListView averages = window.Control<ListView>("differenceListView");
                 // The metrics are read as shown, after their tab has been opened.
-                window.Ui(() => window.Control<TabControl>("browserTabs").SelectedTab = window.Control<TabPage>("resultsTab"));
+                window.Ui(() => window.Control<TabControl>("windowTabs").SelectedTab = window.Control<TabPage>("resultsTab"));
                 window.Ui(() => window.Control<TabControl>("detailTabs").SelectedTab = window.Control<TabPage>("measuresTab"));
                 window.Ui(() =>
                 {

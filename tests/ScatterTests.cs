@@ -135,7 +135,7 @@ namespace App.Tests
                 Assert.Equal(1 + 3, table.Items[Samples.Length].SubItems.Count);
 
                 // With FlagQuaternary off the user's row is left out of the charts.
-                Assert.Equal(Samples.Length, Field<Chart>(form, "histogramChart").Series[0].Points.Count);
+                Assert.Equal(Samples.Length, Field<Chart>(form, "pointChart").Series[0].Points.Count);
                 Assert.Equal(new[] { "S0", "S1", "S2", "S3" }, Field<ScatterPlot>(form, "scatterPlot").Labels.Select(label => label.Label));
                 Assert.Contains(Field<TabPage>(form, "scatterTab"), Field<TabControl>(form, "reportTabs").TabPages.Cast<TabPage>());
             }
@@ -149,7 +149,7 @@ namespace App.Tests
                 Field<ToolStripComboBox>(form, "axisXComboBox").SelectedIndex = 2;
                 Field<ToolStripComboBox>(form, "axisYComboBox").SelectedIndex = 0;
 
-                var points = Field<Chart>(form, "histogramChart").Series[0].Points;
+                var points = Field<Chart>(form, "pointChart").Series[0].Points;
                 Assert.Equal(Samples.Select(row => row[2]), points.Select(point => point.XValue));
                 Assert.Equal(Samples.Select(row => row[0]), points.Select(point => point.YValue));
                 Assert.Equal(new[] { "S0", "S1", "S2", "S3" }, points.Select(point => point.Label));

@@ -61,7 +61,7 @@ namespace App
 
                 // Synced before CollectProfile, so the profile and the Depth read below see the
                 // same value.
-                depthNumeric.Value = graphNumeric.Value;
+                depthNumeric.Value = visibleDepthNumeric.Value;
                 ScanProfile profile = CollectProfile();
                 WriteProfile(profile, outputFolder);
 

@@ -87,7 +87,7 @@ namespace App
 			modeLabel = new Label();
 			maxLabel = new Label();
 			modeComboBox = new ComboBox();
-			browserTabs = new TabControl();
+			windowTabs = new TabControl();
 			calculatorsTab = new TabPage();
 			outerSplit = new SplitContainer();
 			calculatorSourceTabs = new TabControl();
@@ -129,7 +129,7 @@ namespace App
 			viewComboBox = new ComboBox();
 			exportCheckBox = new CheckBox();
 			exportFormatComboBox = new ComboBox();
-			graphNumeric = new NumericUpDown();
+			visibleDepthNumeric = new NumericUpDown();
 			exportLabel = new Label();
 			graphLabel = new Label();
 			exportSecondCheckBox = new CheckBox();
@@ -168,7 +168,7 @@ namespace App
 			resultCopyButton = new ToolStripButton();
 			resultSaveButton = new ToolStripButton();
 			resultShowButton = new ToolStripButton();
-			inputTab = new TabPage();
+			weightChartsTab = new TabPage();
 			chartPanel = new Panel();
 			resultChartsPanel = new Panel();
 			pieChart = new LiveCharts.WinForms.PieChart();
@@ -286,7 +286,7 @@ namespace App
 			trendLabel = new Label();
 			trendChart = new LiveCharts.WinForms.CartesianChart();
 			graphCaptionLabel = new Label();
-			histogramChart = new System.Windows.Forms.DataVisualization.Charting.Chart();
+			pointChart = new System.Windows.Forms.DataVisualization.Charting.Chart();
 			histogramLabel = new Label();
 			graphToolStrip = new ToolStrip();
 			graphSaveButton = new ToolStripButton();
@@ -410,7 +410,7 @@ namespace App
 			((System.ComponentModel.ISupportInitialize)startNumeric).BeginInit();
 			((System.ComponentModel.ISupportInitialize)maxNumeric).BeginInit();
 			((System.ComponentModel.ISupportInitialize)minNumeric).BeginInit();
-			browserTabs.SuspendLayout();
+			windowTabs.SuspendLayout();
 			calculatorsTab.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)outerSplit).BeginInit();
 			outerSplit.Panel1.SuspendLayout();
@@ -426,7 +426,7 @@ namespace App
 			limitsPanel.SuspendLayout();
 			limitsGroupBox.SuspendLayout();
 			exportFormatGroupBox.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)graphNumeric).BeginInit();
+			((System.ComponentModel.ISupportInitialize)visibleDepthNumeric).BeginInit();
 			exportGroupBox.SuspendLayout();
 			limitsContentPanel.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)limitsMinNumeric).BeginInit();
@@ -441,7 +441,7 @@ namespace App
 			mainTabs.SuspendLayout();
 			resultTab.SuspendLayout();
 			resultToolStrip.SuspendLayout();
-			inputTab.SuspendLayout();
+			weightChartsTab.SuspendLayout();
 			chartPanel.SuspendLayout();
 			resultChartsPanel.SuspendLayout();
 			summaryPanel.SuspendLayout();
@@ -478,7 +478,7 @@ namespace App
 			reportTabs.SuspendLayout();
 			reportTab.SuspendLayout();
 			graphPanel.SuspendLayout();
-			((System.ComponentModel.ISupportInitialize)histogramChart).BeginInit();
+			((System.ComponentModel.ISupportInitialize)pointChart).BeginInit();
 			graphToolStrip.SuspendLayout();
 			reportPreviewTab.SuspendLayout();
 			reportToolStrip.SuspendLayout();
@@ -1118,17 +1118,17 @@ namespace App
 			modeComboBox.Size = new System.Drawing.Size(153, 21);
 			modeComboBox.TabIndex = 1;
 			modeComboBox.SelectedIndexChanged += new EventHandler(OnModeChanged);
-			browserTabs.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-			browserTabs.Controls.Add(calculatorsTab);
-			browserTabs.Controls.Add(logTab);
-			browserTabs.Controls.Add(resultsTab);
-			browserTabs.Controls.Add(dataGridTab);
-			browserTabs.Location = new System.Drawing.Point(12, 89);
-			browserTabs.Name = StringTable.Dr();
-			browserTabs.SelectedIndex = 0;
-			browserTabs.Size = new System.Drawing.Size(1384, 562);
-			browserTabs.TabIndex = 3;
-			browserTabs.Selecting += new TabControlCancelEventHandler(OnBrowserTabsSelecting);
+			windowTabs.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
+			windowTabs.Controls.Add(calculatorsTab);
+			windowTabs.Controls.Add(logTab);
+			windowTabs.Controls.Add(resultsTab);
+			windowTabs.Controls.Add(dataGridTab);
+			windowTabs.Location = new System.Drawing.Point(12, 89);
+			windowTabs.Name = StringTable.Dr();
+			windowTabs.SelectedIndex = 0;
+			windowTabs.Size = new System.Drawing.Size(1384, 562);
+			windowTabs.TabIndex = 3;
+			windowTabs.Selecting += new TabControlCancelEventHandler(OnWindowTabsSelecting);
 			calculatorsTab.Controls.Add(outerSplit);
 			calculatorsTab.Location = new System.Drawing.Point(4, 22);
 			calculatorsTab.Name = StringTable.DS();
@@ -1382,7 +1382,7 @@ namespace App
 			exportFormatGroupBox.Controls.Add(viewComboBox);
 			exportFormatGroupBox.Controls.Add(exportCheckBox);
 			exportFormatGroupBox.Controls.Add(exportFormatComboBox);
-			exportFormatGroupBox.Controls.Add(graphNumeric);
+			exportFormatGroupBox.Controls.Add(visibleDepthNumeric);
 			exportFormatGroupBox.Controls.Add(exportLabel);
 			exportFormatGroupBox.Controls.Add(graphLabel);
 			exportFormatGroupBox.Controls.Add(exportSecondCheckBox);
@@ -1442,32 +1442,32 @@ namespace App
 			exportFormatComboBox.Name = StringTable.dW();
 			exportFormatComboBox.Size = new System.Drawing.Size(57, 21);
 			exportFormatComboBox.TabIndex = 36;
-			graphNumeric.Location = new System.Drawing.Point(427, 24);
-			graphNumeric.Maximum = new decimal(new int[]
+			visibleDepthNumeric.Location = new System.Drawing.Point(427, 24);
+			visibleDepthNumeric.Maximum = new decimal(new int[]
 			{
 			200,
 			0,
 			0,
 			0
 			});
-			graphNumeric.Minimum = new decimal(new int[]
+			visibleDepthNumeric.Minimum = new decimal(new int[]
 			{
 			5,
 			0,
 			0,
 			0
 			});
-			graphNumeric.Name = StringTable.dw();
-			graphNumeric.Size = new System.Drawing.Size(57, 22);
-			graphNumeric.TabIndex = 25;
-			graphNumeric.Value = new decimal(new int[]
+			visibleDepthNumeric.Name = StringTable.dw();
+			visibleDepthNumeric.Size = new System.Drawing.Size(57, 22);
+			visibleDepthNumeric.TabIndex = 25;
+			visibleDepthNumeric.Value = new decimal(new int[]
 			{
 			10,
 			0,
 			0,
 			0
 			});
-			graphNumeric.ValueChanged += new EventHandler(OnGraphNumericValueChanged);
+			visibleDepthNumeric.ValueChanged += new EventHandler(OnGraphNumericValueChanged);
 			exportLabel.AutoSize = true;
 			exportLabel.Location = new System.Drawing.Point(270, 52);
 			exportLabel.Name = StringTable.dX();
@@ -1688,7 +1688,7 @@ namespace App
 			innerSplit.SplitterWidth = 6;
 			innerSplit.TabIndex = 52;
 			mainTabs.Controls.Add(resultTab);
-			mainTabs.Controls.Add(inputTab);
+			mainTabs.Controls.Add(weightChartsTab);
 			mainTabs.Controls.Add(componentsTab);
 			mainTabs.Controls.Add(hiddenTab);
 			mainTabs.Dock = DockStyle.Fill;
@@ -1767,15 +1767,15 @@ namespace App
 			resultShowButton.Size = new System.Drawing.Size(67, 24);
 			resultShowButton.Text = StringTable.ct();
 			resultShowButton.Click += new EventHandler(OnResultCopyClick);
-			inputTab.Controls.Add(chartPanel);
-			inputTab.Controls.Add(detailToolStrip);
-			inputTab.Location = new System.Drawing.Point(4, 22);
-			inputTab.Name = StringTable.eb();
-			inputTab.Padding = new Padding(3);
-			inputTab.Size = new System.Drawing.Size(635, 474);
-			inputTab.TabIndex = 0;
-			inputTab.Text = StringTable.eC();
-			inputTab.UseVisualStyleBackColor = true;
+			weightChartsTab.Controls.Add(chartPanel);
+			weightChartsTab.Controls.Add(detailToolStrip);
+			weightChartsTab.Location = new System.Drawing.Point(4, 22);
+			weightChartsTab.Name = StringTable.eb();
+			weightChartsTab.Padding = new Padding(3);
+			weightChartsTab.Size = new System.Drawing.Size(635, 474);
+			weightChartsTab.TabIndex = 0;
+			weightChartsTab.Text = StringTable.eC();
+			weightChartsTab.UseVisualStyleBackColor = true;
 			chartPanel.Controls.Add(resultChartsPanel);
 			chartPanel.Controls.Add(chartLabel);
 			chartPanel.Controls.Add(summaryPanel);
@@ -2744,7 +2744,7 @@ namespace App
 			graphPanel.Controls.Add(trendLabel);
 			graphPanel.Controls.Add(trendChart);
 			graphPanel.Controls.Add(graphCaptionLabel);
-			graphPanel.Controls.Add(histogramChart);
+			graphPanel.Controls.Add(pointChart);
 			graphPanel.Controls.Add(histogramLabel);
 			graphPanel.Dock = DockStyle.Fill;
 			graphPanel.Location = new System.Drawing.Point(3, 30);
@@ -2773,19 +2773,19 @@ namespace App
 			graphCaptionLabel.TabIndex = 7;
 			graphCaptionLabel.Text = StringTable.Gw();
 			chartArea.Name = StringTable.GX();
-			histogramChart.ChartAreas.Add(chartArea);
-			histogramChart.Dock = DockStyle.Fill;
-			histogramChart.Location = new System.Drawing.Point(0, 53);
-			histogramChart.Name = StringTable.Gx();
+			pointChart.ChartAreas.Add(chartArea);
+			pointChart.Dock = DockStyle.Fill;
+			pointChart.Location = new System.Drawing.Point(0, 53);
+			pointChart.Name = StringTable.Gx();
 			series.ChartArea = StringTable.GX();
 			series.ChartType = System.Windows.Forms.DataVisualization.Charting.SeriesChartType.Point;
 			series.Font = new System.Drawing.Font(StringTable.r(), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			series.Name = StringTable.GY();
-			histogramChart.Series.Add(series);
-			histogramChart.Size = new System.Drawing.Size(691, 356);
-			histogramChart.SuppressExceptions = true;
-			histogramChart.TabIndex = 0;
-			histogramChart.Text = StringTable.Gy();
+			pointChart.Series.Add(series);
+			pointChart.Size = new System.Drawing.Size(691, 356);
+			pointChart.SuppressExceptions = true;
+			pointChart.TabIndex = 0;
+			pointChart.Text = StringTable.Gy();
 			histogramLabel.Dock = DockStyle.Top;
 			histogramLabel.Font = new System.Drawing.Font(StringTable.r(), 13.8f, FontStyle.Bold, GraphicsUnit.Point, 0);
 			histogramLabel.Location = new System.Drawing.Point(0, 0);
@@ -3610,7 +3610,7 @@ namespace App
 			Controls.Add(iconPictureBox);
 			Controls.Add(helpLinkLabel);
 			Controls.Add(logoPictureBox);
-			Controls.Add(browserTabs);
+			Controls.Add(windowTabs);
 			Font = new System.Drawing.Font(StringTable.r(), 8.25f, FontStyle.Regular, GraphicsUnit.Point, 0);
 			Icon = (System.Drawing.Icon)componentResourceManager.GetObject(StringTable.aL());
 			Name = StringTable.hX();
@@ -3637,7 +3637,7 @@ namespace App
 			((System.ComponentModel.ISupportInitialize)startNumeric).EndInit();
 			((System.ComponentModel.ISupportInitialize)maxNumeric).EndInit();
 			((System.ComponentModel.ISupportInitialize)minNumeric).EndInit();
-			browserTabs.ResumeLayout(false);
+			windowTabs.ResumeLayout(false);
 			calculatorsTab.ResumeLayout(false);
 			outerSplit.Panel1.ResumeLayout(false);
 			outerSplit.Panel1.PerformLayout();
@@ -3658,7 +3658,7 @@ namespace App
 			limitsGroupBox.PerformLayout();
 			exportFormatGroupBox.ResumeLayout(false);
 			exportFormatGroupBox.PerformLayout();
-			((System.ComponentModel.ISupportInitialize)graphNumeric).EndInit();
+			((System.ComponentModel.ISupportInitialize)visibleDepthNumeric).EndInit();
 			exportGroupBox.ResumeLayout(false);
 			limitsContentPanel.ResumeLayout(false);
 			limitsContentPanel.PerformLayout();
@@ -3678,8 +3678,8 @@ namespace App
 			resultTab.PerformLayout();
 			resultToolStrip.ResumeLayout(false);
 			resultToolStrip.PerformLayout();
-			inputTab.ResumeLayout(false);
-			inputTab.PerformLayout();
+			weightChartsTab.ResumeLayout(false);
+			weightChartsTab.PerformLayout();
 			chartPanel.ResumeLayout(false);
 			chartPanel.PerformLayout();
 			resultChartsPanel.ResumeLayout(false);
@@ -3742,7 +3742,7 @@ namespace App
 			reportTab.PerformLayout();
 			graphPanel.ResumeLayout(false);
 			graphPanel.PerformLayout();
-			((System.ComponentModel.ISupportInitialize)histogramChart).EndInit();
+			((System.ComponentModel.ISupportInitialize)pointChart).EndInit();
 			graphToolStrip.ResumeLayout(false);
 			graphToolStrip.PerformLayout();
 			reportPreviewTab.ResumeLayout(false);

@@ -513,7 +513,7 @@ public partial class MainForm : Form {
 		internal void ResetView() {
 			this.Owner.componentsListView.Items.Clear();
 			this.Owner.pieChart.Series.Clear();
-			this.Owner.histogramChart.Series.Clear();
+			this.Owner.pointChart.Series.Clear();
 			this.Owner.trendChart.Series.Clear();
 			this.Owner.lineChart.Series.Clear();
 			this.Owner.summaryTextBox.Text = string.Empty;
@@ -575,14 +575,14 @@ public partial class MainForm : Form {
 					// to the last position before it is selected. In Primary mode it is only
 					// removed, and the input tab is selected.
 					if (this.Entry.afk == PrimaryMode.Secondary) {
-						this.Owner.browserTabs.SelectedTab = this.Owner.resultsTab;
+						this.Owner.windowTabs.SelectedTab = this.Owner.resultsTab;
 						this.Owner.mainTabs.TabPages.Remove(this.Owner.hiddenTab);
 						this.Owner.mainTabs.TabPages.Add(this.Owner.hiddenTab);
 						this.Owner.mainTabs.SelectedTab = this.Owner.hiddenTab;
 					} else if (this.Entry.afk == PrimaryMode.Primary) {
 						this.Owner.mainTabs.TabPages.Remove(this.Owner.hiddenTab);
-						this.Owner.browserTabs.SelectedTab = this.Owner.resultsTab;
-						this.Owner.mainTabs.SelectedTab = this.Owner.inputTab;
+						this.Owner.windowTabs.SelectedTab = this.Owner.resultsTab;
+						this.Owner.mainTabs.SelectedTab = this.Owner.weightChartsTab;
 					}
 					this.Owner.b();
 				}

@@ -28,7 +28,7 @@ namespace App {
         /// The visible depth box stands for the hidden one that the profile and the run read.
         /// </summary>
         private void OnGraphNumericValueChanged(object sender, EventArgs e) {
-            depthNumeric.Value = graphNumeric.Value;
+            depthNumeric.Value = visibleDepthNumeric.Value;
         }
 
         // BuildRunSettings reads the box when a run starts.

@@ -61,7 +61,7 @@ namespace App {
         /// The wheel forward halves the view around the cursor; backward shows it all again.
         /// </summary>
         private void OnChartMouseWheel(object sender, MouseEventArgs e) {
-            ChartArea area = histogramChart.ChartAreas[0];
+            ChartArea area = pointChart.ChartAreas[0];
             if (e.Delta < 0) {
                 area.AxisX.ScaleView.ZoomReset();
                 area.AxisY.ScaleView.ZoomReset();
@@ -112,11 +112,11 @@ namespace App {
         }
 
         private void OnGraphSaveClick(object sender, EventArgs e) {
-            SaveImage(histogramChart);
+            SaveImage(pointChart);
         }
 
         private void OnGraphCopyClick(object sender, EventArgs e) {
-            CopyImage(histogramChart);
+            CopyImage(pointChart);
         }
 
         /// <summary>

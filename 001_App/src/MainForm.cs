@@ -117,7 +117,7 @@ namespace App {
         private CheckBox secondFileCheckBox;
         private RichTextBox summaryTextBox;
         private TabControl mainTabs;
-        private TabPage inputTab;
+        private TabPage weightChartsTab;
         private TabPage componentsTab;
         private ListView componentsListView;
         private ColumnHeader nameColumn;
@@ -182,11 +182,11 @@ namespace App {
         private LinkLabel graphLinkLabel;
         private Button graphButton;
         private CartesianChart mainCartesianChart;
-        private NumericUpDown graphNumeric;
+        private NumericUpDown visibleDepthNumeric;
         private Label graphLabel;
         private Panel graphPanel;
         private Label graphCaptionLabel;
-        private System.Windows.Forms.DataVisualization.Charting.Chart histogramChart;
+        private System.Windows.Forms.DataVisualization.Charting.Chart pointChart;
         private Label histogramLabel;
         private CartesianChart trendChart;
         private Label trendLabel;
@@ -426,7 +426,7 @@ namespace App {
         private ToolStripButton coefficientsCopyButton;
         private CheckBox browserFirstCheckBox;
         private CheckBox browserSecondCheckBox;
-        private TabControl browserTabs;
+        private TabControl windowTabs;
 
         public MainForm() {
             InitializeComponent();
@@ -484,7 +484,7 @@ namespace App {
             metricsListView.ListViewItemSorter = itemSorter;
             // These tabs are built by the designer but taken out at startup, so they are not
             // reachable until added back.
-            browserTabs.TabPages.Remove(dataGridTab);
+            windowTabs.TabPages.Remove(dataGridTab);
             detailTabs.TabPages.Remove(hiddenTab);
             reportTabs.TabPages.Remove(scatterTab);
         }
@@ -855,7 +855,7 @@ namespace App {
             OnHistoryRefreshClick(sender, e);
         }
 
-        private void OnBrowserTabsSelecting(object sender, TabControlCancelEventArgs e) {
+        private void OnWindowTabsSelecting(object sender, TabControlCancelEventArgs e) {
             // The tabs stay where they are while a run is going on.
             e.Cancel = isRunning;
         }

@@ -256,39 +256,39 @@ namespace App
                     CurrentIndex++;
                     }
 
-                this.owner.histogramChart.Series.Clear();
-                this.owner.histogramChart.Series.Add(series1);
+                this.owner.pointChart.Series.Clear();
+                this.owner.pointChart.Series.Add(series1);
 
                 // Zooming and scrolling
-                this.owner.histogramChart.ChartAreas[0].AxisX.ScaleView.ZoomReset();
-                this.owner.histogramChart.ChartAreas[0].AxisY.ScaleView.ZoomReset();
+                this.owner.pointChart.ChartAreas[0].AxisX.ScaleView.ZoomReset();
+                this.owner.pointChart.ChartAreas[0].AxisY.ScaleView.ZoomReset();
 
-                this.owner.histogramChart.ChartAreas[0].CursorX.IsUserEnabled = true;
-                this.owner.histogramChart.ChartAreas[0].CursorX.IsUserSelectionEnabled = true;
-                this.owner.histogramChart.ChartAreas[0].CursorX.Interval = 0;
+                this.owner.pointChart.ChartAreas[0].CursorX.IsUserEnabled = true;
+                this.owner.pointChart.ChartAreas[0].CursorX.IsUserSelectionEnabled = true;
+                this.owner.pointChart.ChartAreas[0].CursorX.Interval = 0;
 
-                this.owner.histogramChart.ChartAreas[0].AxisX.ScrollBar.IsPositionedInside = true;
+                this.owner.pointChart.ChartAreas[0].AxisX.ScrollBar.IsPositionedInside = true;
 
-                this.owner.histogramChart.ChartAreas[0].AxisX.MajorGrid.LineWidth = 0;
-                this.owner.histogramChart.ChartAreas[0].AxisY.MajorGrid.LineWidth = 0;
+                this.owner.pointChart.ChartAreas[0].AxisX.MajorGrid.LineWidth = 0;
+                this.owner.pointChart.ChartAreas[0].AxisY.MajorGrid.LineWidth = 0;
 
-                this.owner.histogramChart.ChartAreas[0].CursorY.IsUserEnabled = true;
-                this.owner.histogramChart.ChartAreas[0].CursorY.IsUserSelectionEnabled = true;
-                this.owner.histogramChart.ChartAreas[0].CursorY.Interval = 0;
-                this.owner.histogramChart.ChartAreas[0].AxisY.ScrollBar.IsPositionedInside = true;
+                this.owner.pointChart.ChartAreas[0].CursorY.IsUserEnabled = true;
+                this.owner.pointChart.ChartAreas[0].CursorY.IsUserSelectionEnabled = true;
+                this.owner.pointChart.ChartAreas[0].CursorY.Interval = 0;
+                this.owner.pointChart.ChartAreas[0].AxisY.ScrollBar.IsPositionedInside = true;
 
                 // Set automatic zooming
-                this.owner.histogramChart.ChartAreas[0].AxisX.ScaleView.Zoomable = true;
-                this.owner.histogramChart.ChartAreas[0].AxisY.ScaleView.Zoomable = true;
+                this.owner.pointChart.ChartAreas[0].AxisX.ScaleView.Zoomable = true;
+                this.owner.pointChart.ChartAreas[0].AxisY.ScaleView.Zoomable = true;
 
                 // this will add mouse wheel zooming
-                this.owner.histogramChart.MouseWheel -= this.owner.OnChartMouseWheel;
+                this.owner.pointChart.MouseWheel -= this.owner.OnChartMouseWheel;
                 // Removing the handler before adding it keeps exactly one handler attached,
                 // however often the chart is rebuilt.
-                this.owner.histogramChart.MouseWheel += this.owner.OnChartMouseWheel;
+                this.owner.pointChart.MouseWheel += this.owner.OnChartMouseWheel;
 
-                var ScaleViewX = this.owner.histogramChart.ChartAreas[0].AxisX;
-                var ScaleViewY = this.owner.histogramChart.ChartAreas[0].AxisY;
+                var ScaleViewX = this.owner.pointChart.ChartAreas[0].AxisX;
+                var ScaleViewY = this.owner.pointChart.ChartAreas[0].AxisY;
 
                 ScaleViewX.ScaleView.ZoomReset();
                 ScaleViewY.ScaleView.ZoomReset();
