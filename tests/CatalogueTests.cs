@@ -35,7 +35,7 @@ namespace App.Tests
         {
             using (MainForm form = OpenWithCatalogue())
             {
-                ListViewItem item = Assert.Single(Field<ListView>(form, "historyListView").Items.Cast<ListViewItem>());
+                ListViewItem item = Assert.Single(Field<ListView>(form, "catalogueListView").Items.Cast<ListViewItem>());
                 Assert.Equal("Three Lands K3", item.Text);
                 Assert.Equal(PackageId, ((Calculator)item.Tag).ID);
             }
@@ -52,7 +52,7 @@ namespace App.Tests
                 // Only the last file of the batch ends with the completion message.
                 Assert.Single(boxes);
                 Assert.True(File.Exists(Archive));
-                RunReport report = Field<RunReport>(form, "dataSet");
+                RunReport report = Field<RunReport>(form, "shownReport");
                 AssertWeights(report, 8.38, 21.23, 70.39);
                 // The batch logs each file with its place (blank texts between the numbers), and
                 // each run its component count and its matched markers.
@@ -78,7 +78,7 @@ namespace App.Tests
             File.SetLastWriteTime(archive, DateTime.Now.AddDays(-61));
             using (MainForm form = OpenWithCatalogue())
             {
-                ListView list = Field<ListView>(form, "historyListView");
+                ListView list = Field<ListView>(form, "catalogueListView");
                 list.Items[0].Selected = false;
                 list.Items.Add(new ListViewItem(retired.Name) { Tag = retired }).Selected = true;
 
@@ -86,7 +86,7 @@ namespace App.Tests
 
                 Assert.Single(boxes);
                 Assert.False(File.Exists(archive));
-                Assert.Null(Field<RunReport>(form, "dataSet"));
+                Assert.Null(Field<RunReport>(form, "shownReport"));
             }
         }
 
@@ -104,7 +104,7 @@ namespace App.Tests
 
                 Assert.True(stopwatch.Elapsed >= TimeSpan.FromSeconds(15));
                 Assert.Equal(written, File.GetLastWriteTime(Archive));
-                AssertWeights(Field<RunReport>(form, "dataSet"), 60.02, 31.00, 8.98);
+                AssertWeights(Field<RunReport>(form, "shownReport"), 60.02, 31.00, 8.98);
             }
         }
 
@@ -112,7 +112,7 @@ namespace App.Tests
         {
             MainForm form = new MainForm();
             form.Show();
-            ListView list = Field<ListView>(form, "historyListView");
+            ListView list = Field<ListView>(form, "catalogueListView");
             Pump(() => list.Items.Count > 0);
             return form;
         }
@@ -124,11 +124,11 @@ namespace App.Tests
         private static List<Form> Run(MainForm form, params string[] kits)
         {
             var boxes = new List<Form>();
-            if (Field<ListView>(form, "historyListView").SelectedItems.Count == 0)
+            if (Field<ListView>(form, "catalogueListView").SelectedItems.Count == 0)
             {
-                Field<ListView>(form, "historyListView").Items[0].Selected = true;
+                Field<ListView>(form, "catalogueListView").Items[0].Selected = true;
             }
-            Field<ListBox>(form, "resultListBox").Items.AddRange(kits.Select(kit => Path.Combine(Kits, kit)).ToArray());
+            Field<ListBox>(form, "kitListBox").Items.AddRange(kits.Select(kit => Path.Combine(Kits, kit)).ToArray());
             RichTextBox log = Field<RichTextBox>(form, "logTextBox");
             using (var timer = new System.Windows.Forms.Timer { Interval = 50 })
             {
@@ -141,7 +141,7 @@ namespace App.Tests
                     }
                 };
                 timer.Start();
-                Field<Button>(form, "browserRunButton").PerformClick();
+                Field<Button>(form, "batchRunButton").PerformClick();
                 Pump(() => boxes.Count > 0 && log.Text.EndsWith(Environment.NewLine));
             }
             return boxes;

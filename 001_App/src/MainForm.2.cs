@@ -32,7 +32,7 @@ namespace App
             isRunning = false;
             folderGroupBox.Enabled = false;
             parametersGroupBox.Enabled = false;
-            fileListView.Items.Clear();
+            componentsListView.Items.Clear();
             try
             {
                 string runName = Path.GetFileNameWithoutExtension(fileComboBox.Text) + StringTable.RunFolderSuffix();
@@ -61,7 +61,7 @@ namespace App
 
                 // Synced before CollectProfile, so the profile and the Depth read below see the
                 // same value.
-                depthNumeric.Value = graphNumeric.Value;
+                depthNumeric.Value = visibleDepthNumeric.Value;
                 ScanProfile profile = CollectProfile();
                 WriteProfile(profile, outputFolder);
 
@@ -94,7 +94,7 @@ namespace App
                 settings.ExportEnabled = exportCheckBox.Checked && secondFileComboBox.SelectedItem != null;
                 settings.BrowserFirst = browserFirstCheckBox.Checked;
                 settings.ExportOption = exportOptionCheckBox.Checked;
-                settings.SingleResult = resultListBox.Items.Count <= 1;
+                settings.SingleResult = kitListBox.Items.Count <= 1;
 
                 // An index outside 0–2 leaves Mode at its default.
                 if (modeComboBox.SelectedIndex == 0)
@@ -208,12 +208,12 @@ namespace App
                 // before the counts are read.
                 Invoke(new MethodInvoker(worker.Prepare));
                 Log(StringTable.ResultCountPrefix() + worker.Job.Report.Weights.Count.ToString());
-                // The stored dataSet and resultsStore are replaced only when something came back.
+                // The stored shownReport and shownJob are replaced only when something came back.
                 // An empty run keeps the previous ones.
                 if (worker.Job.Report.Weights.Count > 0 || worker.Job.Report.Extras.Count > 0)
                 {
-                    dataSet = worker.Job.Report;
-                    resultsStore = worker.Job;
+                    shownReport = worker.Job.Report;
+                    shownJob = worker.Job;
                     RenderCharts(worker.Job);
                     if (worker.Job.RunAnalysis)
                     {
@@ -444,7 +444,7 @@ namespace App
                 return;
             }
             Log(StringTable.LoadingFilePrefix() + Path.GetFileName(dataPath));
-            Dataset dataset = DataLoader.Load(dataPath, settingsMap);
+            Dataset dataset = DataLoader.Load(dataPath, populationMap);
             // A null list compares unequal to 0 here. The preview therefore appears only for a
             // non-null empty list, as RunJob passes, and a null or non-empty list skips it.
             if (excludedColumns?.Count == 0)
@@ -528,7 +528,7 @@ namespace App
                     Log(StringTable.ChartStageMessage());
                     List<double> weights = group.Select<WeightResult, double>(CallbackCache.Instance.WeightValue).ToList();
                     ChartData chartData = BuildChartData(columnValues, weights, columnNames, pair.Parent.Settings.ChartMode, false);
-                    ShowChartData(chartData, columnValues.Count, weights.Count, textBox, StringTable.GroupLabelPrefix() + ((int)group.Key).ToString() + StringTable.GroupLabelSuffix(), true, false);
+                    ShowChartData(chartData, columnValues.Count, weights.Count, distanceTableTextBox, StringTable.GroupLabelPrefix() + ((int)group.Key).ToString() + StringTable.GroupLabelSuffix(), true, false);
                     string table = FormatChartData(chartData, columnValues.Count, weights.Count, StringTable.GroupLabelPrefix() + ((int)group.Key).ToString() + StringTable.GroupLabelSuffix(), false);
                     pair.Parent.Settings.GroupTables.Add((int)group.Key, table);
                 }
@@ -762,7 +762,7 @@ namespace App
             saver.Owner = this;
             saver.Settings = job;
             ChartData chartData = BuildChartData(columnValues, weights, columnNames, saver.Settings.ChartMode, saver.Settings.ChartFlag);
-            ShowChartData(chartData, columnValues.Count, weights.Count, textBox, string.Empty, false, true);
+            ShowChartData(chartData, columnValues.Count, weights.Count, distanceTableTextBox, string.Empty, false, true);
             PlotLineChart(chartData, lineChart);
             BeginInvoke(new MethodInvoker(saver.SaveSelection));
         }

@@ -52,8 +52,8 @@ public partial class MainForm : Form {
 			this.Owner.pieChart.Visible = false;
 			this.Owner.mainCartesianChart.Visible = true;
 			// A column width of -1 makes Windows Forms size each column to its longest item.
-			for (int index = 0; index < this.Owner.fileListView.Columns.Count; ++index)
-				this.Owner.fileListView.Columns[index].Width = -1;
+			for (int index = 0; index < this.Owner.componentsListView.Columns.Count; ++index)
+				this.Owner.componentsListView.Columns[index].Width = -1;
 		}
 	}
 
@@ -83,17 +83,17 @@ public partial class MainForm : Form {
 					// The cell colour comes from a 100-entry table indexed by the whole-number
 					// part minus one: 37.8 uses entry 36, 100 the last entry, and anything below 1
 					// entry 0, so an index stays inside 0..99 while values stay within 0..100.
-					this.RowState.Context.Owner.fileListView.Items.Add(this.Data.Name).SubItems.Add(this.Data.Value.ToString(StringTable.Bi())).BackColor = this.RowState.Context.Colors[this.Data.Value < 1.0 ? 0 : (int) System.Math.Floor(this.Data.Value) - 1];
+					this.RowState.Context.Owner.componentsListView.Items.Add(this.Data.Name).SubItems.Add(this.Data.Value.ToString(StringTable.Bi())).BackColor = this.RowState.Context.Colors[this.Data.Value < 1.0 ? 0 : (int) System.Math.Floor(this.Data.Value) - 1];
 					return;
 				}
 			} else {
 				this.RowState.Context.Series[this.RowState.Index].Values.Add(System.Math.Round(this.Data.Value, 1));
 				// The same colour rule as for a new row: below 1 uses entry 0, otherwise floor
 				// minus one, so 55.2 uses entry 54.
-				this.RowState.Context.Owner.fileListView.Items[this.RowState.Index].SubItems.Add(this.Data.Value.ToString(StringTable.Bi())).BackColor = this.RowState.Context.Colors[this.Data.Value < 1.0 ? 0 : (int) System.Math.Floor(this.Data.Value) - 1];
+				this.RowState.Context.Owner.componentsListView.Items[this.RowState.Index].SubItems.Add(this.Data.Value.ToString(StringTable.Bi())).BackColor = this.RowState.Context.Colors[this.Data.Value < 1.0 ? 0 : (int) System.Math.Floor(this.Data.Value) - 1];
 				// Without this, the row's own style would override the BackColor just set on each
 				// sub-item, and the heat colours would not show.
-				this.RowState.Context.Owner.fileListView.Items[this.RowState.Index].UseItemStyleForSubItems = false;
+				this.RowState.Context.Owner.componentsListView.Items[this.RowState.Index].UseItemStyleForSubItems = false;
 			}
 		}
 	}
@@ -105,14 +105,14 @@ public partial class MainForm : Form {
 		public CultureInfo Culture;
 
 		internal void AddReportToList() {
-			string fileName = Path.GetFileName(this.Owner.outputFolder);
+			string fileName = Path.GetFileName(this.Owner.runningFilePath);
 			// The result columns are rebuilt only when the status text differs from the last
 			// folder, and the status text then records it; otherwise existing rows are kept and
 			// new rows are appended under the same columns.
-			if (this.Owner.statusText != this.Owner.lastFolder) {
+			if (this.Owner.listedCalculatorId != this.Owner.runningCalculatorId) {
 				this.Owner.resultListView.Columns.Clear();
 				this.Owner.resultListView.Items.Clear();
-				this.Owner.statusText = this.Owner.lastFolder;
+				this.Owner.listedCalculatorId = this.Owner.runningCalculatorId;
 				this.Owner.resultListView.Columns.Add(StringTable.tt());
 				this.Owner.resultListView.Columns.Add(StringTable.tU());
 				this.Owner.resultListView.Columns.Add(StringTable.tu());
@@ -132,7 +132,7 @@ public partial class MainForm : Form {
 			if (!listed) {
 				this.Owner.resultListView.BeginUpdate();
 				ListViewItem listViewItem = this.Owner.resultListView.Items.Add(fileName);
-				listViewItem.SubItems.Add(this.Owner.currentFile);
+				listViewItem.SubItems.Add(this.Owner.runningCalculatorName);
 				// The third column shows E with the format from StringTable.Bi and the suffix from
 				// StringTable.bh, formatted with the given culture.
 				listViewItem.SubItems.Add(this.Report.E().ToString(StringTable.Bi(), this.Culture) + StringTable.bh());
@@ -142,11 +142,11 @@ public partial class MainForm : Form {
 				ListViewExporter.AutoSizeColumns(this.Owner.resultListView);
 				this.Owner.resultListView.EndUpdate();
 			}
-			this.Owner.fileListView.BeginUpdate();
+			this.Owner.componentsListView.BeginUpdate();
 			foreach (WeightResult weight in this.Report.Weights)
-				this.Owner.fileListView.Items.Add(weight.Name).SubItems.Add(weight.Percentage.ToString(StringTable.Bi(), this.Culture));
-			ListViewExporter.AutoSizeColumns(this.Owner.fileListView);
-			this.Owner.fileListView.EndUpdate();
+				this.Owner.componentsListView.Items.Add(weight.Name).SubItems.Add(weight.Percentage.ToString(StringTable.Bi(), this.Culture));
+			ListViewExporter.AutoSizeColumns(this.Owner.componentsListView);
+			this.Owner.componentsListView.EndUpdate();
 		}
 	}
 
@@ -154,9 +154,9 @@ public partial class MainForm : Form {
 		public MainForm Owner;
 		public AnalysisOptions Settings;
 
-		internal void ClearInput() => this.Owner.textBox.Text = string.Empty;
+		internal void ClearInput() => this.Owner.distanceTableTextBox.Text = string.Empty;
 
-		internal void ReadInput() => this.Settings.a = this.Owner.textBox.Text;
+		internal void ReadInput() => this.Settings.a = this.Owner.distanceTableTextBox.Text;
 
 		internal Observation CreateItem(WeightResult result) {
 			Observation observation = new Observation();
@@ -171,7 +171,7 @@ public partial class MainForm : Form {
 
 		internal void ShowFileName() => this.Owner.summaryTextBox.Text = this.Settings.afh;
 
-		internal void ShowLabel() => this.Owner.browserTextBox.Text = this.Settings.B;
+		internal void ShowLabel() => this.Owner.coefficientsTextBox.Text = this.Settings.B;
 	}
 
 	private sealed class TextPairUpdater {
@@ -193,9 +193,9 @@ public partial class MainForm : Form {
 		internal void ApplyResults() {
 			// The generated text is written into the boxes first and then copied from them into
 			// Settings, so Settings always holds exactly what is displayed.
-			this.Parent.Owner.browserTextBox.Text = this.Parent.Owner.FormatCoefficients(this.Results, this.Threshold);
+			this.Parent.Owner.coefficientsTextBox.Text = this.Parent.Owner.FormatCoefficients(this.Results, this.Threshold);
 			this.Parent.Owner.summaryTextBox.Text = this.LabelText;
-			this.Parent.Settings.B = this.Parent.Owner.browserTextBox.Text;
+			this.Parent.Settings.B = this.Parent.Owner.coefficientsTextBox.Text;
 			this.Parent.Settings.afh = this.Parent.Owner.summaryTextBox.Text;
 		}
 	}
@@ -205,14 +205,14 @@ public partial class MainForm : Form {
 		public AnalysisResult Source;
 
 		internal void BuildTree() {
-			this.Owner.folderTreeView.BeginUpdate();
-			this.Owner.folderTreeView.Nodes.Clear();
+			this.Owner.resultTreeView.BeginUpdate();
+			this.Owner.resultTreeView.Nodes.Clear();
 			TreeNode rootNode = new TreeNode(StringTable.tV());
-			this.Owner.folderTreeView.Nodes.Add(rootNode);
+			this.Owner.resultTreeView.Nodes.Add(rootNode);
 			this.Owner.PopulateResultTree(this.Source, rootNode);
-			this.Owner.folderTreeView.SelectedNode = rootNode;
+			this.Owner.resultTreeView.SelectedNode = rootNode;
 			rootNode.Expand();
-			this.Owner.folderTreeView.EndUpdate();
+			this.Owner.resultTreeView.EndUpdate();
 		}
 	}
 
@@ -225,40 +225,40 @@ public partial class MainForm : Form {
 		public MainForm Owner;
 
 		internal void FillColumns() {
-			this.Owner.treeListView.BeginUpdate();
-			this.Owner.treeListView.Sorting = SortOrder.None;
-			this.Owner.treeListView.Columns.Clear();
-			this.Owner.treeListView.Columns.Add(StringTable.Ce());
-			ColumnHeader correlationHeader = this.Owner.treeListView.Columns.Add(StringTable.tv());
+			this.Owner.metricsListView.BeginUpdate();
+			this.Owner.metricsListView.Sorting = SortOrder.None;
+			this.Owner.metricsListView.Columns.Clear();
+			this.Owner.metricsListView.Columns.Add(StringTable.Ce());
+			ColumnHeader correlationHeader = this.Owner.metricsListView.Columns.Add(StringTable.tv());
 			correlationHeader.TextAlign = HorizontalAlignment.Right;
 			correlationHeader.Tag = StringTable.TI();
-			ColumnHeader distanceHeader = this.Owner.treeListView.Columns.Add(StringTable.tW());
+			ColumnHeader distanceHeader = this.Owner.metricsListView.Columns.Add(StringTable.tW());
 			distanceHeader.TextAlign = HorizontalAlignment.Right;
 			distanceHeader.Tag = StringTable.TI();
-			ColumnHeader largestDifferenceHeader = this.Owner.treeListView.Columns.Add(StringTable.tw());
+			ColumnHeader largestDifferenceHeader = this.Owner.metricsListView.Columns.Add(StringTable.tw());
 			largestDifferenceHeader.TextAlign = HorizontalAlignment.Right;
 			largestDifferenceHeader.Tag = StringTable.TI();
-			ColumnHeader meanDifferenceHeader = this.Owner.treeListView.Columns.Add(StringTable.tX());
+			ColumnHeader meanDifferenceHeader = this.Owner.metricsListView.Columns.Add(StringTable.tX());
 			meanDifferenceHeader.TextAlign = HorizontalAlignment.Right;
 			meanDifferenceHeader.Tag = StringTable.TI();
-			ColumnHeader spreadHeader = this.Owner.treeListView.Columns.Add(StringTable.tx());
+			ColumnHeader spreadHeader = this.Owner.metricsListView.Columns.Add(StringTable.tx());
 			spreadHeader.TextAlign = HorizontalAlignment.Right;
 			spreadHeader.Tag = StringTable.TI();
-			this.Owner.treeListView.Items.Clear();
+			this.Owner.metricsListView.Items.Clear();
 			// Rows are ordered by bjs descending. Each zone list is searched for the record whose
 			// name matches the sample; FirstOrDefault returns null when nothing matches, and
 			// calling b() on that null throws.
 			foreach (Sample sample in this.Correlations.OrderByDescending<Sample, double>(item => item.bjs())) {
 				MainForm.ItemMatcher matcher = new MainForm.ItemMatcher();
 				matcher.Item = sample;
-				ListViewItem listViewItem = this.Owner.treeListView.Items.Add(matcher.Item.A().Name);
+				ListViewItem listViewItem = this.Owner.metricsListView.Items.Add(matcher.Item.A().Name);
 				listViewItem.SubItems.Add(matcher.Item.bjs().ToString(StringTable.tY()));
 				listViewItem.SubItems.Add(this.Distances.FirstOrDefault<ZoneRecord>(new Func<ZoneRecord, bool>(matcher.MatchesFirst)).b().ToString(StringTable.Cg()));
 				listViewItem.SubItems.Add(this.LargestDifferences.FirstOrDefault<ZoneRecord>(new Func<ZoneRecord, bool>(matcher.MatchesSecond)).b().ToString(StringTable.Cg()));
 				listViewItem.SubItems.Add(this.MeanDifferences.FirstOrDefault<ZoneRecord>(new Func<ZoneRecord, bool>(matcher.MatchesThird)).b().ToString(StringTable.Cg()));
 				listViewItem.SubItems.Add(this.Spreads.FirstOrDefault<ZoneRecord>(new Func<ZoneRecord, bool>(matcher.MatchesFourth)).b().ToString(StringTable.tY()));
 			}
-			ListViewExporter.AutoSizeColumns(this.Owner.treeListView);
+			ListViewExporter.AutoSizeColumns(this.Owner.metricsListView);
 		}
 	}
 
@@ -278,7 +278,7 @@ public partial class MainForm : Form {
 		public MainForm Owner;
 		public Dataset Data;
 
-		internal void EndColumnUpdate() => this.Owner.treeSecondListView.EndUpdate();
+		internal void EndColumnUpdate() => this.Owner.correlationListView.EndUpdate();
 	}
 
 	private sealed class ColumnGridRenderer {
@@ -287,16 +287,16 @@ public partial class MainForm : Form {
 
 		internal void RenderColumns() {
 			int row = 0;
-			this.Parent.Owner.treeSecondListView.BeginUpdate();
-			this.Parent.Owner.treeSecondListView.Columns.Clear();
-			this.Parent.Owner.treeSecondListView.Columns.Add(StringTable.K());
-			this.Parent.Owner.treeSecondListView.Items.Clear();
+			this.Parent.Owner.correlationListView.BeginUpdate();
+			this.Parent.Owner.correlationListView.Columns.Clear();
+			this.Parent.Owner.correlationListView.Columns.Add(StringTable.K());
+			this.Parent.Owner.correlationListView.Items.Clear();
 			foreach (ColumnInfo column in this.Parent.Data.Columns)
-				this.Parent.Owner.treeSecondListView.Columns.Add(column.Name).TextAlign = HorizontalAlignment.Right;
+				this.Parent.Owner.correlationListView.Columns.Add(column.Name).TextAlign = HorizontalAlignment.Right;
 			// The loop adds one row per Columns entry; the break on the count stops it after the last
 			// entry.
 			foreach (ColumnInfo column in this.Parent.Data.Columns) {
-				this.Parent.Owner.treeSecondListView.Items.Add(column.Name).UseItemStyleForSubItems = false;
+				this.Parent.Owner.correlationListView.Items.Add(column.Name).UseItemStyleForSubItems = false;
 				++row;
 				if (row == this.Parent.Data.Columns.Count)
 					break;
@@ -305,7 +305,7 @@ public partial class MainForm : Form {
 			List<Color> reds = this.Parent.Owner.GetColorGradient(Color.White, Color.Red, 100).ToList<Color>();
 			row = 0;
 			foreach (Sample sample in this.Items) {
-				ListViewItem.ListViewSubItem listViewSubItem = this.Parent.Owner.treeSecondListView.Items[row].SubItems.Add(sample.bjs() != 0.0 ? sample.bjs().ToString(StringTable.tY()) : string.Empty);
+				ListViewItem.ListViewSubItem listViewSubItem = this.Parent.Owner.correlationListView.Items[row].SubItems.Add(sample.bjs() != 0.0 ? sample.bjs().ToString(StringTable.tY()) : string.Empty);
 				// The absolute value is floored after scaling by 100, so 0.537 gives 53 and -0.42
 				// gives 42. Values of 1 or more are capped at 99 to stay inside the 100-colour
 				// ramps.
@@ -327,7 +327,7 @@ public partial class MainForm : Form {
 				if (row == this.Parent.Data.Columns.Count)
 					row = 0;
 			}
-			this.Parent.Owner.treeSecondListView.EndUpdate();
+			this.Parent.Owner.correlationListView.EndUpdate();
 		}
 	}
 
@@ -335,7 +335,7 @@ public partial class MainForm : Form {
 		public MainForm Owner;
 		public Dataset Data;
 
-		internal void EndAverageUpdate() => this.Owner.treeThirdListView.EndUpdate();
+		internal void EndAverageUpdate() => this.Owner.differenceListView.EndUpdate();
 	}
 
 	private sealed class AverageGridRenderer {
@@ -344,14 +344,14 @@ public partial class MainForm : Form {
 
 		internal void RenderAverages() {
 			int row = 0;
-			this.Parent.Owner.treeThirdListView.BeginUpdate();
-			this.Parent.Owner.treeThirdListView.Columns.Clear();
-			this.Parent.Owner.treeThirdListView.Columns.Add(StringTable.K());
-			this.Parent.Owner.treeThirdListView.Items.Clear();
+			this.Parent.Owner.differenceListView.BeginUpdate();
+			this.Parent.Owner.differenceListView.Columns.Clear();
+			this.Parent.Owner.differenceListView.Columns.Add(StringTable.K());
+			this.Parent.Owner.differenceListView.Items.Clear();
 			foreach (ColumnInfo column in this.Parent.Data.Columns)
-				this.Parent.Owner.treeThirdListView.Columns.Add(column.Name).TextAlign = HorizontalAlignment.Right;
+				this.Parent.Owner.differenceListView.Columns.Add(column.Name).TextAlign = HorizontalAlignment.Right;
 			foreach (ColumnInfo column in this.Parent.Data.Columns) {
-				this.Parent.Owner.treeThirdListView.Items.Add(column.Name).UseItemStyleForSubItems = false;
+				this.Parent.Owner.differenceListView.Items.Add(column.Name).UseItemStyleForSubItems = false;
 				++row;
 				if (row == this.Parent.Data.Columns.Count)
 					break;
@@ -364,7 +364,7 @@ public partial class MainForm : Form {
 			List<Color> reds = this.Parent.Owner.GetColorGradient(Color.White, Color.Red, 100).ToList<Color>();
 			row = 0;
 			foreach (ZoneRecord zone in this.Items) {
-				ListViewItem listViewItem = this.Parent.Owner.treeThirdListView.Items[row];
+				ListViewItem listViewItem = this.Parent.Owner.differenceListView.Items[row];
 				// The index is the value's share of the maximum in percent: with a maximum of 8, a
 				// value of 2 gives 25. Zero or negative values use 0, and the maximum itself is
 				// capped at 99.
@@ -387,7 +387,7 @@ public partial class MainForm : Form {
 				if (row == this.Parent.Data.Columns.Count)
 					row = 0;
 			}
-			this.Parent.Owner.treeThirdListView.EndUpdate();
+			this.Parent.Owner.differenceListView.EndUpdate();
 		}
 	}
 
@@ -397,7 +397,7 @@ public partial class MainForm : Form {
 
 		internal void SaveSelection() {
 			this.Owner.resultFilterComboBox.SelectedIndex = this.Settings.agb;
-			this.Settings.a = this.Owner.textBox.Text;
+			this.Settings.a = this.Owner.distanceTableTextBox.Text;
 		}
 	}
 
@@ -406,20 +406,20 @@ public partial class MainForm : Form {
 		public Dataset Data;
 
 		internal void FillChecked() {
-			this.Owner.listView.BeginUpdate();
-			this.Owner.listView.Items.Clear();
-			this.Owner.listView.Columns.Clear();
-			this.Owner.listView.Columns.Add(StringTable.Ce());
+			this.Owner.populationsListView.BeginUpdate();
+			this.Owner.populationsListView.Items.Clear();
+			this.Owner.populationsListView.Columns.Clear();
+			this.Owner.populationsListView.Columns.Add(StringTable.Ce());
 			foreach (string row in this.Data.Rows)
-				this.Owner.listView.Columns.Add(row).TextAlign = HorizontalAlignment.Right;
+				this.Owner.populationsListView.Columns.Add(row).TextAlign = HorizontalAlignment.Right;
 			foreach (ColumnInfo column in this.Data.Columns) {
-				ListViewItem listViewItem = this.Owner.listView.Items.Add(column.Name);
+				ListViewItem listViewItem = this.Owner.populationsListView.Items.Add(column.Name);
 				foreach (double value in column.Values)
 					listViewItem.SubItems.Add(value.ToString(StringTable.Bi()));
 				listViewItem.Checked = true;
 			}
-			ListViewExporter.AutoSizeColumns(this.Owner.listView);
-			this.Owner.listView.EndUpdate();
+			ListViewExporter.AutoSizeColumns(this.Owner.populationsListView);
+			this.Owner.populationsListView.EndUpdate();
 		}
 	}
 
@@ -508,9 +508,9 @@ public partial class MainForm : Form {
 		public bool SwitchTabs;
 
 		internal void ResetView() {
-			this.Owner.fileListView.Items.Clear();
+			this.Owner.componentsListView.Items.Clear();
 			this.Owner.pieChart.Series.Clear();
-			this.Owner.histogramChart.Series.Clear();
+			this.Owner.pointChart.Series.Clear();
 			this.Owner.trendChart.Series.Clear();
 			this.Owner.lineChart.Series.Clear();
 			this.Owner.summaryTextBox.Text = string.Empty;
@@ -528,10 +528,10 @@ public partial class MainForm : Form {
 			this.Owner.a(this.Entry.Report);
 			// As in the report listing, columns are reset only when the folder changes. Rows are
 			// de-duplicated on the entry key, so repeated runs of the same entry do not add rows.
-			if (this.Owner.statusText != this.Owner.lastFolder) {
+			if (this.Owner.listedCalculatorId != this.Owner.runningCalculatorId) {
 				this.Owner.resultListView.Columns.Clear();
 				this.Owner.resultListView.Items.Clear();
-				this.Owner.statusText = this.Owner.lastFolder;
+				this.Owner.listedCalculatorId = this.Owner.runningCalculatorId;
 				this.Owner.resultListView.Columns.Add(StringTable.tt());
 				this.Owner.resultListView.Columns.Add(StringTable.tU());
 			}
@@ -545,7 +545,7 @@ public partial class MainForm : Form {
 			if (!listed) {
 				this.Owner.resultListView.BeginUpdate();
 				ListViewItem listViewItem = this.Owner.resultListView.Items.Add(Path.GetFileName(this.Entry.c));
-				listViewItem.SubItems.Add(this.Owner.currentFile);
+				listViewItem.SubItems.Add(this.Owner.runningCalculatorName);
 				listViewItem.Tag = this.Entry;
 				ListViewExporter.AutoSizeColumns(this.Owner.resultListView);
 				this.Owner.resultListView.EndUpdate();
@@ -563,7 +563,7 @@ public partial class MainForm : Form {
 
 		internal void ShowTabs() {
 			this.Owner.statusTimeLabel.Text = string.Empty;
-			this.Owner.refreshTimer.Stop();
+			this.Owner.runTimer.Stop();
 			// Any exception from switching tabs, from b() or from I() is swallowed, so a failure
 			// here never reaches the caller.
 			try {
@@ -572,14 +572,14 @@ public partial class MainForm : Form {
 					// to the last position before it is selected. In Primary mode it is only
 					// removed, and the input tab is selected.
 					if (this.Entry.afk == PrimaryMode.Secondary) {
-						this.Owner.browserTabs.SelectedTab = this.Owner.resultsTab;
+						this.Owner.windowTabs.SelectedTab = this.Owner.resultsTab;
 						this.Owner.mainTabs.TabPages.Remove(this.Owner.hiddenTab);
 						this.Owner.mainTabs.TabPages.Add(this.Owner.hiddenTab);
 						this.Owner.mainTabs.SelectedTab = this.Owner.hiddenTab;
 					} else if (this.Entry.afk == PrimaryMode.Primary) {
 						this.Owner.mainTabs.TabPages.Remove(this.Owner.hiddenTab);
-						this.Owner.browserTabs.SelectedTab = this.Owner.resultsTab;
-						this.Owner.mainTabs.SelectedTab = this.Owner.inputTab;
+						this.Owner.windowTabs.SelectedTab = this.Owner.resultsTab;
+						this.Owner.mainTabs.SelectedTab = this.Owner.weightChartsTab;
 					}
 					this.Owner.b();
 				}
@@ -639,7 +639,7 @@ public partial class MainForm : Form {
 
 		internal string FormatLabel(ChartPoint point) => this.Entry.Percentage.ToString(StringTable.Bi(), this.Parent.Parent.Culture) + StringTable.bh();
 
-		internal void AddListItem() => this.Parent.Parent.Owner.fileListView.Items.Add(this.Entry.Name).SubItems.Add(this.Entry.Percentage.ToString(StringTable.Bi(), this.Parent.Parent.Culture) + StringTable.bh());
+		internal void AddListItem() => this.Parent.Parent.Owner.componentsListView.Items.Add(this.Entry.Name).SubItems.Add(this.Entry.Percentage.ToString(StringTable.Bi(), this.Parent.Parent.Culture) + StringTable.bh());
 	}
 
 	private sealed class TextUpdater {

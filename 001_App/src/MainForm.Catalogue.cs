@@ -143,7 +143,7 @@ namespace App {
             status.StartRun();
 
             startTime = DateTime.Now;
-            refreshTimer.Start();
+            runTimer.Start();
         }
 
         private void OnDownloadProgress(float fraction) {
@@ -182,9 +182,9 @@ namespace App {
         }
 
         private void ClearResults() {
-            fileListView.Items.Clear();
+            componentsListView.Items.Clear();
             summaryTextBox.Text = string.Empty;
-            folderTreeView.Nodes.Clear();
+            resultTreeView.Nodes.Clear();
         }
 
         private void ResetCharts() {
@@ -196,7 +196,7 @@ namespace App {
         }
 
         private void OnHistorySelectedIndexChanged(object sender, EventArgs e) {
-            if (historyListView.SelectedItems.Count > 0 && historyListView.SelectedItems[0].Tag is Calculator calculator) {
+            if (catalogueListView.SelectedItems.Count > 0 && catalogueListView.SelectedItems[0].Tag is Calculator calculator) {
                 descriptionTextBox.Text = calculator.Description;
             }
         }
@@ -219,7 +219,7 @@ namespace App {
         }
 
         private void OnClearClick(object sender, EventArgs e) {
-            resultListBox.Items.Clear();
+            kitListBox.Items.Clear();
         }
 
         /// <summary>
@@ -228,8 +228,8 @@ namespace App {
         private void OnBrowserRunClick(object sender, EventArgs e) {
             BatchRunner batch = new BatchRunner();
             batch.owner = this;
-            batch.files = resultListBox.Items.Cast<object>().Select(item => item.ToString()).ToList();
-            batch.selectedItems = historyListView.SelectedItems.Cast<ListViewItem>().ToList();
+            batch.files = kitListBox.Items.Cast<object>().Select(item => item.ToString()).ToList();
+            batch.selectedItems = catalogueListView.SelectedItems.Cast<ListViewItem>().ToList();
             batch.runSelectedCalculators = batch.selectedItems.Count > 0;
             batch.emptyString = string.Empty;
             batch.calculatorFolder = inputPathTextBox.Text;
@@ -246,7 +246,7 @@ namespace App {
                 return;
             }
 
-            resultListBox.Items.AddRange(openFileDialog.FileNames);
+            kitListBox.Items.AddRange(openFileDialog.FileNames);
         }
 
         private void OnFileSelectedIndexChanged(object sender, EventArgs e) {

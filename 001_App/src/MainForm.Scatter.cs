@@ -61,7 +61,7 @@ namespace App {
         /// The wheel forward halves the view around the cursor; backward shows it all again.
         /// </summary>
         private void OnChartMouseWheel(object sender, MouseEventArgs e) {
-            ChartArea area = histogramChart.ChartAreas[0];
+            ChartArea area = pointChart.ChartAreas[0];
             if (e.Delta < 0) {
                 area.AxisX.ScaleView.ZoomReset();
                 area.AxisY.ScaleView.ZoomReset();
@@ -81,7 +81,7 @@ namespace App {
         /// </summary>
         private void ExpandAxesAround(double[] point, Axis axisX, Axis axisY) {
             CentreAxis(axisX, axisXComboBox.SelectedIndex, point);
-            CentreAxis(axisY, exportRangeComboBox.SelectedIndex, point);
+            CentreAxis(axisY, axisYComboBox.SelectedIndex, point);
         }
 
         private void CentreAxis(Axis axis, int column, double[] point) {
@@ -112,11 +112,11 @@ namespace App {
         }
 
         private void OnGraphSaveClick(object sender, EventArgs e) {
-            SaveImage(histogramChart);
+            SaveImage(pointChart);
         }
 
         private void OnGraphCopyClick(object sender, EventArgs e) {
-            CopyImage(histogramChart);
+            CopyImage(pointChart);
         }
 
         /// <summary>
@@ -124,7 +124,7 @@ namespace App {
         /// restoring the selections.
         /// </summary>
         private void OnAxisSelectionChanged(object sender, EventArgs e) {
-            if (isLoaded) {
+            if (isFillingAxisSelectors) {
                 return;
             }
             ScatterChartBuilder builder = new ScatterChartBuilder();
@@ -132,7 +132,7 @@ namespace App {
             builder.data = sampleDataset;
             builder.matrix = sampleMatrix;
             builder.xColumn = axisXComboBox.SelectedIndex;
-            builder.yColumn = exportRangeComboBox.SelectedIndex;
+            builder.yColumn = axisYComboBox.SelectedIndex;
             builder.BuildChart();
         }
 

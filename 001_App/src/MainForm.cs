@@ -30,24 +30,24 @@ namespace App {
 
         private Scanner scanner;
         private double[][] sampleMatrix;
-        private App.Core.RunReport dataSet;
+        private App.Core.RunReport shownReport;
 
-        private string lastFolder;
+        private string runningCalculatorId;
 
-        private string currentFile;
-        private string outputFolder;
+        private string runningCalculatorName;
+        private string runningFilePath;
 
-        private AnalysisOptions resultsStore;
+        private AnalysisOptions shownJob;
 
-        private string statusText;
-        private bool isLoaded;
+        private string listedCalculatorId;
+        private bool isFillingAxisSelectors;
         private bool isInitializing;
 
         private App.Core.ItemSorter itemSorter;
 
         private bool isDemoMode = true;
 
-        private Dictionary<string, string> settingsMap = new Dictionary<string, string>();
+        private Dictionary<string, string> populationMap = new Dictionary<string, string>();
 
         private DateTime startTime = DateTime.Now;
         private bool autoRefresh = true;
@@ -92,7 +92,7 @@ namespace App {
         private NumericUpDown stepNumeric;
         private Label countLabel;
         private ComboBox channelComboBox;
-        private TabPage settingsTab;
+        private TabPage logTab;
         private TabPage resultsTab;
         private Button runButton;
         private Label statusLabel;
@@ -117,9 +117,9 @@ namespace App {
         private CheckBox secondFileCheckBox;
         private RichTextBox summaryTextBox;
         private TabControl mainTabs;
-        private TabPage inputTab;
-        private TabPage outputTab;
-        private ListView fileListView;
+        private TabPage weightChartsTab;
+        private TabPage componentsTab;
+        private ListView componentsListView;
         private ColumnHeader nameColumn;
         private ColumnHeader sizeColumn;
         private TabControl detailTabs;
@@ -127,20 +127,20 @@ namespace App {
         private Label detailLabel;
         private TextBox detailTextBox;
         private ToolStrip detailToolStrip;
-        private ToolStripButton detailSaveButton;
-        private SaveFileDialog saveFileDialog;
-        private ToolStripButton detailLoadButton;
-        private TabPage historyTab;
-        private ListView historyListView;
+        private ToolStripButton weightsSaveButton;
+        private SaveFileDialog weightsSaveDialog;
+        private ToolStripButton shareLinkButton;
+        private TabPage calculatorsTab;
+        private ListView catalogueListView;
         private ColumnHeader locusColumn;
         private ColumnHeader historyNameColumn;
         private ColumnHeader historyCountColumn;
         private ToolStrip historyToolStrip;
-        private ToolStripButton historyRefreshButton;
+        private ToolStripButton catalogueRefreshButton;
         private ColumnHeader historyValueColumn;
         private Panel leftPanel;
         private Panel rightPanel;
-        private Button clearButton;
+        private Button kitClearButton;
         private Label searchLabel;
         private TextBox searchTextBox;
         private Label filterLabel;
@@ -152,8 +152,8 @@ namespace App {
         private Splitter leftSplitter;
         private ToolStripButton printButton;
         private ColumnHeader valueColumn;
-        private ToolStrip chartToolStrip;
-        private ToolStripButton zoomInButton;
+        private ToolStrip componentsToolStrip;
+        private ToolStripButton componentsCopyButton;
         private ToolStripButton zoomOutButton;
         private PieChart pieChart;
         private Label pieLabel;
@@ -165,9 +165,9 @@ namespace App {
         private Label chartLabel;
         private ColumnHeader percentColumn;
         private Button refreshButton;
-        private Timer refreshTimer;
-        private ToolStrip listToolStrip;
-        private ToolStripButton addItemButton;
+        private Timer runTimer;
+        private ToolStrip summaryTextToolStrip;
+        private ToolStripButton summaryTextCopyButton;
         private Button removeButton;
         private ListView itemsListView;
         private ColumnHeader itemNameColumn;
@@ -182,11 +182,11 @@ namespace App {
         private LinkLabel graphLinkLabel;
         private Button graphButton;
         private CartesianChart mainCartesianChart;
-        private NumericUpDown graphNumeric;
+        private NumericUpDown visibleDepthNumeric;
         private Label graphLabel;
         private Panel graphPanel;
         private Label graphCaptionLabel;
-        private System.Windows.Forms.DataVisualization.Charting.Chart histogramChart;
+        private System.Windows.Forms.DataVisualization.Charting.Chart pointChart;
         private Label histogramLabel;
         private CartesianChart trendChart;
         private Label trendLabel;
@@ -194,23 +194,23 @@ namespace App {
         private ToolStripProgressBar statusProgressBar;
         private ToolStripStatusLabel statusMessageLabel;
         private ToolStripStatusLabel statusTimeLabel;
-        private ToolStripButton helpButton;
+        private ToolStripButton summaryTextSaveButton;
         private SaveFileDialog reportSaveDialog;
         private Panel tipPanel;
         private Label footerLabel;
-        private ToolStripButton footerButton;
+        private ToolStripButton chartPanelCopyButton;
         private Label footerInfoLabel;
         private ToolStripSeparator footerSeparator;
         private TabPage dataGridTab;
         private DataGridView dataGrid;
         private ToolStrip dataToolStrip;
         private ToolStripButton dataExportButton;
-        private TabPage textTab;
-        private RichTextBox textBox;
-        private ToolStrip textToolStrip;
-        private ToolStripButton textOpenButton;
-        private ToolStripButton textSaveButton;
-        private ToolStripSeparator textSeparator;
+        private TabPage distanceTab;
+        private RichTextBox distanceTableTextBox;
+        private ToolStrip distanceToolStrip;
+        private ToolStripButton distanceTableCopyButton;
+        private ToolStripButton distanceTableSaveButton;
+        private ToolStripSeparator distanceSeparator;
         private CartesianChart lineChart;
         private Splitter lineSplitter;
         private ToolStrip lineToolStrip;
@@ -233,7 +233,7 @@ namespace App {
         private TabPage sideTab;
         private RichTextBox sideTextBox;
         private ToolStrip sideToolStrip;
-        private ToolStripButton sideOpenButton;
+        private ToolStripButton sideCopyButton;
         private ToolStripButton sideSaveButton;
         private ToolStripSeparator sideSeparator;
         private ToolStripDropDownButton sideMenuButton;
@@ -276,13 +276,13 @@ namespace App {
         private TabPage exportPreviewTab;
         private ListView exportListView;
         private ToolStrip exportToolStrip;
-        private ToolStripButton exportAddButton;
-        private ToolStripButton exportEditButton;
+        private ToolStripButton exportChartSaveButton;
+        private ToolStripButton exportChartCopyButton;
         private ToolStripButton exportDeleteButton;
         private ToolStrip exportOptionsToolStrip;
-        private ToolStripButton exportOptionOneButton;
-        private ToolStripButton exportOptionTwoButton;
-        private ToolStripButton averagesLoadButton;
+        private ToolStripButton exportListSaveButton;
+        private ToolStripButton exportListCopyButton;
+        private ToolStripButton referenceLoadButton;
         private CheckBox exportOptionCheckBox;
         private ToolStripButton exportShareButton;
         private ToolStripButton exportPrintButton;
@@ -294,94 +294,94 @@ namespace App {
         private Panel exportFormatPanel;
         private ToolStripSeparator exportFormatSeparator;
         private ToolStripComboBox axisXComboBox;
-        private ToolStripComboBox exportRangeComboBox;
+        private ToolStripComboBox axisYComboBox;
         private TabControl reportTabs;
         private TabPage reportTab;
         private TabPage reportPreviewTab;
         private ListView reportListView;
         private ColumnHeader reportNameColumn;
         private ToolStrip reportToolStrip;
-        private ToolStripButton reportAddButton;
-        private ToolStripButton reportEditButton;
-        private ToolStripButton reportDeleteButton;
+        private ToolStripButton reportCopyButton;
+        private ToolStripButton reportSaveButton;
+        private ToolStripButton componentsSaveButton;
         private TabPage chartTab;
         private System.Windows.Forms.DataVisualization.Charting.Chart reportChart;
         private CheckedListBox seriesCheckedList;
         private Splitter chartSplitter;
         private ToolStrip chartOptionsToolStrip;
-        private ToolStripButton chartShowButton;
+        private ToolStripButton chartCopyButton;
         private ToolStripSeparator chartOptionsSeparator;
         private ToolStripButton chartHideButton;
         private ToolStripButton chartResetButton;
-        private ToolStripButton chartExportButton;
+        private ToolStripButton chartSaveButton;
         private System.Windows.Forms.DataVisualization.Charting.Chart resultChart;
         private Splitter resultSplitter;
         private TabPage resultTab;
         private ListView resultListView;
         private ColumnHeader resultNameColumn;
         private ColumnHeader resultValueColumn;
-        private ListBox resultListBox;
+        private ListBox kitListBox;
         private Panel resultPanel;
-        private Button resultButton;
+        private Button kitAddButton;
         private Splitter resultBottomSplitter;
         private ToolStrip resultToolStrip;
-        private ToolStripButton resultOpenButton;
+        private ToolStripButton resultCopyButton;
         private ToolStripButton resultSaveButton;
         private ToolStripStatusLabel resultStatusLabel;
-        private ToolStripButton resultCopyButton;
+        private ToolStripButton resultShowButton;
         private ToolStripButton resultPrintButton;
         private ToolStripSeparator resultSeparator;
         private ToolStripComboBox resultFilterComboBox;
         private ToolStripButton resultRefreshButton;
         private ToolStripLabel resultFilterLabel;
-        private TabPage listTab;
-        private ListView listView;
-        private ColumnHeader listNameColumn;
-        private ToolStrip listOptionsToolStrip;
-        private ToolStripButton listAddButton;
-        private ToolStripButton listRemoveButton;
-        private ToolStripSeparator listSeparator;
-        private ToolStripButton listClearButton;
-        private TabPage gridTab;
-        private ToolStrip gridToolStrip;
-        private ToolStripButton gridAddButton;
-        private ToolStripButton gridRemoveButton;
-        private ToolStripSeparator gridSeparator;
-        private Panel gridPanel;
+        private TabPage populationsTab;
+        private ListView populationsListView;
+        private ColumnHeader populationsNameColumn;
+        private ToolStrip populationsToolStrip;
+        private ToolStripButton populationsSaveButton;
+        private ToolStripButton populationsCopyButton;
+        private ToolStripSeparator populationsSeparator;
+        private ToolStripButton populationsRecalculateButton;
+        private TabPage clusterTab;
+        private ToolStrip clusterToolStrip;
+        private ToolStripButton clusterSaveButton;
+        private ToolStripButton clusterCopyButton;
+        private ToolStripSeparator clusterSeparator;
+        private Panel clusterPanel;
         private ToolStripComboBox gridFilterComboBox;
         private TabPage scatterTab;
         private Scatter.ScatterPlot scatterPlot;
         private TrackBar scatterTrackBar;
-        private TabPage treeTab;
-        private ListView treeListView;
-        private ColumnHeader treeNameColumn;
-        private TabControl treeTabs;
-        private TabPage treeFirstTab;
-        private ToolStrip treeToolStrip;
-        private ToolStripButton treeExpandButton;
-        private ToolStripButton treeCollapseButton;
-        private ToolStripSeparator treeSeparator;
-        private TabPage treeSecondTab;
-        private ListView treeSecondListView;
-        private ColumnHeader treeSecondNameColumn;
-        private ToolStrip treeSecondToolStrip;
-        private ToolStripButton treeSecondExpandButton;
-        private ToolStripButton treeSecondCollapseButton;
-        private ToolStripSeparator treeSecondSeparator;
-        private TabPage treeThirdTab;
-        private ListView treeThirdListView;
-        private ColumnHeader treeThirdNameColumn;
-        private ToolStrip treeThirdToolStrip;
-        private ToolStripButton treeThirdExpandButton;
-        private ToolStripButton treeThirdCollapseButton;
-        private ToolStripSeparator treeThirdSeparator;
-        private Panel treeBottomPanel;
-        private TabControl treeBottomTabs;
-        private TabPage treeBottomFirstTab;
-        private TabPage treeBottomSecondTab;
-        private TreeView folderTreeView;
-        private ToolStrip folderToolStrip;
-        private ToolStripButton folderRefreshButton;
+        private TabPage measuresTab;
+        private ListView metricsListView;
+        private ColumnHeader metricsNameColumn;
+        private TabControl measureTabs;
+        private TabPage metricsTab;
+        private ToolStrip metricsToolStrip;
+        private ToolStripButton metricsSaveButton;
+        private ToolStripButton metricsCopyButton;
+        private ToolStripSeparator metricsSeparator;
+        private TabPage correlationTab;
+        private ListView correlationListView;
+        private ColumnHeader correlationNameColumn;
+        private ToolStrip correlationToolStrip;
+        private ToolStripButton correlationSaveButton;
+        private ToolStripButton correlationCopyButton;
+        private ToolStripSeparator correlationSeparator;
+        private TabPage differenceTab;
+        private ListView differenceListView;
+        private ColumnHeader differenceNameColumn;
+        private ToolStrip differenceToolStrip;
+        private ToolStripButton differenceSaveButton;
+        private ToolStripButton differenceCopyButton;
+        private ToolStripSeparator differenceSeparator;
+        private Panel resultChartsPanel;
+        private TabControl modelTabs;
+        private TabPage modelSummaryTab;
+        private TabPage modelTreeTab;
+        private TreeView resultTreeView;
+        private ToolStrip resultTreeToolStrip;
+        private ToolStripButton resultTreeRefreshButton;
         private TabPage hiddenTab;
         private App.Core.ChartView primaryView;
         private ToolStrip primaryToolStrip;
@@ -395,12 +395,12 @@ namespace App {
         private ToolStripComboBox rangeComboBox;
         private ToolStripSeparator viewSeparator;
         private Label axisLabel;
-        private Label gridLabel;
-        private TabControl viewTabs;
-        private TabPage viewFirstTab;
-        private TabPage viewSecondTab;
+        private Label clusterSampleLabel;
+        private TabControl calculatorSourceTabs;
+        private TabPage catalogueTab;
+        private TabPage folderTab;
         private BetterFolderBrowser folderBrowser;
-        private ToolStripButton browserButton;
+        private ToolStripButton primaryCopyButton;
         private Panel browserPanel;
         private Label browserLabel;
         private ColumnHeader browserNameColumn;
@@ -409,24 +409,24 @@ namespace App {
         private Panel browserOptionsPanel;
         private Label browserOptionLabel;
         private Label browserHintLabel;
-        private ToolStripComboBox browserFilterComboBox;
-        private ToolStripLabel browserFilterLabel;
-        private ToolStripLabel browserSortLabel;
-        private ToolStripComboBox browserSortComboBox;
+        private ToolStripComboBox summaryGroupComboBox;
+        private ToolStripLabel summaryGroupLabel;
+        private ToolStripLabel tableGroupLabel;
+        private ToolStripComboBox tableGroupComboBox;
         private ToolStripSeparator browserSeparator;
         private SplitContainer outerSplit;
         private SplitContainer innerSplit;
-        private TabPage browserTab;
-        private RichTextBox browserTextBox;
-        private Button browserRunButton;
+        private TabPage coefficientsTab;
+        private RichTextBox coefficientsTextBox;
+        private Button batchRunButton;
         private ToolStripComboBox browserModeComboBox;
         private ToolStripLabel browserModeLabel;
-        private ToolStripButton browserSaveButton;
+        private ToolStripButton coefficientsSaveButton;
         private Label browserFooterLabel;
-        private ToolStripButton browserCopyButton;
+        private ToolStripButton coefficientsCopyButton;
         private CheckBox browserFirstCheckBox;
         private CheckBox browserSecondCheckBox;
-        private TabControl browserTabs;
+        private TabControl windowTabs;
 
         public MainForm() {
             InitializeComponent();
@@ -460,7 +460,7 @@ namespace App {
 
             limitsComboBox.SelectedIndex = 0;
 
-            LoadSettings();
+            LoadPopulationMap();
 
             // The flag is held true while the initial selection is set, so the change handler for
             // this combo can tell it apart from a user choice.
@@ -475,16 +475,16 @@ namespace App {
             zoomComboBox.SelectedIndex = 0;
             rangeComboBox.SelectedIndex = 0;
 
-            browserSortComboBox.SelectedIndex = 0;
-            browserFilterComboBox.SelectedIndex = 0;
+            tableGroupComboBox.SelectedIndex = 0;
+            summaryGroupComboBox.SelectedIndex = 0;
             browserModeComboBox.SelectedIndex = 0;
 
             itemSorter = new App.Core.ItemSorter();
 
-            treeListView.ListViewItemSorter = itemSorter;
+            metricsListView.ListViewItemSorter = itemSorter;
             // These tabs are built by the designer but taken out at startup, so they are not
             // reachable until added back.
-            browserTabs.TabPages.Remove(dataGridTab);
+            windowTabs.TabPages.Remove(dataGridTab);
             detailTabs.TabPages.Remove(hiddenTab);
             reportTabs.TabPages.Remove(scatterTab);
         }
@@ -527,13 +527,13 @@ namespace App {
             }
         }
 
-        private void OnInputKeyPress(object sender, KeyPressEventArgs e) {
+        private void OnFolderPathKeyPress(object sender, KeyPressEventArgs e) {
         }
 
         /// <summary>
         /// Pressing Return in the path box loads the typed folder, just as browsing does.
         /// </summary>
-        private void OnInputKeyDown(object sender, KeyEventArgs e) {
+        private void OnFolderPathKeyUp(object sender, KeyEventArgs e) {
             if (e.KeyData == Keys.Return) {
                 LoadFolder(folderPathTextBox.Text);
             }
@@ -840,9 +840,9 @@ namespace App {
 
         /// <summary>
         /// Loads the population name map that the reference data files are read with. The lines
-        /// come from the store off the UI thread, and settingsMap stays empty until they arrive.
+        /// come from the store off the UI thread, and populationMap stays empty until they arrive.
         /// </summary>
-        private void LoadSettings() {
+        private void LoadPopulationMap() {
             PopulationMapBuilder builder = new PopulationMapBuilder();
             builder.owner = this;
             builder.store = new Authenticator();
@@ -855,12 +855,12 @@ namespace App {
             OnHistoryRefreshClick(sender, e);
         }
 
-        private void OnBrowserTabsSelecting(object sender, TabControlCancelEventArgs e) {
+        private void OnWindowTabsSelecting(object sender, TabControlCancelEventArgs e) {
             // The tabs stay where they are while a run is going on.
             e.Cancel = isRunning;
         }
 
-        private void OnRefreshTimerTick(object sender, EventArgs e) {
+        private void OnRunTimerTick(object sender, EventArgs e) {
             // Whole seconds since the run started.
             statusTimeLabel.Text = TimeSpan.FromSeconds((int)(DateTime.Now - startTime).TotalSeconds).ToString();
         }
@@ -896,8 +896,8 @@ namespace App {
         /// <summary>
         /// Writes the component table of the shown run to the chosen file.
         /// </summary>
-        private void OnSaveDialogFileOk(object sender, CancelEventArgs e) {
-            WriteTable(dataSet.Weights, saveFileDialog.FileName);
+        private void OnWeightsSaveDialogFileOk(object sender, CancelEventArgs e) {
+            WriteTable(shownReport.Weights, weightsSaveDialog.FileName);
         }
 
         /// <summary>

@@ -180,11 +180,11 @@ namespace App
             /// </summary>
             internal void FillSelectors()
                 {
-                // isLoaded is true only while the lists are rebuilt and their selections restored.
-                this.owner.isLoaded = true;
+                // isFillingAxisSelectors is true only while the lists are rebuilt and their selections restored.
+                this.owner.isFillingAxisSelectors = true;
 
                 this.owner.axisXComboBox.Items.Clear();
-                this.owner.exportRangeComboBox.Items.Clear();
+                this.owner.axisYComboBox.Items.Clear();
                 this.owner.axisXComboBox.BeginUpdate();
 
                 int i = 0;
@@ -193,18 +193,18 @@ namespace App
                     {
                     ++i;
                     this.owner.axisXComboBox.Items.Add(StringTable.GetString2084() + i.ToString());
-                    this.owner.exportRangeComboBox.Items.Add(StringTable.GetString2084() + i.ToString());
+                    this.owner.axisYComboBox.Items.Add(StringTable.GetString2084() + i.ToString());
                     }
 
                 this.owner.axisXComboBox.EndUpdate();
-                this.owner.exportRangeComboBox.EndUpdate();
+                this.owner.axisYComboBox.EndUpdate();
 
                 // Each restored index must be -1 or within the new item count, or setting it
                 // throws.
                 this.owner.axisXComboBox.SelectedIndex = this.xColumn;
-                this.owner.exportRangeComboBox.SelectedIndex = this.yColumn;
+                this.owner.axisYComboBox.SelectedIndex = this.yColumn;
 
-                this.owner.isLoaded = false;
+                this.owner.isFillingAxisSelectors = false;
                 }
             }
 
@@ -256,39 +256,39 @@ namespace App
                     rowIndex++;
                     }
 
-                this.owner.histogramChart.Series.Clear();
-                this.owner.histogramChart.Series.Add(series);
+                this.owner.pointChart.Series.Clear();
+                this.owner.pointChart.Series.Add(series);
 
                 // Zooming and scrolling
-                this.owner.histogramChart.ChartAreas[0].AxisX.ScaleView.ZoomReset();
-                this.owner.histogramChart.ChartAreas[0].AxisY.ScaleView.ZoomReset();
+                this.owner.pointChart.ChartAreas[0].AxisX.ScaleView.ZoomReset();
+                this.owner.pointChart.ChartAreas[0].AxisY.ScaleView.ZoomReset();
 
-                this.owner.histogramChart.ChartAreas[0].CursorX.IsUserEnabled = true;
-                this.owner.histogramChart.ChartAreas[0].CursorX.IsUserSelectionEnabled = true;
-                this.owner.histogramChart.ChartAreas[0].CursorX.Interval = 0;
+                this.owner.pointChart.ChartAreas[0].CursorX.IsUserEnabled = true;
+                this.owner.pointChart.ChartAreas[0].CursorX.IsUserSelectionEnabled = true;
+                this.owner.pointChart.ChartAreas[0].CursorX.Interval = 0;
 
-                this.owner.histogramChart.ChartAreas[0].AxisX.ScrollBar.IsPositionedInside = true;
+                this.owner.pointChart.ChartAreas[0].AxisX.ScrollBar.IsPositionedInside = true;
 
-                this.owner.histogramChart.ChartAreas[0].AxisX.MajorGrid.LineWidth = 0;
-                this.owner.histogramChart.ChartAreas[0].AxisY.MajorGrid.LineWidth = 0;
+                this.owner.pointChart.ChartAreas[0].AxisX.MajorGrid.LineWidth = 0;
+                this.owner.pointChart.ChartAreas[0].AxisY.MajorGrid.LineWidth = 0;
 
-                this.owner.histogramChart.ChartAreas[0].CursorY.IsUserEnabled = true;
-                this.owner.histogramChart.ChartAreas[0].CursorY.IsUserSelectionEnabled = true;
-                this.owner.histogramChart.ChartAreas[0].CursorY.Interval = 0;
-                this.owner.histogramChart.ChartAreas[0].AxisY.ScrollBar.IsPositionedInside = true;
+                this.owner.pointChart.ChartAreas[0].CursorY.IsUserEnabled = true;
+                this.owner.pointChart.ChartAreas[0].CursorY.IsUserSelectionEnabled = true;
+                this.owner.pointChart.ChartAreas[0].CursorY.Interval = 0;
+                this.owner.pointChart.ChartAreas[0].AxisY.ScrollBar.IsPositionedInside = true;
 
                 // Set automatic zooming
-                this.owner.histogramChart.ChartAreas[0].AxisX.ScaleView.Zoomable = true;
-                this.owner.histogramChart.ChartAreas[0].AxisY.ScaleView.Zoomable = true;
+                this.owner.pointChart.ChartAreas[0].AxisX.ScaleView.Zoomable = true;
+                this.owner.pointChart.ChartAreas[0].AxisY.ScaleView.Zoomable = true;
 
                 // this will add mouse wheel zooming
-                this.owner.histogramChart.MouseWheel -= this.owner.OnChartMouseWheel;
+                this.owner.pointChart.MouseWheel -= this.owner.OnChartMouseWheel;
                 // Removing the handler before adding it keeps exactly one handler attached,
                 // however often the chart is rebuilt.
-                this.owner.histogramChart.MouseWheel += this.owner.OnChartMouseWheel;
+                this.owner.pointChart.MouseWheel += this.owner.OnChartMouseWheel;
 
-                var axisX = this.owner.histogramChart.ChartAreas[0].AxisX;
-                var axisY = this.owner.histogramChart.ChartAreas[0].AxisY;
+                var axisX = this.owner.pointChart.ChartAreas[0].AxisX;
+                var axisY = this.owner.pointChart.ChartAreas[0].AxisY;
 
                 axisX.ScaleView.ZoomReset();
                 axisY.ScaleView.ZoomReset();
@@ -465,8 +465,8 @@ namespace App
 
             internal void PopulateCalculators()
                 {
-                this.loader.owner.historyListView.BeginUpdate();
-                this.loader.owner.historyListView.Items.Clear();
+                this.loader.owner.catalogueListView.BeginUpdate();
+                this.loader.owner.catalogueListView.Items.Clear();
 
                 foreach (Calculator calculator in this.storeRoot.AdmixtureStore.Calculators.Calculator)
                     {
@@ -474,7 +474,7 @@ namespace App
                     if (calculator.Enabled)
                         {
                         DateTime releaseDate = calculator.ReleaseDate;
-                        ListViewItem item = this.loader.owner.historyListView.Items.Add(calculator.Name);
+                        ListViewItem item = this.loader.owner.catalogueListView.Items.Add(calculator.Name);
                         item.SubItems.Add(calculator.Era);
                         item.SubItems.Add(calculator.Populations ? StringTable.GetString654() : StringTable.AbsentText());
                         item.SubItems.Add(calculator.Map ? StringTable.GetString654() : StringTable.AbsentText());
@@ -497,7 +497,7 @@ namespace App
                         }
                     }
 
-                this.loader.owner.historyListView.EndUpdate();
+                this.loader.owner.catalogueListView.EndUpdate();
                 }
             }
 
@@ -535,13 +535,13 @@ namespace App
                             }
                         }
 
-                    this.owner.settingsMap = map;
+                    this.owner.populationMap = map;
                     return;
                     }
 
-                // With no lines, an empty map is stored, so settingsMap is not left null after
+                // With no lines, an empty map is stored, so populationMap is not left null after
                 // this runs.
-                this.owner.settingsMap = new Dictionary<string, string>();
+                this.owner.populationMap = new Dictionary<string, string>();
                 }
             }
 
@@ -589,9 +589,9 @@ namespace App
 
                             // These owner fields are overwritten for every job and describe the
                             // job now running.
-                            this.owner.lastFolder = job.calculator.ID;
-                            this.owner.currentFile = job.calculator.Name;
-                            this.owner.outputFolder = job.fileItem.filePath;
+                            this.owner.runningCalculatorId = job.calculator.ID;
+                            this.owner.runningCalculatorName = job.calculator.Name;
+                            this.owner.runningFilePath = job.fileItem.filePath;
 
                             job.calculatorFolder = Path.Combine(this.owner.GetCalculatorsFolder(), job.calculator.ID);
 
@@ -621,9 +621,9 @@ namespace App
                         continue;
                         }
 
-                    this.owner.lastFolder = this.emptyString;
-                    this.owner.currentFile = this.emptyString;
-                    this.owner.outputFolder = fileItem.filePath;
+                    this.owner.runningCalculatorId = this.emptyString;
+                    this.owner.runningCalculatorName = this.emptyString;
+                    this.owner.runningFilePath = fileItem.filePath;
 
                     // The delegate is created once and cached on the shared step, so every file
                     // reuses the same RunStep action.
@@ -648,7 +648,7 @@ namespace App
                     {
                     // The last argument is true only for the final file, because fileNumber is
                     // 1-based and reaches files.Count on the last one.
-                    this.batch.owner.RunCalculator(this.batch.calculatorFolder, this.batch.owner.outputFolder, false, true, this.fileNumber == this.batch.files.Count);
+                    this.batch.owner.RunCalculator(this.batch.calculatorFolder, this.batch.owner.runningFilePath, false, true, this.fileNumber == this.batch.files.Count);
                     }
                 catch (Exception ex)
                     {
@@ -829,23 +829,23 @@ namespace App
                 // they were.
                 if (this.runState.Mode == PrimaryMode.PrimaryAlt)
                     {
-                    this.owner.browserFilterComboBox.Enabled = true;
-                    this.owner.browserCopyButton.Enabled = true;
-                    this.owner.browserSortComboBox.Enabled = true;
+                    this.owner.summaryGroupComboBox.Enabled = true;
+                    this.owner.coefficientsCopyButton.Enabled = true;
+                    this.owner.tableGroupComboBox.Enabled = true;
                     this.owner.undoButton.Enabled = false;
                     }
                 else if (this.runState.Mode == PrimaryMode.Primary)
                     {
-                    this.owner.browserFilterComboBox.Enabled = false;
-                    this.owner.browserCopyButton.Enabled = false;
-                    this.owner.browserSortComboBox.Enabled = false;
+                    this.owner.summaryGroupComboBox.Enabled = false;
+                    this.owner.coefficientsCopyButton.Enabled = false;
+                    this.owner.tableGroupComboBox.Enabled = false;
                     this.owner.undoButton.Enabled = true;
                     }
                 else if (this.runState.Mode == PrimaryMode.SecondaryAlt)
                     {
-                    this.owner.browserFilterComboBox.Enabled = false;
-                    this.owner.browserCopyButton.Enabled = false;
-                    this.owner.browserSortComboBox.Enabled = false;
+                    this.owner.summaryGroupComboBox.Enabled = false;
+                    this.owner.coefficientsCopyButton.Enabled = false;
+                    this.owner.tableGroupComboBox.Enabled = false;
                     this.owner.undoButton.Enabled = false;
                     }
 
@@ -891,16 +891,16 @@ namespace App
 
                 try
                     {
-                    string originalText = form.detailLoadButton.Text;
-                    form.detailLoadButton.Text = StringTable.GetString2094();
-                    form.detailLoadButton.Enabled = false;
+                    string originalText = form.shareLinkButton.Text;
+                    form.shareLinkButton.Text = StringTable.GetString2094();
+                    form.shareLinkButton.Enabled = false;
                     bool copied = false;
 
                     try
                         {
-                        if (form.historyListView.SelectedItems.Count != 0)
+                        if (form.catalogueListView.SelectedItems.Count != 0)
                             {
-                            if (form.historyListView.SelectedItems[0].Tag is Calculator calculator)
+                            if (form.catalogueListView.SelectedItems[0].Tag is Calculator calculator)
                                 {
                                 if (((Control)form.pieChart).Tag is List<WeightResult> admixtureResults)
                                     {
@@ -934,8 +934,8 @@ namespace App
                         {
                         // This always runs: the button is restored, and the message is shown only
                         // when a link was copied.
-                        form.detailLoadButton.Text = originalText;
-                        form.detailLoadButton.Enabled = true;
+                        form.shareLinkButton.Text = originalText;
+                        form.shareLinkButton.Enabled = true;
                         if (copied)
                             {
                             MessageBox.Show(form, StringTable.GetString2095());
@@ -1037,7 +1037,7 @@ namespace App
                     {
                     // A single-file run with all three flags off. Errors are shown to the user
                     // instead of thrown.
-                    this.owner.RunCalculator(this.calculatorFolder, this.owner.outputFolder, false, false, false);
+                    this.owner.RunCalculator(this.calculatorFolder, this.owner.runningFilePath, false, false, false);
                     }
                 catch (Exception ex)
                     {
