@@ -179,7 +179,7 @@ namespace App.Tests
         {
             RunReport report = new RunReport();
             report.Weights = weights.Select(w => new WeightResult { Name = w.Name, Percentage = w.Percentage }).ToList();
-            return new AnalysisOptions { Report = report, c = "/data/kit-a.txt" };
+            return new AnalysisOptions { Report = report, InputFile = "/data/kit-a.txt" };
         }
 
         private void RunJob(AnalysisOptions job)

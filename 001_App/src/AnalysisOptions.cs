@@ -48,39 +48,39 @@ namespace App
         /// <summary>
         /// The chart-data text.
         /// </summary>
-        public string a { get; set; }
+        public string ChartDataText { get; set; }
 
         /// <summary>
         /// The coefficient text.
         /// </summary>
-        public string B { get; set; }
+        public string CoefficientText { get; set; }
 
         /// <summary>
         /// The label text of the model result.
         /// </summary>
-        public string afh { get; set; }
+        public string LabelText { get; set; }
 
-        public int agb { get; set; }
+        public int FilterIndex { get; set; }
 
         /// <summary>
         /// The input file of the run.
         /// </summary>
-        public string c { get; set; }
+        public string InputFile { get; set; }
 
-        public PrimaryMode afk { get; set; }
+        public PrimaryMode Mode { get; set; }
 
-        public bool afz { get; set; }
+        public bool DetailsShown { get; set; }
 
-        public int afx { get; set; }
+        public int FitFirst { get; set; }
 
-        public int afu { get; set; }
+        public int FitSecond { get; set; }
 
-        public int afy { get; set; }
+        public int FitThird { get; set; }
 
         /// <summary>
         /// The key by which a run is listed once.
         /// </summary>
-        public Guid A()
+        public Guid GetKey()
         {
             return key;
         }

@@ -127,7 +127,7 @@ public partial class MainForm : Form {
 			// each entry appears at most once. The per-file list below is still filled every time.
 			foreach (ListViewItem listViewItem in this.Owner.resultListView.Items) {
 				// Every row Tag must be an AnalysisOptions, otherwise this cast throws.
-				if (((AnalysisOptions) listViewItem.Tag).A() == this.Entry.A()) {
+				if (((AnalysisOptions) listViewItem.Tag).GetKey() == this.Entry.GetKey()) {
 					flag = true;
 					break;
 				}
@@ -159,7 +159,7 @@ public partial class MainForm : Form {
 
 		internal void ClearInput() => this.Owner.textBox.Text = string.Empty;
 
-		internal void ReadInput() => this.Settings.a = this.Owner.textBox.Text;
+		internal void ReadInput() => this.Settings.ChartDataText = this.Owner.textBox.Text;
 
 		internal Observation CreateItem(WeightResult result) {
 			Observation objI = new Observation();
@@ -172,9 +172,9 @@ public partial class MainForm : Form {
 
 		internal double ComputeValue(WeightResult result) => result.Percentage * this.Settings.Scale;
 
-		internal void ShowFileName() => this.Owner.summaryTextBox.Text = this.Settings.afh;
+		internal void ShowFileName() => this.Owner.summaryTextBox.Text = this.Settings.LabelText;
 
-		internal void ShowLabel() => this.Owner.browserTextBox.Text = this.Settings.B;
+		internal void ShowLabel() => this.Owner.browserTextBox.Text = this.Settings.CoefficientText;
 	}
 
 	private sealed class TextPairUpdater {
@@ -198,8 +198,8 @@ public partial class MainForm : Form {
 			// Settings, so Settings always holds exactly what is displayed.
 			this.Parent.Owner.browserTextBox.Text = this.Parent.Owner.FormatCoefficients(this.Results, this.Threshold);
 			this.Parent.Owner.summaryTextBox.Text = this.LabelText;
-			this.Parent.Settings.B = this.Parent.Owner.browserTextBox.Text;
-			this.Parent.Settings.afh = this.Parent.Owner.summaryTextBox.Text;
+			this.Parent.Settings.CoefficientText = this.Parent.Owner.browserTextBox.Text;
+			this.Parent.Settings.LabelText = this.Parent.Owner.summaryTextBox.Text;
 		}
 	}
 
@@ -399,8 +399,8 @@ public partial class MainForm : Form {
 		public AnalysisOptions Settings;
 
 		internal void SaveSelection() {
-			this.Owner.resultFilterComboBox.SelectedIndex = (int) this.Settings.agb;
-			this.Settings.a = this.Owner.textBox.Text;
+			this.Owner.resultFilterComboBox.SelectedIndex = (int) this.Settings.FilterIndex;
+			this.Settings.ChartDataText = this.Owner.textBox.Text;
 		}
 	}
 
@@ -432,7 +432,7 @@ public partial class MainForm : Form {
 		public AnalysisResult Result;
 		public Dataset Data;
 
-		internal void BuildResult() => this.Result = F.A(this.Data, this.Source, this.Options.afx, this.Options.afu, this.Options.afy);
+		internal void BuildResult() => this.Result = GroupFitter.Analyse(this.Data, this.Source, this.Options.FitFirst, this.Options.FitSecond, this.Options.FitThird);
 	}
 
 	private sealed class LogAppender {
@@ -517,7 +517,7 @@ public partial class MainForm : Form {
 			this.Owner.trendChart.Series.Clear();
 			this.Owner.lineChart.Series.Clear();
 			this.Owner.summaryTextBox.Text = string.Empty;
-			this.Owner.browserHintLabel.Text = StringTable.tq() + Path.GetFileName(this.Entry.c);
+			this.Owner.browserHintLabel.Text = StringTable.tq() + Path.GetFileName(this.Entry.InputFile);
 			if (this.Owner.logTextBox.Text.Length < 2)
 				return;
 			// The caret is placed two characters before the end of the log before scrolling. The
@@ -540,14 +540,14 @@ public partial class MainForm : Form {
 			}
 			bool flag = false;
 			foreach (ListViewItem listViewItem in this.Owner.resultListView.Items) {
-				if (((AnalysisOptions) listViewItem.Tag).A() == this.Entry.A()) {
+				if (((AnalysisOptions) listViewItem.Tag).GetKey() == this.Entry.GetKey()) {
 					flag = true;
 					break;
 				}
 			}
 			if (!flag) {
 				this.Owner.resultListView.BeginUpdate();
-				ListViewItem listViewItem = this.Owner.resultListView.Items.Add(Path.GetFileName(this.Entry.c));
+				ListViewItem listViewItem = this.Owner.resultListView.Items.Add(Path.GetFileName(this.Entry.InputFile));
 				listViewItem.SubItems.Add(this.Owner.currentFile);
 				listViewItem.Tag = (object) this.Entry;
 				ListViewExporter.AutoSizeColumns(this.Owner.resultListView);
@@ -558,9 +558,9 @@ public partial class MainForm : Form {
 
 		internal void ShowCaption() => this.Owner.statusMessageLabel.Text = StringTable.BR();
 
-		internal void SaveText() => this.Entry.afh = this.Owner.summaryTextBox.Text;
+		internal void SaveText() => this.Entry.LabelText = this.Owner.summaryTextBox.Text;
 
-		internal void RestoreText() => this.Owner.summaryTextBox.Text = this.Entry.afh;
+		internal void RestoreText() => this.Owner.summaryTextBox.Text = this.Entry.LabelText;
 
 		internal void RefreshView() => this.Owner.c();
 
@@ -574,19 +574,19 @@ public partial class MainForm : Form {
 					// In Secondary mode the hidden tab is removed and added again, which moves it
 					// to the last position before it is selected. In Primary mode it is only
 					// removed, and the input tab is selected.
-					if (this.Entry.afk == PrimaryMode.Secondary) {
+					if (this.Entry.Mode == PrimaryMode.Secondary) {
 						this.Owner.browserTabs.SelectedTab = this.Owner.resultsTab;
 						this.Owner.mainTabs.TabPages.Remove(this.Owner.hiddenTab);
 						this.Owner.mainTabs.TabPages.Add(this.Owner.hiddenTab);
 						this.Owner.mainTabs.SelectedTab = this.Owner.hiddenTab;
-					} else if (this.Entry.afk == PrimaryMode.Primary) {
+					} else if (this.Entry.Mode == PrimaryMode.Primary) {
 						this.Owner.mainTabs.TabPages.Remove(this.Owner.hiddenTab);
 						this.Owner.browserTabs.SelectedTab = this.Owner.resultsTab;
 						this.Owner.mainTabs.SelectedTab = this.Owner.inputTab;
 					}
 					this.Owner.b();
 				}
-				if (!this.Entry.afz)
+				if (!this.Entry.DetailsShown)
 					return;
 				this.Owner.I();
 			} catch {

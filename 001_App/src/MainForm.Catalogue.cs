@@ -123,8 +123,8 @@ namespace App {
 
             AnalysisOptions options = new AnalysisOptions();
             options.Report = report;
-            options.afk = state.Mode;
-            options.c = dnaFile;
+            options.Mode = state.Mode;
+            options.InputFile = dnaFile;
             options.Components = names.Count;
             options.DataFilePath = state.DataFilePath;
             options.RunAnalysis = state.HasDetails();

@@ -182,7 +182,7 @@ namespace App {
                 // A new run takes its detail panel from the window as the run left it; a stored
                 // run keeps its own.
                 if (RefreshInputs) {
-                    Job.afz = !Owner.innerSplit.Panel2Collapsed;
+                    Job.DetailsShown = !Owner.innerSplit.Panel2Collapsed;
                 }
                 if (!KeepResults) {
                     View().ResetView();
@@ -193,7 +193,7 @@ namespace App {
                 ResultViewUpdater view = View();
                 view.AddEntry();
                 // The summary is the analysis's own text when it left one, else the components.
-                if (Job.afh == null) {
+                if (Job.LabelText == null) {
                     TextUpdater text = new TextUpdater();
                     text.Owner = view;
                     text.Text = Job.Summary ?? string.Join(Environment.NewLine, Job.Report.Weights.OrderByDescending(CallbackCache.Instance.WeightPercentage));

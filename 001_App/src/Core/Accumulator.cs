@@ -3,7 +3,7 @@ using System.Collections.Generic;
 namespace App.Core
 {
     /// <summary>
-    /// The scaled weights of one group, by name, handed to F.A.
+    /// The scaled weights of one group, by name, handed to GroupFitter.Analyse.
     /// </summary>
     public class Accumulator
     {

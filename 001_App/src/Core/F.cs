@@ -16,7 +16,7 @@ namespace App.Core
     /// SLSQP. The best fit is written to DataLoader's output: its distance, then one line per
     /// population, its name and its share in percent, tab-separated.
     /// </remarks>
-    public static class F
+    public static class GroupFitter
     {
         // A fraction below this is read as no share at all: the optimiser leaves unused
         // populations near, not at, zero.
@@ -29,7 +29,7 @@ namespace App.Core
         /// does. Each segment is named by its distance, which also orders its section. The last
         /// three arguments are the job's settings, which the fit does not use.
         /// </summary>
-        public static AnalysisResult A(Dataset dataset, Accumulator source, int first, int second, int third)
+        public static AnalysisResult Analyse(Dataset dataset, Accumulator source, int first, int second, int third)
         {
             double value;
             List<double> sample = dataset.Rows.Select(row => source.Values.TryGetValue(row, out value) ? value : 0d).ToList();
