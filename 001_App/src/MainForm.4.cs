@@ -79,7 +79,7 @@ public partial class MainForm : Form {
 					(double) System.Math.Round((double) this.Data.Value, 1)
 				};
 				((Series) stackedRowSeries).DataLabels = true;
-				((Series) stackedRowSeries).LabelPoint = this.RowState.Context.baf ?? (this.RowState.Context.baf = new Func<ChartPoint, string>(this.RowState.Context.A));
+				((Series) stackedRowSeries).LabelPoint = this.RowState.Context.PointLabel ?? (this.RowState.Context.PointLabel = new Func<ChartPoint, string>(this.RowState.Context.FormatPointLabel));
 				StackedRowSeries series = stackedRowSeries;
 				((NoisyCollection<ISeriesView>) this.RowState.Context.Series).Add((ISeriesView) series);
 				if (!this.RowState.Context.HasPrevious) {
@@ -136,9 +136,9 @@ public partial class MainForm : Form {
 				this.Owner.resultListView.BeginUpdate();
 				ListViewItem listViewItem = this.Owner.resultListView.Items.Add(fileName);
 				listViewItem.SubItems.Add(this.Owner.currentFile);
-				// The third column shows E with the format from StringTable.Bi and the suffix from
+				// The third column shows GetMatchRate with the format from StringTable.Bi and the suffix from
 				// StringTable.bh, formatted with the given culture.
-				listViewItem.SubItems.Add(this.Report.E().ToString(StringTable.Bi(), (IFormatProvider) this.Culture) + StringTable.bh());
+				listViewItem.SubItems.Add(this.Report.GetMatchRate().ToString(StringTable.Bi(), (IFormatProvider) this.Culture) + StringTable.bh());
 				foreach (WeightResult n in this.Report.Weights)
 					listViewItem.SubItems.Add(n.Percentage.ToString(StringTable.Bi(), (IFormatProvider) this.Culture));
 				listViewItem.Tag = (object) this.Entry;
@@ -220,11 +220,11 @@ public partial class MainForm : Form {
 	}
 
 	private sealed class ListColumnBuilder {
-		public List<Sample> Sources;
-		public List<ZoneRecord> Zones;
-		public List<ZoneRecord> ZonesFirst;
-		public List<ZoneRecord> ZonesSecond;
-		public List<ZoneRecord> ZonesThird;
+		public List<CorrelationRecord> Sources;
+		public List<MetricRecord> Zones;
+		public List<MetricRecord> ZonesFirst;
+		public List<MetricRecord> ZonesSecond;
+		public List<MetricRecord> ZonesThird;
 		public MainForm Owner;
 
 		internal void FillColumns() {
@@ -248,33 +248,33 @@ public partial class MainForm : Form {
 			columnHeader5.TextAlign = HorizontalAlignment.Right;
 			columnHeader5.Tag = (object) StringTable.TI();
 			this.Owner.treeListView.Items.Clear();
-			// Rows are ordered by bjs descending. Each zone list is searched for the record whose
+			// Rows are ordered by GetValue descending. Each zone list is searched for the record whose
 			// name matches the sample; FirstOrDefault returns null when nothing matches, and
-			// calling b() on that null throws.
-			foreach (Sample sample in this.Sources.OrderByDescending<Sample, double>((Func<Sample, double>) (item => item.bjs()))) {
+			// calling GetValue() on that null throws.
+			foreach (CorrelationRecord sample in this.Sources.OrderByDescending<CorrelationRecord, double>((Func<CorrelationRecord, double>) (item => item.GetValue()))) {
 				MainForm.ItemMatcher matcher = new MainForm.ItemMatcher();
 				matcher.Item = sample;
-				ListViewItem listViewItem = this.Owner.treeListView.Items.Add(matcher.Item.A().Name);
-				listViewItem.SubItems.Add(matcher.Item.bjs().ToString(StringTable.tY()));
-				listViewItem.SubItems.Add(this.Zones.FirstOrDefault<ZoneRecord>(new Func<ZoneRecord, bool>(matcher.MatchesFirst)).b().ToString(StringTable.Cg()));
-				listViewItem.SubItems.Add(this.ZonesFirst.FirstOrDefault<ZoneRecord>(new Func<ZoneRecord, bool>(matcher.MatchesSecond)).b().ToString(StringTable.Cg()));
-				listViewItem.SubItems.Add(this.ZonesSecond.FirstOrDefault<ZoneRecord>(new Func<ZoneRecord, bool>(matcher.MatchesThird)).b().ToString(StringTable.Cg()));
-				listViewItem.SubItems.Add(this.ZonesThird.FirstOrDefault<ZoneRecord>(new Func<ZoneRecord, bool>(matcher.MatchesFourth)).b().ToString(StringTable.tY()));
+				ListViewItem listViewItem = this.Owner.treeListView.Items.Add(matcher.Item.GetColumn().Name);
+				listViewItem.SubItems.Add(matcher.Item.GetValue().ToString(StringTable.tY()));
+				listViewItem.SubItems.Add(this.Zones.FirstOrDefault<MetricRecord>(new Func<MetricRecord, bool>(matcher.MatchesFirst)).GetValue().ToString(StringTable.Cg()));
+				listViewItem.SubItems.Add(this.ZonesFirst.FirstOrDefault<MetricRecord>(new Func<MetricRecord, bool>(matcher.MatchesSecond)).GetValue().ToString(StringTable.Cg()));
+				listViewItem.SubItems.Add(this.ZonesSecond.FirstOrDefault<MetricRecord>(new Func<MetricRecord, bool>(matcher.MatchesThird)).GetValue().ToString(StringTable.Cg()));
+				listViewItem.SubItems.Add(this.ZonesThird.FirstOrDefault<MetricRecord>(new Func<MetricRecord, bool>(matcher.MatchesFourth)).GetValue().ToString(StringTable.tY()));
 			}
 			ListViewExporter.AutoSizeColumns(this.Owner.treeListView);
 		}
 	}
 
 	private sealed class ItemMatcher {
-		public Sample Item;
+		public CorrelationRecord Item;
 
-		internal bool MatchesFirst(ZoneRecord zone) => zone.A().Name == this.Item.A().Name;
+		internal bool MatchesFirst(MetricRecord zone) => zone.GetColumn().Name == this.Item.GetColumn().Name;
 
-		internal bool MatchesSecond(ZoneRecord zone) => zone.A().Name == this.Item.A().Name;
+		internal bool MatchesSecond(MetricRecord zone) => zone.GetColumn().Name == this.Item.GetColumn().Name;
 
-		internal bool MatchesThird(ZoneRecord zone) => zone.A().Name == this.Item.A().Name;
+		internal bool MatchesThird(MetricRecord zone) => zone.GetColumn().Name == this.Item.GetColumn().Name;
 
-		internal bool MatchesFourth(ZoneRecord zone) => zone.A().Name == this.Item.A().Name;
+		internal bool MatchesFourth(MetricRecord zone) => zone.GetColumn().Name == this.Item.GetColumn().Name;
 	}
 
 	private sealed class ColumnGridEndUpdater {
@@ -285,7 +285,7 @@ public partial class MainForm : Form {
 	}
 
 	private sealed class ColumnGridRenderer {
-		public List<Sample> Items;
+		public List<CorrelationRecord> Items;
 		public MainForm.ColumnGridEndUpdater Parent;
 
 		internal void RenderColumns() {
@@ -307,20 +307,20 @@ public partial class MainForm : Form {
 			List<Color> list1 = this.Parent.Owner.GetColorGradient(Color.White, Color.Blue, 100).ToList<Color>();
 			List<Color> list2 = this.Parent.Owner.GetColorGradient(Color.White, Color.Red, 100).ToList<Color>();
 			num = 0;
-			foreach (Sample b in this.Items) {
-				ListViewItem.ListViewSubItem listViewSubItem = this.Parent.Owner.treeSecondListView.Items[num].SubItems.Add(b.bjs() != 0.0 ? b.bjs().ToString(StringTable.tY()) : string.Empty);
+			foreach (CorrelationRecord b in this.Items) {
+				ListViewItem.ListViewSubItem listViewSubItem = this.Parent.Owner.treeSecondListView.Items[num].SubItems.Add(b.GetValue() != 0.0 ? b.GetValue().ToString(StringTable.tY()) : string.Empty);
 				// The absolute value is floored after scaling by 100, so 0.537 gives 53 and -0.42
 				// gives 42. Values of 1 or more are capped at 99 to stay inside the 100-colour
 				// ramps.
-				int index = (int) System.Math.Abs(System.Math.Floor(b.bjs() * 100.0));
+				int index = (int) System.Math.Abs(System.Math.Floor(b.GetValue() * 100.0));
 				if (index >= 100)
 					index = 99;
 				// Values in [0, 1) use the white-to-blue ramp and exactly 1 is shown black.
 				// Anything else, either negative or above 1, uses the white-to-red ramp at the
 				// capped index.
-				if (b.bjs() >= 0.0 && b.bjs() < 1.0)
+				if (b.GetValue() >= 0.0 && b.GetValue() < 1.0)
 					listViewSubItem.BackColor = list1[index];
-				else if (b.bjs() == 1.0)
+				else if (b.GetValue() == 1.0)
 					listViewSubItem.BackColor = Color.Black;
 				else
 					listViewSubItem.BackColor = list2[index];
@@ -342,7 +342,7 @@ public partial class MainForm : Form {
 	}
 
 	private sealed class AverageGridRenderer {
-		public List<ZoneRecord> Items;
+		public List<MetricRecord> Items;
 		public MainForm.AverageGridEndUpdater Parent;
 
 		internal void RenderAverages() {
@@ -361,28 +361,28 @@ public partial class MainForm : Form {
 			}
 			// Average and Max throw on an empty Items list, so at least one record is required
 			// here.
-			double num1 = this.Items.Average<ZoneRecord>((Func<ZoneRecord, double>) (zone => zone.b()));
-			double num2 = this.Items.Max<ZoneRecord>((Func<ZoneRecord, double>) (zone => zone.b()));
+			double num1 = this.Items.Average<MetricRecord>((Func<MetricRecord, double>) (zone => zone.GetValue()));
+			double num2 = this.Items.Max<MetricRecord>((Func<MetricRecord, double>) (zone => zone.GetValue()));
 			List<Color> list1 = this.Parent.Owner.GetColorGradient(Color.White, Color.Blue, 100).ToList<Color>();
 			List<Color> list2 = this.Parent.Owner.GetColorGradient(Color.White, Color.Red, 100).ToList<Color>();
 			num = 0;
-			foreach (ZoneRecord z in this.Items) {
+			foreach (MetricRecord z in this.Items) {
 				ListViewItem listViewItem = this.Parent.Owner.treeThirdListView.Items[num];
 				// The index is the value's share of the maximum in percent: with a maximum of 8, a
 				// value of 2 gives 25. Zero or negative values use 0, and the maximum itself is
 				// capped at 99.
-				int index2 = z.b() <= 0.0 ? 0 : (int) System.Math.Floor(100.0 * z.b() / num2);
+				int index2 = z.GetValue() <= 0.0 ? 0 : (int) System.Math.Floor(100.0 * z.GetValue() / num2);
 				if (index2 >= 100)
 					index2 = 99;
-				ListViewItem.ListViewSubItem listViewSubItem = listViewItem.SubItems.Add(z.b() > 0.0 ? z.b().ToString(StringTable.Cg()) : StringTable.au());
+				ListViewItem.ListViewSubItem listViewSubItem = listViewItem.SubItems.Add(z.GetValue() > 0.0 ? z.GetValue().ToString(StringTable.Cg()) : StringTable.au());
 				// Values below the average take the blue ramp and zero is black. Values above the
 				// average, up to the maximum, take the red ramp; a value equal to the average keeps
 				// the default background.
-				if (z.b() > 0.0 && z.b() < num1)
+				if (z.GetValue() > 0.0 && z.GetValue() < num1)
 					listViewSubItem.BackColor = list1[index2];
-				else if (z.b() == 0.0)
+				else if (z.GetValue() == 0.0)
 					listViewSubItem.BackColor = Color.Black;
-				else if (z.b() > num1 && z.b() <= num2)
+				else if (z.GetValue() > num1 && z.GetValue() <= num2)
 					listViewSubItem.BackColor = list2[index2];
 				// As in the column grid, the row index wraps after Columns.Count items, so Items is
 				// laid out row-major across the rows added above.
@@ -484,21 +484,21 @@ public partial class MainForm : Form {
 		}
 
 		internal void FinishRun() {
-			// The timing summary is shown and logged only when k() is zero; for any other value
+			// The timing summary is shown and logged only when GetMode() is zero; for any other value
 			// the caption is cleared.
-			if ((int) this.Run.k() == 0) {
-				this.Owner.summaryCaptionLabel.Text = string.Format(StringTable.ty(), (object) this.Report.D(), (object) this.Report.c(), (object) this.Report.E(), (object) this.Elapsed.TotalSeconds);
-				this.Owner.Log(string.Format(StringTable.tZ(), (object) this.Report.D(), (object) this.Report.c(), (object) this.Report.E(), (object) this.Elapsed.TotalSeconds));
+			if ((int) this.Run.GetMode() == 0) {
+				this.Owner.summaryCaptionLabel.Text = string.Format(StringTable.ty(), (object) this.Report.GetMatchedCount(), (object) this.Report.GetMarkerCount(), (object) this.Report.GetMatchRate(), (object) this.Elapsed.TotalSeconds);
+				this.Owner.Log(string.Format(StringTable.tZ(), (object) this.Report.GetMatchedCount(), (object) this.Report.GetMarkerCount(), (object) this.Report.GetMatchRate(), (object) this.Elapsed.TotalSeconds));
 			} else
 				this.Owner.summaryCaptionLabel.Text = string.Empty;
 		}
 
 		internal void CompleteRun() {
-			string text = StringTable.tz() + this.Report.D().ToString() + StringTable.UA();
+			string text = StringTable.tz() + this.Report.GetMatchedCount().ToString() + StringTable.UA();
 			this.Owner.Log(text);
-			// The message box appears only when m() is false; the completion text is always
+			// The message box appears only when MoreFilesFollow() is false; the completion text is always
 			// logged.
-			if (this.Run.m())
+			if (this.Run.MoreFilesFollow())
 				return;
 			MessageBox.Show((IWin32Window) this.Owner, text, StringTable.Ua());
 		}
@@ -528,7 +528,7 @@ public partial class MainForm : Form {
 		}
 
 		internal void AddEntry() {
-			this.Owner.a(this.Entry.Report);
+			this.Owner.SetShownReport(this.Entry.Report);
 			// As in the report listing, columns are reset only when the folder changes. Rows are
 			// de-duplicated on the entry key, so repeated runs of the same entry do not add rows.
 			if (this.Owner.statusText != this.Owner.lastFolder) {
@@ -553,7 +553,7 @@ public partial class MainForm : Form {
 				ListViewExporter.AutoSizeColumns(this.Owner.resultListView);
 				this.Owner.resultListView.EndUpdate();
 			}
-			this.Owner.A(this.Entry.Report);
+			this.Owner.ShowShareButton(this.Entry.Report);
 		}
 
 		internal void ShowCaption() => this.Owner.statusMessageLabel.Text = StringTable.BR();
@@ -562,12 +562,12 @@ public partial class MainForm : Form {
 
 		internal void RestoreText() => this.Owner.summaryTextBox.Text = this.Entry.LabelText;
 
-		internal void RefreshView() => this.Owner.c();
+		internal void RefreshView() => this.Owner.AutoSizeFileList();
 
 		internal void ShowTabs() {
 			this.Owner.statusTimeLabel.Text = string.Empty;
 			this.Owner.refreshTimer.Stop();
-			// Any exception from switching tabs, from b() or from I() is swallowed, so a failure
+			// Any exception from switching tabs, from ActivateWindow() or from ShowDetailPanel() is swallowed, so a failure
 			// here never reaches the caller.
 			try {
 				if (this.Flag) {
@@ -584,11 +584,11 @@ public partial class MainForm : Form {
 						this.Owner.browserTabs.SelectedTab = this.Owner.resultsTab;
 						this.Owner.mainTabs.SelectedTab = this.Owner.inputTab;
 					}
-					this.Owner.b();
+					this.Owner.ActivateWindow();
 				}
 				if (!this.Entry.DetailsShown)
 					return;
-				this.Owner.I();
+				this.Owner.ShowDetailPanel();
 			} catch {
 			}
 		}
@@ -677,7 +677,7 @@ public partial class MainForm : Form {
 
 		internal void BuildSeries() {
 			RowSeries rowSeries = new RowSeries();
-			((Series) rowSeries).Title = this.Value.ToString(StringTable.Bi()) + StringTable.Co() + this.Source.A;
+			((Series) rowSeries).Title = this.Value.ToString(StringTable.Bi()) + StringTable.Co() + this.Source.Name;
 			RowSeries series1 = rowSeries;
 			ChartValues<double> chartValues = new ChartValues<double>();
 			((NoisyCollection<double>) chartValues).Add(this.Value);

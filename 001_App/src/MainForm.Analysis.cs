@@ -85,7 +85,7 @@ namespace App {
             chartData.Sample = weights;
             List<double> distances = columnValues.Select(values => Metrics.Distance(values, weights)).ToList();
             foreach (int i in Enumerable.Range(0, columnValues.Count).OrderBy(i => distances[i])) {
-                chartData.Sources.Add(new SeriesSource { A = columnNames[i] });
+                chartData.Sources.Add(new SeriesSource { Name = columnNames[i] });
                 chartData.Distances.Add(distances[i]);
                 chartData.Differences.Add(Metrics.Differences(columnValues[i], weights));
             }
@@ -118,7 +118,7 @@ namespace App {
             }
             for (int i = 0; i < Math.Min(columnCount, chartData.Sources.Count); i++) {
                 IEnumerable<double> values = new[] { chartData.Distances[i] }.Concat(chartData.Differences[i].Take(weightCount));
-                text.AppendLine(chartData.Sources[i].A + "\t" + string.Join("\t", values.Select(value => value.ToString(StringTable.Bi()))));
+                text.AppendLine(chartData.Sources[i].Name + "\t" + string.Join("\t", values.Select(value => value.ToString(StringTable.Bi()))));
             }
             return text.ToString();
         }

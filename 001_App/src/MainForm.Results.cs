@@ -53,27 +53,27 @@ namespace App {
         /// <summary>
         /// The shown report is the one that the table save (OnSaveDialogFileOk) writes.
         /// </summary>
-        private void a(App.Core.RunReport report) {
+        private void SetShownReport(App.Core.RunReport report) {
             dataSet = report;
         }
 
         /// <summary>
         /// A listed report with components can be shared (OnDetailLoadClick).
         /// </summary>
-        private void A(App.Core.RunReport report) {
+        private void ShowShareButton(App.Core.RunReport report) {
             detailLoadButton.Visible = true;
             detailLoadButton.Enabled = report.Weights.Count > 0;
         }
 
-        private void c() {
+        private void AutoSizeFileList() {
             ListViewExporter.AutoSizeColumns(fileListView);
         }
 
-        private void b() {
+        private void ActivateWindow() {
             Activate();
         }
 
-        private void I() {
+        private void ShowDetailPanel() {
             innerSplit.Panel2Collapsed = false;
         }
 
@@ -308,7 +308,7 @@ namespace App {
             public List<System.Drawing.Color> Colors;
             public bool IsFirst;
             public bool HasPrevious;
-            public Func<ChartPoint, string> baf;
+            public Func<ChartPoint, string> PointLabel;
 
             // The component list becomes a heat map, one column per group in the order that the
             // rows are published; the pie shares nothing while it is hidden.
@@ -322,7 +322,7 @@ namespace App {
                 ((Control)Owner.pieChart).Tag = null;
             }
 
-            internal string A(ChartPoint point) {
+            internal string FormatPointLabel(ChartPoint point) {
                 return point.X.ToString(StringTable.Bi()) + StringTable.bh();
             }
         }

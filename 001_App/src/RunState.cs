@@ -87,7 +87,7 @@ namespace App
         /// <summary>
         /// The mode the timing caption is shown for (Primary, 0).
         /// </summary>
-        public PrimaryMode k()
+        public PrimaryMode GetMode()
         {
             return Mode;
         }
@@ -95,7 +95,7 @@ namespace App
         /// <summary>
         /// More files of the batch follow: the secondary option marks the last one.
         /// </summary>
-        public bool m()
+        public bool MoreFilesFollow()
         {
             return primaryOption && !secondaryOption;
         }

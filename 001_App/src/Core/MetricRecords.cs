@@ -1,25 +1,25 @@
 namespace App.Core
 {
     /// <summary>
-    /// A population column with its distance to the sample.
+    /// A population column with its correlation.
     /// </summary>
-    public class Sample
+    public class CorrelationRecord
     {
         private readonly ColumnInfo column;
         private readonly double value;
 
-        public Sample(ColumnInfo column, double value)
+        public CorrelationRecord(ColumnInfo column, double value)
         {
             this.column = column;
             this.value = value;
         }
 
-        public ColumnInfo A()
+        public ColumnInfo GetColumn()
         {
             return column;
         }
 
-        public double bjs()
+        public double GetValue()
         {
             return value;
         }
@@ -28,23 +28,23 @@ namespace App.Core
     /// <summary>
     /// A population column with one metric value.
     /// </summary>
-    public class ZoneRecord
+    public class MetricRecord
     {
         private readonly ColumnInfo column;
         private readonly double value;
 
-        public ZoneRecord(ColumnInfo column, double value)
+        public MetricRecord(ColumnInfo column, double value)
         {
             this.column = column;
             this.value = value;
         }
 
-        public ColumnInfo A()
+        public ColumnInfo GetColumn()
         {
             return column;
         }
 
-        public double b()
+        public double GetValue()
         {
             return value;
         }

@@ -18,46 +18,46 @@ namespace App.Core
         /// <summary>
         /// The correlation of each population with the sample, so the closest in shape is highest.
         /// </summary>
-        public static List<Sample> ComputeSources(Dataset dataset, List<double> weights)
+        public static List<CorrelationRecord> ComputeSources(Dataset dataset, List<double> weights)
         {
-            return dataset.Columns.Select(column => new Sample(column, Correlation(column.Values, weights))).ToList();
+            return dataset.Columns.Select(column => new CorrelationRecord(column, Correlation(column.Values, weights))).ToList();
         }
 
         /// <summary>
         /// The Euclidean distance of each population to the sample.
         /// </summary>
-        public static List<ZoneRecord> ComputeZones(Dataset dataset, List<double> weights)
+        public static List<MetricRecord> ComputeZones(Dataset dataset, List<double> weights)
         {
-            return dataset.Columns.Select(column => new ZoneRecord(column, Distance(column.Values, weights))).ToList();
+            return dataset.Columns.Select(column => new MetricRecord(column, Distance(column.Values, weights))).ToList();
         }
 
         /// <summary>
         /// The largest difference between a population and the sample in any one row.
         /// </summary>
-        public static List<ZoneRecord> ComputeColumns(Dataset dataset, List<double> weights)
+        public static List<MetricRecord> ComputeColumns(Dataset dataset, List<double> weights)
         {
-            return dataset.Columns.Select(column => new ZoneRecord(column, Differences(column.Values, weights).Max(d => Math.Abs(d)))).ToList();
+            return dataset.Columns.Select(column => new MetricRecord(column, Differences(column.Values, weights).Max(d => Math.Abs(d)))).ToList();
         }
 
         /// <summary>
         /// The mean absolute difference between each population and the sample.
         /// </summary>
-        public static List<ZoneRecord> ComputeAverages(Dataset dataset, List<double> weights)
+        public static List<MetricRecord> ComputeAverages(Dataset dataset, List<double> weights)
         {
-            return dataset.Columns.Select(column => new ZoneRecord(column, MeanDifference(column.Values, weights))).ToList();
+            return dataset.Columns.Select(column => new MetricRecord(column, MeanDifference(column.Values, weights))).ToList();
         }
 
         /// <summary>
         /// The standard deviation of the differences between each population and the sample.
         /// </summary>
-        public static List<ZoneRecord> ComputeSpread(Dataset dataset, List<double> weights)
+        public static List<MetricRecord> ComputeSpread(Dataset dataset, List<double> weights)
         {
-            List<ZoneRecord> records = new List<ZoneRecord>();
+            List<MetricRecord> records = new List<MetricRecord>();
             foreach (ColumnInfo column in dataset.Columns)
             {
                 List<double> differences = Differences(column.Values, weights);
                 double mean = differences.Average();
-                records.Add(new ZoneRecord(column, Math.Sqrt(differences.Average(d => (d - mean) * (d - mean)))));
+                records.Add(new MetricRecord(column, Math.Sqrt(differences.Average(d => (d - mean) * (d - mean)))));
             }
             return records;
         }
@@ -65,12 +65,12 @@ namespace App.Core
         /// <summary>
         /// The correlation of every pair of populations, one record per pair, row by row.
         /// </summary>
-        public static List<Sample> ComputeColumns(Dataset dataset)
+        public static List<CorrelationRecord> ComputeColumns(Dataset dataset)
         {
-            List<Sample> samples = new List<Sample>();
+            List<CorrelationRecord> samples = new List<CorrelationRecord>();
             foreach (ColumnInfo first in dataset.Columns)
             {
-                samples.AddRange(dataset.Columns.Select(second => new Sample(second, Correlation(first.Values, second.Values))));
+                samples.AddRange(dataset.Columns.Select(second => new CorrelationRecord(second, Correlation(first.Values, second.Values))));
             }
             return samples;
         }
@@ -79,12 +79,12 @@ namespace App.Core
         /// The mean absolute difference of every pair of populations, one record per pair, row by
         /// row; a population against itself gives 0.
         /// </summary>
-        public static List<ZoneRecord> ComputeAverages(Dataset dataset)
+        public static List<MetricRecord> ComputeAverages(Dataset dataset)
         {
-            List<ZoneRecord> records = new List<ZoneRecord>();
+            List<MetricRecord> records = new List<MetricRecord>();
             foreach (ColumnInfo first in dataset.Columns)
             {
-                records.AddRange(dataset.Columns.Select(second => new ZoneRecord(second, MeanDifference(first.Values, second.Values))));
+                records.AddRange(dataset.Columns.Select(second => new MetricRecord(second, MeanDifference(first.Values, second.Values))));
             }
             return records;
         }

@@ -32,17 +32,17 @@ namespace App.Core
         public double MatchRate { get; set; }
 
         // The three figures of the timing caption (MainForm.4.cs RunStatusUpdater).
-        public double E()
+        public double GetMatchRate()
         {
             return MatchRate;
         }
 
-        public int D()
+        public int GetMatchedCount()
         {
             return MatchedCount;
         }
 
-        public int c()
+        public int GetMarkerCount()
         {
             return MarkerCount;
         }

@@ -5,6 +5,6 @@ namespace App.Core
     /// </summary>
     public class SeriesSource
     {
-        public string A { get; set; }
+        public string Name { get; set; }
     }
 }
