@@ -76,12 +76,12 @@ namespace App.Tests
                     RunState settings = (RunState)Call(form, "BuildRunSettings");
                     ScanProfile profile = (ScanProfile)Call(form, "ReadProfile", settings.OutputFolder);
 
-                    Assert.Equal(3, profile.a());
-                    Assert.Equal("reference.txt", profile.b());
-                    Assert.Equal(40, profile.B());
-                    Assert.Equal("Title", profile.C());
-                    Assert.Equal("Unit", profile.c());
-                    Assert.Equal("Subtitle", profile.D());
+                    Assert.Equal(3, profile.GetTolerance());
+                    Assert.Equal("reference.txt", profile.GetName());
+                    Assert.Equal(40, profile.GetWindow());
+                    Assert.Equal("Title", profile.GetTitle());
+                    Assert.Equal("Unit", profile.GetUnit());
+                    Assert.Equal("Subtitle", profile.GetSubtitle());
                     Assert.Equal((LetterCode)5, settings.Selection);
                     Assert.Equal(ChoiceKind.Option2, settings.ProfileOptions);
                 }

@@ -625,82 +625,82 @@ namespace App {
             // error.
             int.TryParse(scaleText, out scale);
 
-            profile.A((float)scale);
+            profile.SetScale((float)scale);
 
             int firstValue = 0;
 
             // If the parse fails, firstValue becomes 0 and the profile still loads.
             int.TryParse(lines[1], out firstValue);
 
-            profile.A(firstValue);
-            profile.A(lines[2]);
+            profile.SetTolerance(firstValue);
+            profile.SetName(lines[2]);
 
             int secondValue = 0;
 
             int.TryParse(lines[3], out secondValue);
 
-            profile.a(secondValue);
-            profile.a(lines[4]);
-            profile.B(lines[5]);
-            profile.b(lines[6]);
+            profile.SetWindow(secondValue);
+            profile.SetTitle(lines[4]);
+            profile.SetUnit(lines[5]);
+            profile.SetSubtitle(lines[6]);
 
             // Line 7 holds the stage. The comparison ignores case, and a value matching none of
             // the three leaves the profile's stage at its default.
             if (lines[7].Equals(global::Localization.StringTable.aZ(), StringComparison.OrdinalIgnoreCase)) {
-                profile.A(Stage.Draft);
+                profile.SetStage(Stage.Draft);
             } else if (lines[7].Equals(global::Localization.StringTable.az(), StringComparison.OrdinalIgnoreCase)) {
-                profile.A(Stage.Review);
+                profile.SetStage(Stage.Review);
             } else if (lines[7].Equals(global::Localization.StringTable.BA(), StringComparison.OrdinalIgnoreCase)) {
-                profile.A(Stage.Final);
+                profile.SetStage(Stage.Final);
             }
 
             if (lines[8].Equals(global::Localization.StringTable.Ba(), StringComparison.OrdinalIgnoreCase)) {
-                profile.A(ChoiceKind.Option1);
+                profile.SetChoice(ChoiceKind.Option1);
             } else if (lines[8].Equals(global::Localization.StringTable.az(), StringComparison.OrdinalIgnoreCase)) {
-                profile.A(ChoiceKind.Option1Alt);
+                profile.SetChoice(ChoiceKind.Option1Alt);
             } else if (lines[8].Equals(global::Localization.StringTable.BA(), StringComparison.OrdinalIgnoreCase)) {
-                profile.A(ChoiceKind.Option2);
+                profile.SetChoice(ChoiceKind.Option2);
             } else if (lines[8].Equals(global::Localization.StringTable.BE(), StringComparison.OrdinalIgnoreCase)) {
-                profile.A(ChoiceKind.Option2Alt);
+                profile.SetChoice(ChoiceKind.Option2Alt);
             }
 
             // Low and high bounds are read only for Option2, and only when the file has at least
             // eleven lines. A shorter file keeps the profile's default bounds without failing.
-            if (profile.E() == ChoiceKind.Option2 && lines.Length >= 11) {
+            if (profile.GetChoice() == ChoiceKind.Option2 && lines.Length >= 11) {
                 int lowValue = 0;
                 int.TryParse(lines[9], out lowValue);
 
-                profile.B(lowValue);
+                profile.SetLow(lowValue);
 
                 int highValue = 0;
                 int.TryParse(lines[10], out highValue);
 
-                profile.b(highValue);
+                profile.SetHigh(highValue);
             }
 
             // Option2Alt needs three extra lines (indexes 9 to 11), so the file must have at least
             // twelve lines. Otherwise the letter, start and step keep their defaults.
-            if (profile.E() == ChoiceKind.Option2Alt && lines.Length >= 12) {
+            if (profile.GetChoice() == ChoiceKind.Option2Alt && lines.Length >= 12) {
                 int letter = 0;
                 int.TryParse(lines[9], out letter);
 
                 // Only 1 to 26 are taken as letter codes. Zero, which is also what a failed parse
                 // gives, and anything out of range fall back to LetterA.
                 if (letter >= 1 && letter < 27) {
-                    profile.A((LetterCode)letter);
+                    profile.SetLetter((LetterCode)letter);
                 } else {
-                    profile.A(LetterCode.LetterA);
+                    profile.SetLetter(LetterCode.LetterA);
                 }
 
                 int start = 0;
                 int.TryParse(lines[10], out start);
 
-                profile.C(start);
+                profile.SetStart(start);
 
                 int step = 0;
                 int.TryParse(lines[11], out step);
 
-                profile.c(step);
+                profile.SetStep(step);
             }
 
             return profile;
@@ -713,58 +713,58 @@ namespace App {
         private ScanProfile CollectProfile() {
             ScanProfile profile = new ScanProfile();
 
-            profile.a(titleTextBox.Text);
-            profile.b((int)maxNumeric.Value);
-            profile.b(subtitleTextBox.Text);
+            profile.SetTitle(titleTextBox.Text);
+            profile.SetHigh((int)maxNumeric.Value);
+            profile.SetSubtitle(subtitleTextBox.Text);
             // A channel selection of -1 (nothing selected) is mapped to letter code 1 instead of
             // being cast as -1.
-            profile.A((LetterCode)((channelComboBox.SelectedIndex >= 0) ? channelComboBox.SelectedIndex : 1));
-            profile.C((int)startNumeric.Value);
-            profile.c((int)stepNumeric.Value);
-            profile.A((int)toleranceNumeric.Value);
-            profile.B(unitTextBox.Text);
-            profile.A(nameTextBox.Text);
+            profile.SetLetter((LetterCode)((channelComboBox.SelectedIndex >= 0) ? channelComboBox.SelectedIndex : 1));
+            profile.SetStart((int)startNumeric.Value);
+            profile.SetStep((int)stepNumeric.Value);
+            profile.SetTolerance((int)toleranceNumeric.Value);
+            profile.SetUnit(unitTextBox.Text);
+            profile.SetName(nameTextBox.Text);
             // Casting to int first drops any fractional part of the numeric control. For example,
             // 2.75 is stored as 2.0f.
-            profile.A((float)(int)scaleNumeric.Value);
-            profile.a((int)windowNumeric.Value);
+            profile.SetScale((float)(int)scaleNumeric.Value);
+            profile.SetWindow((int)windowNumeric.Value);
 
             // The type list order runs opposite to the enum: index 0 is Final and index 2 is
             // Draft. Any other index leaves the stage unset.
             switch (typeComboBox.SelectedIndex) {
             case 0:
-                profile.A(Stage.Final);
+                profile.SetStage(Stage.Final);
                 break;
             case 1:
-                profile.A(Stage.Review);
+                profile.SetStage(Stage.Review);
                 break;
             case 2:
-                profile.A(Stage.Draft);
+                profile.SetStage(Stage.Draft);
                 break;
             }
 
             switch (modeComboBox.SelectedIndex) {
             case 0:
-                profile.A(ChoiceKind.Option1Alt);
+                profile.SetChoice(ChoiceKind.Option1Alt);
                 break;
             // Range mode also forces Stage.Review, overriding whatever the type combo set above.
             // The max and min values written here repeat the common max assignment.
             case 2:
-                profile.A(ChoiceKind.Option2);
-                profile.b((int)maxNumeric.Value);
-                profile.B((int)minNumeric.Value);
-                profile.A(Stage.Review);
+                profile.SetChoice(ChoiceKind.Option2);
+                profile.SetHigh((int)maxNumeric.Value);
+                profile.SetLow((int)minNumeric.Value);
+                profile.SetStage(Stage.Review);
                 break;
             case 1:
-                profile.A(ChoiceKind.Option1);
+                profile.SetChoice(ChoiceKind.Option1);
                 break;
             // Case 4 does not use the channel fallback applied above. A selection of -1 is cast
             // directly to LetterCode here.
             case 4:
-                profile.A(ChoiceKind.Option2Alt);
-                profile.A((LetterCode)channelComboBox.SelectedIndex);
-                profile.C((int)startNumeric.Value);
-                profile.c((int)stepNumeric.Value);
+                profile.SetChoice(ChoiceKind.Option2Alt);
+                profile.SetLetter((LetterCode)channelComboBox.SelectedIndex);
+                profile.SetStart((int)startNumeric.Value);
+                profile.SetStep((int)stepNumeric.Value);
                 break;
             }
 
@@ -782,18 +782,18 @@ namespace App {
             // The header is a table prefix followed by the scale. ReadProfile splits this line on
             // a separator and takes the second token as the scale, so the prefix has to end in
             // that separator for the value to be found.
-            stringBuilder.AppendLine(global::Localization.StringTable.BB() + profile.A().ToString());
+            stringBuilder.AppendLine(global::Localization.StringTable.BB() + profile.GetScale().ToString());
 
-            stringBuilder.AppendLine(profile.a().ToString());
-            stringBuilder.AppendLine(profile.b());
-            stringBuilder.AppendLine(profile.B().ToString());
-            stringBuilder.AppendLine(profile.C());
-            stringBuilder.AppendLine(profile.c());
-            stringBuilder.AppendLine(profile.D());
+            stringBuilder.AppendLine(profile.GetTolerance().ToString());
+            stringBuilder.AppendLine(profile.GetName());
+            stringBuilder.AppendLine(profile.GetWindow().ToString());
+            stringBuilder.AppendLine(profile.GetTitle());
+            stringBuilder.AppendLine(profile.GetUnit());
+            stringBuilder.AppendLine(profile.GetSubtitle());
 
             // A stage outside these three cases writes no line. That shifts every later line up by
             // one and can drop the file below the nine lines the reader needs.
-            switch (profile.d()) {
+            switch (profile.GetStage()) {
             case Stage.Final:
                 stringBuilder.AppendLine(global::Localization.StringTable.Bb());
                 break;
@@ -807,14 +807,14 @@ namespace App {
 
             // Only Option2 and Option2Alt append extra lines, which matches the length checks for
             // eleven and twelve lines in ReadProfile.
-            switch (profile.E()) {
+            switch (profile.GetChoice()) {
             case ChoiceKind.Option1Alt:
                 stringBuilder.AppendLine(global::Localization.StringTable.BD());
                 break;
             case ChoiceKind.Option2:
                 stringBuilder.AppendLine(global::Localization.StringTable.Bd());
-                stringBuilder.AppendLine(profile.e().ToString());
-                stringBuilder.AppendLine(profile.F().ToString());
+                stringBuilder.AppendLine(profile.GetLow().ToString());
+                stringBuilder.AppendLine(profile.GetHigh().ToString());
                 break;
             case ChoiceKind.Option1:
                 stringBuilder.AppendLine(global::Localization.StringTable.Ba());
@@ -823,9 +823,9 @@ namespace App {
                 stringBuilder.AppendLine(global::Localization.StringTable.BE());
                 // The letter code is written as its integer value, because the reader parses it
                 // back with int.TryParse and accepts only 1 to 26.
-                stringBuilder.AppendLine(((int)profile.f()).ToString());
-                stringBuilder.AppendLine(profile.aed().ToString());
-                stringBuilder.AppendLine(profile.g().ToString());
+                stringBuilder.AppendLine(((int)profile.GetLetter()).ToString());
+                stringBuilder.AppendLine(profile.GetStart().ToString());
+                stringBuilder.AppendLine(profile.GetStep().ToString());
                 break;
             }
 

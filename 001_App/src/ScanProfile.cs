@@ -2,10 +2,8 @@ namespace App
 {
     /// <summary>
     /// The run profile that CollectProfile fills from the controls and WriteProfile writes line by
-    /// line. Setters and getters pair by file line, not by letter: A(int) is read back by a(),
-    /// A(string) by b(), a(int) by B(), a(string) by C(), B(string) by c(), b(string) by D(),
-    /// B(int) by e(), b(int) by F(), C(int) by aed() and c(int) by g(). Selection is the channel
-    /// that f() returns and Options the choice that E() returns.
+    /// line. Selection is the channel that GetLetter() returns and Options the choice that
+    /// GetChoice() returns.
     /// </summary>
     public class ScanProfile
     {
@@ -34,142 +32,142 @@ namespace App
             get { return choice; }
         }
 
-        public void A(float value)
+        public void SetScale(float value)
         {
             scale = value;
         }
 
-        public void A(int value)
+        public void SetTolerance(int value)
         {
             tolerance = value;
         }
 
-        public void A(string value)
+        public void SetName(string value)
         {
             name = value;
         }
 
-        public void a(int value)
+        public void SetWindow(int value)
         {
             window = value;
         }
 
-        public void a(string value)
+        public void SetTitle(string value)
         {
             title = value;
         }
 
-        public void B(string value)
+        public void SetUnit(string value)
         {
             unit = value;
         }
 
-        public void b(string value)
+        public void SetSubtitle(string value)
         {
             subtitle = value;
         }
 
-        public void A(Stage value)
+        public void SetStage(Stage value)
         {
             stage = value;
         }
 
-        public void A(ChoiceKind value)
+        public void SetChoice(ChoiceKind value)
         {
             choice = value;
         }
 
-        public void B(int value)
+        public void SetLow(int value)
         {
             low = value;
         }
 
-        public void b(int value)
+        public void SetHigh(int value)
         {
             high = value;
         }
 
-        public void A(LetterCode value)
+        public void SetLetter(LetterCode value)
         {
             letter = value;
         }
 
-        public void C(int value)
+        public void SetStart(int value)
         {
             start = value;
         }
 
-        public void c(int value)
+        public void SetStep(int value)
         {
             step = value;
         }
 
-        public float A()
+        public float GetScale()
         {
             return scale;
         }
 
-        public int a()
+        public int GetTolerance()
         {
             return tolerance;
         }
 
-        public string b()
+        public string GetName()
         {
             return name;
         }
 
-        public int B()
+        public int GetWindow()
         {
             return window;
         }
 
-        public string C()
+        public string GetTitle()
         {
             return title;
         }
 
-        public string c()
+        public string GetUnit()
         {
             return unit;
         }
 
-        public string D()
+        public string GetSubtitle()
         {
             return subtitle;
         }
 
-        public Stage d()
+        public Stage GetStage()
         {
             return stage;
         }
 
-        public ChoiceKind E()
+        public ChoiceKind GetChoice()
         {
             return choice;
         }
 
-        public int e()
+        public int GetLow()
         {
             return low;
         }
 
-        public int F()
+        public int GetHigh()
         {
             return high;
         }
 
-        public LetterCode f()
+        public LetterCode GetLetter()
         {
             return letter;
         }
 
-        public int aed()
+        public int GetStart()
         {
             return start;
         }
 
-        public int g()
+        public int GetStep()
         {
             return step;
         }
