@@ -62,8 +62,8 @@ namespace App.Tests
                 Assert.True(first >= 0 && second > first);
                 Assert.Contains("3", lines.Skip(first).Take(second - first));
                 Assert.Contains("3", lines.Skip(second));
-                Assert.Equal(new[] { report.D().ToString(), string.Empty }, lines.Skip(lines.Length - 2));
-                Assert.Equal(400, report.c());
+                Assert.Equal(new[] { report.GetMatchedCount().ToString(), string.Empty }, lines.Skip(lines.Length - 2));
+                Assert.Equal(400, report.GetMarkerCount());
             }
         }
 

@@ -120,7 +120,7 @@ namespace App.Tests
         {
             RunJob(Job(("Northland", 60.02), ("Southmark", 31.00), ("Eastvale", 8.98)));
             AnalysisOptions second = Job(("Northland", 8.38), ("Southmark", 21.23), ("Eastvale", 70.39));
-            second.c = "/data/kit-b.txt";
+            second.InputFile = "/data/kit-b.txt";
             RunJob(second);
 
             OnUi(() =>
