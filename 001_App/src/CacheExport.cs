@@ -46,7 +46,7 @@ namespace App
         /// </summary>
         private static int ParseSortRank(KeyValuePair<string, PageItem> item)
         {
-            return (int)TextHelpers.ParseMode(item.Value.Unit);
+            return (int)TextHelpers.ParseChromosome(item.Value.Unit);
         }
 
         /// <summary>
@@ -97,7 +97,7 @@ namespace App
                     // replaced before any case runs.
                     if (string.IsNullOrWhiteSpace(ItemAncestry.Value.Expression))
                     {
-                        ItemAncestry.Value.Expression = TextHelpers.DefaultFirstText;
+                        ItemAncestry.Value.Expression = TextHelpers.NoCallText;
                     }
                     // A format with no case here gets only the header lines and no entry lines.
                     switch (pCapsule.GetFormat())
@@ -225,7 +225,7 @@ namespace App
         /// <summary>
         /// Copies Expression into each pCapsuleAnniv entry from the pCapsule entry keyed by its
         /// upper-cased label, then exports pCapsuleAnniv. Unmatched entries keep their own
-        /// Expression, and a blank match becomes DefaultFirstText.
+        /// Expression, and a blank match becomes NoCallText.
         /// </summary>
         public static void MergeValues(ParseResult pCapsule, ParseResult pCapsuleAnniv, string filePath, bool withString)
         {
@@ -242,7 +242,7 @@ namespace App
                     }
                     else
                     {
-                        ItemAncestry.Value.Expression = TextHelpers.DefaultFirstText;
+                        ItemAncestry.Value.Expression = TextHelpers.NoCallText;
                     }
                 }
             }

@@ -61,12 +61,12 @@ namespace App
         }
 
         /// <summary>
-        /// ResolveKind is recomputed from Unit on every read, so it follows later rewrites of Unit,
+        /// Chromosome is recomputed from Unit on every read, so it follows later rewrites of Unit,
         /// such as those made during export.
         /// </summary>
-        public LetterCode ResolveKind
+        public LetterCode Chromosome
         {
-            get { return TextHelpers.ParseMode(Unit); }
+            get { return TextHelpers.ParseChromosome(Unit); }
         }
 
     }

@@ -14,7 +14,7 @@ namespace App
         /// What a blank genotype is written as: a no-call of two of the no-call characters that
         /// the export layouts swap.
         /// </summary>
-        public static string DefaultFirstText
+        public static string NoCallText
         {
             get { return StringTable.SwapTextFirst() + StringTable.SwapTextFirst(); }
         }
@@ -24,7 +24,7 @@ namespace App
         /// four named units are 23 to 26, compared case-insensitively. Anything else gives 0,
         /// which matches no member.
         /// </summary>
-        public static LetterCode ParseMode(string unit)
+        public static LetterCode ParseChromosome(string unit)
         {
             int rank = 0;
             if (int.TryParse(unit, out rank)) return (LetterCode)rank;
@@ -36,13 +36,13 @@ namespace App
         }
 
         /// <summary>An insertion or deletion call, written with the letters I and D.</summary>
-        public static bool IsAffirmative(string call)
+        public static bool IsIndel(string call)
         {
             return call.Trim('I', 'D').Length == 0;
         }
 
         /// <summary>A no-call, written with dashes.</summary>
-        public static bool IsDashOption(string call)
+        public static bool IsNoCall(string call)
         {
             return call.Trim('-').Length == 0;
         }

@@ -46,7 +46,7 @@ namespace App.Core
                         PageItem sinfo = raw[snpnameJ];
                         // Only two-character calls that neither helper rejects become matched
                         // markers.
-                        if (sinfo.Expression.Length == 2 && !TextHelpers.IsAffirmative(sinfo.Expression) && !TextHelpers.IsDashOption(sinfo.Expression))
+                        if (sinfo.Expression.Length == 2 && !TextHelpers.IsIndel(sinfo.Expression) && !TextHelpers.IsNoCall(sinfo.Expression))
                         {
                             this.matchedCandidates.Add(jinfo.Value);
                             jinfo.Value.Label = sinfo.Label;
