@@ -132,11 +132,7 @@ namespace App.Core
             return this.values;
         }
 
-        /// <summary>
-        /// This overload takes List&lt;double&gt; and fills the values list. The List&lt;String&gt;
-        /// overload below fills the labels list, and the argument type picks between them.
-        /// </summary>
-        public void SetLabels(List<double> values)
+        public void SetValues(List<double> values)
         {
             this.values = values;
         }

@@ -12,9 +12,8 @@ namespace App.Core
         {
             foreach (var c in str)
             {
-                // The value 46 is the dot character.
                 if (!char.IsDigit(c) && 
-                     (c != 46))
+                     (c != '.'))
                     return false;
             }
             
