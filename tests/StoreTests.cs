@@ -37,7 +37,7 @@ namespace App.Tests
         [Fact]
         public async Task PopulationLinesArrive()
         {
-            List<string> lines = await new Authenticator().GetPopulationLinesAsync();
+            List<string> lines = await new StoreClient().GetPopulationLinesAsync();
 
             Assert.Equal(File.ReadAllLines(Path.Combine(StoreStandIn.Folder, "populations.txt")), lines);
         }

@@ -15,7 +15,7 @@ namespace App
     /// The client of the calculator store service. The service's address is the StoreAddress
     /// setting; under it store.json holds the catalogue and populations.txt the population lines.
     /// </summary>
-    public class Authenticator
+    public class StoreClient
     {
         /// <summary>
         /// Receives the downloaded share of a file, from 0 to 1.

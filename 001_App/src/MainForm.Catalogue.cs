@@ -204,7 +204,7 @@ namespace App {
         private void OnHistoryRefreshClick(object sender, EventArgs e) {
             StoreLoader loader = new StoreLoader();
             loader.owner = this;
-            loader.store = new Authenticator();
+            loader.store = new StoreClient();
 
             Task.Factory.StartNew(loader.LoadStoreRoot).ContinueWith(loader.OnStoreLoaded);
         }

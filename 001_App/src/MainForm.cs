@@ -845,7 +845,7 @@ namespace App {
         private void LoadSettings() {
             PopulationMapBuilder builder = new PopulationMapBuilder();
             builder.owner = this;
-            builder.store = new Authenticator();
+            builder.store = new StoreClient();
 
             Task.Factory.StartNew(builder.LoadPopulationLines).ContinueWith(builder.BuildPopulationMap);
         }

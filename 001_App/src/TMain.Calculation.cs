@@ -441,7 +441,7 @@ namespace App
 
         private sealed class StoreLoader
             {
-            public Authenticator store;
+            public StoreClient store;
             public MainForm owner;
 
             internal AdmixtureStoreRoot LoadStoreRoot()
@@ -514,7 +514,7 @@ namespace App
 
         private sealed class PopulationMapBuilder
             {
-            public Authenticator store;
+            public StoreClient store;
             public MainForm owner;
 
             internal List<string> LoadPopulationLines()
@@ -683,14 +683,14 @@ namespace App
 
             internal void DownloadAndRun()
                 {
-                var store = new Authenticator();
+                var store = new StoreClient();
                 MainForm owner = this.fileItem.step.batch.owner;
 
                 // A downloaded archive is reused while it exists and was written within the last
                 // 60 days. Otherwise it is fetched again over the same path.
                 if (!File.Exists(this.downloadPath) || (DateTime.Now - File.GetLastWriteTime(this.downloadPath)).TotalDays > 60d)
                     {
-                    if (!store.DownloadFile(this.calculator.DownloadUrl, this.downloadPath, new Authenticator.DownloadProgressHandler(owner.OnDownloadProgress)))
+                    if (!store.DownloadFile(this.calculator.DownloadUrl, this.downloadPath, new StoreClient.DownloadProgressHandler(owner.OnDownloadProgress)))
                         {
                         owner.ShowFailure(StringTable.GetString2092());
 
