@@ -30,34 +30,32 @@ namespace App.Core
             this.Names = names;
             this.TotalCount = this.Names.Count;
             this.ExcludedCount = 0;
-            Dictionary<string, PageItem> raw = entries;
-            Dictionary<string, Candidate> sourceCalc = candidates;
             this.matchedCandidates = new List<Candidate>();
-            using (Dictionary<string, Candidate>.Enumerator enumerator = sourceCalc.GetEnumerator())
+            using (Dictionary<string, Candidate>.Enumerator enumerator = candidates.GetEnumerator())
             {
                 while (enumerator.MoveNext())
                 {
-                    KeyValuePair<string, Candidate> jinfo = enumerator.Current;
+                    KeyValuePair<string, Candidate> pair = enumerator.Current;
                     // Genotype lookup uses the upper-cased key, so entries must be keyed in upper
                     // case.
-                    string snpnameJ = jinfo.Value.Key.ToUpper();
-                    if (raw.ContainsKey(snpnameJ))
+                    string key = pair.Value.Key.ToUpper();
+                    if (entries.ContainsKey(key))
                     {
-                        PageItem sinfo = raw[snpnameJ];
+                        PageItem entry = entries[key];
                         // Only two-character calls that neither helper rejects become matched
                         // markers.
-                        if (sinfo.Expression.Length == 2 && !TextHelpers.IsIndel(sinfo.Expression) && !TextHelpers.IsNoCall(sinfo.Expression))
+                        if (entry.Expression.Length == 2 && !TextHelpers.IsIndel(entry.Expression) && !TextHelpers.IsNoCall(entry.Expression))
                         {
-                            this.matchedCandidates.Add(jinfo.Value);
-                            jinfo.Value.Label = sinfo.Label;
+                            this.matchedCandidates.Add(pair.Value);
+                            pair.Value.Label = entry.Label;
                             // Each count is the number of characters in the call equal to the
                             // group's first letter, so a call of two matching letters gives 2.
-                            jinfo.Value.FirstMatchCount = sinfo.Expression.ToUpper().Count((char q) => q == jinfo.Value.FirstGroup.ToUpper()[0]);
-                            jinfo.Value.SecondMatchCount = sinfo.Expression.ToUpper().Count((char q) => q == jinfo.Value.SecondGroup.ToUpper()[0]);
-                            jinfo.Value.MissingCount = 2 - jinfo.Value.FirstMatchCount;
+                            pair.Value.FirstMatchCount = entry.Expression.ToUpper().Count((char q) => q == pair.Value.FirstGroup.ToUpper()[0]);
+                            pair.Value.SecondMatchCount = entry.Expression.ToUpper().Count((char q) => q == pair.Value.SecondGroup.ToUpper()[0]);
+                            pair.Value.MissingCount = 2 - pair.Value.FirstMatchCount;
                         }
                         // ExcludedCount is checked separately from matching.
-                        if (TextHelpers.IsValidPair(sinfo.Expression))
+                        if (TextHelpers.IsValidPair(entry.Expression))
                         {
                             this.ExcludedCount++;
                         }
@@ -65,20 +63,18 @@ namespace App.Core
                 }
             }
             this.MatchedCount = this.matchedCandidates.Count;
-            this.CandidateCount = sourceCalc.Count;
+            this.CandidateCount = candidates.Count;
             // Percentage of reference markers found, e.g. 450 of 600 gives 75.0. Zero candidates
             // divides by zero and gives NaN.
-            this.MatchRate = (double)this.MatchedCount / (double)this.CandidateCount * 100.0;
-            bool flag2 = this.MatchedCount < minimumMatches;
+            this.MatchRate = (double)this.MatchedCount / this.CandidateCount * 100.0;
             List<WeightResult> result;
-            if (flag2)
+            if (this.MatchedCount < minimumMatches)
             {
                 result = new List<WeightResult>();
             }
             else
             {
-                bool flag3 = this.MatchCounted != null;
-                if (flag3)
+                if (this.MatchCounted != null)
                 {
                     this.MatchCounted(this, candidates.Count, this.matchedCandidates.Count);
                 }
@@ -98,26 +94,26 @@ namespace App.Core
             this.secondFeatures = (from q in list select q.SecondFeatures.ToArray()).ToArray<double[]>();
             this.firstCounts = (from q in list select q.FirstMatchCount).ToArray<int>();
             this.secondCounts = (from q in list select q.SecondMatchCount).ToArray<int>();
-            List<double> list2 = new List<double>(this.TotalCount);
+            List<double> start = new List<double>(this.TotalCount);
             for (int j = 0; j < this.TotalCount; j++)
             {
                 // Uniform start, e.g. 4 populations start at 0.25 each. The float division loses
                 // precision in the starting values only.
-                float item = 1f / (float)this.TotalCount;
-                list2.Add((double)item);
+                float item = 1f / this.TotalCount;
+                start.Add(item);
             }
-            List<double> list3 = this.Solve(list2.ToArray(), 1E-07, 1000);
-            List<WeightResult> list4 = new List<WeightResult>();
+            List<double> proportions = this.Solve(start.ToArray(), 1E-07, 1000);
+            List<WeightResult> weights = new List<WeightResult>();
             for (int i = 0; i < this.Names.Count; i++)
             {
                 WeightResult weight = new WeightResult();
                 weight.Name = this.Names[i];
                 // Proportions become percentages rounded to two decimals, so the rounded values
                 // need not add to exactly 100.
-                weight.Percentage = Math.Round(list3[i] * 100.0, 2);
-                list4.Add(weight);
+                weight.Percentage = Math.Round(proportions[i] * 100.0, 2);
+                weights.Add(weight);
             }
-            return list4;
+            return weights;
         }
 
         /// <summary>
@@ -128,26 +124,26 @@ namespace App.Core
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         private double ComputeObjective(double[] q)
         {
-            double[] result = new double[0];
-            double[] result2 = new double[0];
-            double[] result3 = new double[0];
-            double[] result4 = new double[0];
-            double num = 0.0;
-            double num2 = 0.0;
-            Task task = Task.Run(delegate ()
+            double[] firstLogs = new double[0];
+            double[] firstTerms = new double[0];
+            double[] secondLogs = new double[0];
+            double[] secondTerms = new double[0];
+            double firstSum = 0.0;
+            double secondSum = 0.0;
+            Task firstTask = Task.Run(delegate ()
             {
                 // Negative dot products contribute 0 instead of an undefined log. A dot product of
                 // exactly zero still gives -Infinity.
-                result = Matrix.Apply<double, double>(Matrix.Dot(this.firstFeatures, q), (double x) => (x >= 0.0) ? Math.Log(x) : 0.0);
-                result2 = Elementwise.Multiply(result, this.secondCounts);
-                num = Matrix.Sum(result2);
+                firstLogs = Matrix.Apply<double, double>(Matrix.Dot(this.firstFeatures, q), (double x) => (x >= 0.0) ? Math.Log(x) : 0.0);
+                firstTerms = Elementwise.Multiply(firstLogs, this.secondCounts);
+                firstSum = Matrix.Sum(firstTerms);
             });
-            Task task2 = Task.Run(delegate ()
+            Task secondTask = Task.Run(delegate ()
             {
                 // This half uses a different floor: values below 1e-8 contribute the log of 1e-20.
-                result3 = Matrix.Apply<double, double>(Matrix.Dot(this.secondFeatures, q), (double x) => (x >= 1E-08) ? Math.Log(x) : Math.Log(1E-20));
-                result4 = Elementwise.Multiply(result3, this.firstCounts);
-                num2 = Matrix.Sum(result4);
+                secondLogs = Matrix.Apply<double, double>(Matrix.Dot(this.secondFeatures, q), (double x) => (x >= 1E-08) ? Math.Log(x) : Math.Log(1E-20));
+                secondTerms = Elementwise.Multiply(secondLogs, this.firstCounts);
+                secondSum = Matrix.Sum(secondTerms);
             });
             bool flag = this.Throttled;
             if (flag)
@@ -156,11 +152,11 @@ namespace App.Core
             }
             Task.WaitAll(new Task[]
             {
-                task,
-                task2
+                firstTask,
+                secondTask
             });
             // Negated because the solver minimises.
-            return -(num + num2);
+            return -(firstSum + secondSum);
         }
 
         private static double[][] CreateMatrix(int x, int y)
@@ -186,21 +182,20 @@ namespace App.Core
         /// </summary>
         private static double[][] Multiply(double[][] x, double[][] y)
         {
-            int num = x.Length;
-            int num2 = x[0].Length;
-            int num3 = y.Length;
-            int num4 = y[0].Length;
-            bool flag = num2 != num3;
-            if (flag)
+            int rows = x.Length;
+            int inner = x[0].Length;
+            int otherRows = y.Length;
+            int columns = y[0].Length;
+            if (inner != otherRows)
             {
                 throw new Exception(StringTable.tk());
             }
-            double[][] c = WeightOptimizer.CreateMatrix(num, num4);
-            Parallel.For(0, num, delegate (int i)
+            double[][] c = WeightOptimizer.CreateMatrix(rows, columns);
+            Parallel.For(0, rows, delegate (int i)
             {
-                for (int j = 0; j < num4; j++)
+                for (int j = 0; j < columns; j++)
                 {
-                    for (int k = 0; k < num2; k++)
+                    for (int k = 0; k < inner; k++)
                     {
                         c[i][j] += x[i][k] * y[k][j];
                     }
@@ -225,31 +220,30 @@ namespace App.Core
         /// </summary>
         public static double ApproximateLog(double y, double tolerance)
         {
-            double num = y - 1.0;
-            double num2 = num;
+            double current = y - 1.0;
+            double next = current;
             do
             {
-                num = num2;
-                num2 = num + 2.0 * (y - Math.Exp(num)) / (y + Math.Exp(num));
+                current = next;
+                next = current + 2.0 * (y - Math.Exp(current)) / (y + Math.Exp(current));
             }
-            while (Math.Abs(num - num2) > tolerance);
-            return num2;
+            while (Math.Abs(current - next) > tolerance);
+            return next;
         }
 
         private static double[] MultiplyVector(double[][] x, double[] w)
         {
-            int num = x.Length;
-            int num2 = x[0].Length;
-            int num3 = w.Length;
-            bool flag = num2 != num3;
-            if (flag)
+            int rows = x.Length;
+            int columns = x[0].Length;
+            int length = w.Length;
+            if (columns != length)
             {
                 throw new Exception(StringTable.tk());
             }
-            double[] yhats = new double[num];
-            Parallel.For(0, num, delegate (int j)
+            double[] yhats = new double[rows];
+            Parallel.For(0, rows, delegate (int j)
             {
-                for (int k = 0; k < num2; k++)
+                for (int k = 0; k < columns; k++)
                 {
                     yhats[j] += x[j][k] * w[k];
                 }
@@ -260,47 +254,45 @@ namespace App.Core
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         private static double[] WeightedLogProduct(double[][] x, double[] w, int[] targets)
         {
-            int num = x.Length;
-            int num2 = x[0].Length;
-            int num3 = w.Length;
-            bool flag = num2 != num3;
-            if (flag)
+            int rows = x.Length;
+            int columns = x[0].Length;
+            int length = w.Length;
+            if (columns != length)
             {
                 throw new Exception(StringTable.tk());
             }
-            double[] yhats = new double[num];
-            Parallel.For(0, num, delegate (int j)
+            double[] yhats = new double[rows];
+            Parallel.For(0, rows, delegate (int j)
             {
-                for (int k = 0; k < num2; k++)
+                for (int k = 0; k < columns; k++)
                 {
                     yhats[j] += x[j][k] * w[k];
                 }
                 // Same log floor as the first half of ComputeObjective.
                 yhats[j] = ((yhats[j] >= 0.0) ? Math.Log(yhats[j]) : 0.0);
-                yhats[j] *= (double)targets[j];
+                yhats[j] *= targets[j];
             });
             return yhats;
         }
 
         private static double[] WeightedLogProductSequential(double[][] x, double[] w, int[] targets)
         {
-            int num = x.Length;
-            int num2 = x[0].Length;
-            int num3 = w.Length;
-            bool flag = num2 != num3;
-            if (flag)
+            int rows = x.Length;
+            int columns = x[0].Length;
+            int length = w.Length;
+            if (columns != length)
             {
                 throw new Exception(StringTable.tk());
             }
-            double[] array = new double[num];
-            for (int i = 0; i < num; i++)
+            double[] array = new double[rows];
+            for (int i = 0; i < rows; i++)
             {
-                for (int j = 0; j < num2; j++)
+                for (int j = 0; j < columns; j++)
                 {
                     array[i] += x[i][j] * w[j];
                 }
                 array[i] = ((array[i] >= 0.0) ? Math.Log(array[i]) : 0.0);
-                array[i] *= (double)targets[i];
+                array[i] *= targets[i];
             }
             return array;
         }
@@ -347,16 +339,15 @@ namespace App.Core
                 // Stored in a static field, so concurrent optimizers share it. Only ScaledLog
                 // reads it.
                 WeightOptimizer.lnTwo = WeightOptimizer.ApproximateLog(2.0, 0.001);
-                List<double> list = new List<double>();
-                List<double> list2 = new List<double>();
+                List<double> lowerBounds = new List<double>();
+                List<double> upperBounds = new List<double>();
                 for (int i = 0; i < observedProportions.Length; i++)
                 {
-                    list.Add(0.0);
-                    list2.Add(1.0);
+                    lowerBounds.Add(0.0);
+                    upperBounds.Add(1.0);
                 }
                 // The equality constraint makes the proportions sum to one. Its tolerance is 1e-7.
                 Func<double[], double> funcYHatModel = (double[] w) => Matrix.Sum(w) - 1.0;
-                double num = 1E-07;
                 nLoptSolver.AddEqualZeroConstraint(delegate (double[] data, double[] grads)
                 {
                     bool hasGradient = grads != null;
@@ -374,7 +365,7 @@ namespace App.Core
                         Thread.Sleep(this.DelayMilliseconds);
                     }
                     return funcYHatModel(data);
-                }, num);
+                }, 1E-07);
                 // lastValue is overwritten on every evaluation, and nothing reads it after
                 // Optimize.
                 double lastValue = 0.0;
@@ -399,8 +390,8 @@ namespace App.Core
                     return value;
                 });
                 double[] array = observedProportions;
-                nLoptSolver.SetLowerBounds(list.ToArray());
-                nLoptSolver.SetUpperBounds(list2.ToArray());
+                nLoptSolver.SetLowerBounds(lowerBounds.ToArray());
+                nLoptSolver.SetUpperBounds(upperBounds.ToArray());
                 // Optimize updates array in place. Because array aliases observedProportions, a
                 // retry starts from the already-optimised values.
                 nLoptSolver.Optimize(array, out double? optF);
@@ -434,23 +425,23 @@ namespace App.Core
 
         private void HalveData()
         {
-            List<double[]> list = new List<double[]>();
-            List<double[]> list2 = new List<double[]>();
-            List<int> list3 = new List<int>();
-            List<int> list4 = new List<int>();
+            List<double[]> keptFirstFeatures = new List<double[]>();
+            List<double[]> keptSecondFeatures = new List<double[]>();
+            List<int> keptFirstCounts = new List<int>();
+            List<int> keptSecondCounts = new List<int>();
             // Keeps even-indexed markers, so 5 markers become 3. All four arrays must stay
             // index-aligned.
             for (int i = 0; i < this.firstFeatures.Length; i += 2)
             {
-                list.Add(this.firstFeatures[i]);
-                list2.Add(this.secondFeatures[i]);
-                list3.Add(this.firstCounts[i]);
-                list4.Add(this.secondCounts[i]);
+                keptFirstFeatures.Add(this.firstFeatures[i]);
+                keptSecondFeatures.Add(this.secondFeatures[i]);
+                keptFirstCounts.Add(this.firstCounts[i]);
+                keptSecondCounts.Add(this.secondCounts[i]);
             }
-            this.firstFeatures = list.ToArray();
-            this.secondFeatures = list2.ToArray();
-            this.firstCounts = list3.ToArray();
-            this.secondCounts = list4.ToArray();
+            this.firstFeatures = keptFirstFeatures.ToArray();
+            this.secondFeatures = keptSecondFeatures.ToArray();
+            this.firstCounts = keptFirstCounts.ToArray();
+            this.secondCounts = keptSecondCounts.ToArray();
         }
 
         private double EvaluateObjective(double[] q)
