@@ -30,14 +30,14 @@ namespace App
         /// Orders by the rank of Unit, then by Code read as an unsigned number. Units that map to
         /// no rank get rank 0 and come first.
         /// </summary>
-        private static IOrderedEnumerable<KeyValuePair<string, PageItem>> SortByRank(ParseResult pCapsule)
+        private static IOrderedEnumerable<KeyValuePair<string, PageItem>> SortByRank(ParseResult kit)
         {
-            return pCapsule.GetEntries().OrderBy(p => ParseSortRank(p)).ThenBy(p => ParseSortValue(p));
+            return kit.GetEntries().OrderBy(p => ParseSortRank(p)).ThenBy(p => ParseSortValue(p));
         }
 
-        private static IOrderedEnumerable<KeyValuePair<string, PageItem>> SortByKey(ParseResult pCapsule)
+        private static IOrderedEnumerable<KeyValuePair<string, PageItem>> SortByKey(ParseResult kit)
         {
-            return pCapsule.GetEntries().OrderBy(p => p.Value.Label);
+            return kit.GetEntries().OrderBy(p => p.Value.Label);
         }
 
         /// <summary>
@@ -60,9 +60,9 @@ namespace App
 
         /// <summary>
         /// File.Create replaces any existing file. The file holds the optional free-text header,
-        /// then the format's column header when withString is set, then one line per entry.
+        /// then the format's column header when withHeader is set, then one line per entry.
         /// </summary>
-        public static void Export(ParseResult pCapsule, string filePath, bool withString)
+        public static void Export(ParseResult kit, string filePath, bool withHeader)
         {
             using (FileStream fs = File.Create(filePath))
             using (BufferedStream bs = new BufferedStream(fs))
@@ -70,54 +70,54 @@ namespace App
             {
                 // Every WriteLine is pushed through to the buffered stream at once.
                 sw.AutoFlush = true;
-                if (!string.IsNullOrWhiteSpace(pCapsule.GetHeader()))
+                if (!string.IsNullOrWhiteSpace(kit.GetHeader()))
                 {
-                    sw.WriteLine(ReplaceLineBreaks(pCapsule.GetHeader()));
+                    sw.WriteLine(ReplaceLineBreaks(kit.GetHeader()));
                 }
-                if (withString)
+                if (withHeader)
                 {
-                    WriteHeader(sw, pCapsule.GetFormat());
+                    WriteHeader(sw, kit.GetFormat());
                 }
 
                 // OrderBy computes all sort keys when the loop starts, so the Unit rewrites inside
                 // the loop do not change the order.
                 IOrderedEnumerable<KeyValuePair<string, PageItem>> sortedEntries = null;
-                if (pCapsule.GetFormat() != GeneticTestProvider.DiyDodecad)
+                if (kit.GetFormat() != GeneticTestProvider.DiyDodecad)
                 {
-                    sortedEntries = SortByRank(pCapsule);
+                    sortedEntries = SortByRank(kit);
                 }
                 else
                 {
-                    sortedEntries = SortByKey(pCapsule);
+                    sortedEntries = SortByKey(kit);
                 }
 
-                foreach (KeyValuePair<string, PageItem> ItemAncestry in sortedEntries)
+                foreach (KeyValuePair<string, PageItem> entry in sortedEntries)
                 {
                     // Later cases index the first character of Expression, so a blank value is
                     // replaced before any case runs.
-                    if (string.IsNullOrWhiteSpace(ItemAncestry.Value.Expression))
+                    if (string.IsNullOrWhiteSpace(entry.Value.Expression))
                     {
-                        ItemAncestry.Value.Expression = TextHelpers.NoCallText;
+                        entry.Value.Expression = TextHelpers.NoCallText;
                     }
                     // A format with no case here gets only the header lines and no entry lines.
-                    switch (pCapsule.GetFormat())
+                    switch (kit.GetFormat())
                     {
                         case GeneticTestProvider.FtdnaLegacy:
                             {
                                 // Entries with any of these five units are left out of this layout
                                 // entirely.
-                                if (ItemAncestry.Value.Unit != StringTable.RankText24() && ItemAncestry.Value.Unit != StringTable.CachedString1944() && ItemAncestry.Value.Unit != StringTable.RankText25() && ItemAncestry.Value.Unit != StringTable.CachedString1942() && ItemAncestry.Value.Unit != StringTable.CachedString1956())
+                                if (entry.Value.Unit != StringTable.RankText24() && entry.Value.Unit != StringTable.CachedString1944() && entry.Value.Unit != StringTable.RankText25() && entry.Value.Unit != StringTable.CachedString1942() && entry.Value.Unit != StringTable.CachedString1956())
                                 {
                                     {
-                                        if (ItemAncestry.Value.Unit == StringTable.AltRankText23())
+                                        if (entry.Value.Unit == StringTable.AltRankText23())
                                         {
-                                            ItemAncestry.Value.Unit = StringTable.RankText23();
+                                            entry.Value.Unit = StringTable.RankText23();
                                         }
-                                        else if (ItemAncestry.Value.Unit == StringTable.CachedString1942())
+                                        else if (entry.Value.Unit == StringTable.CachedString1942())
                                         {
-                                            ItemAncestry.Value.Unit = StringTable.RankText24();
+                                            entry.Value.Unit = StringTable.RankText24();
                                         }
-                                        sw.WriteLine(StringTable.LineEnclosure() + ItemAncestry.Value.Label + StringTable.CachedString1957() + ItemAncestry.Value.Unit + StringTable.CachedString1957() + ItemAncestry.Value.Code + StringTable.CachedString1957() + ItemAncestry.Value.Expression.Replace(StringTable.SwapTextFirst(), StringTable.SwapTextSecond()) + StringTable.LineEnclosure());
+                                        sw.WriteLine(StringTable.LineEnclosure() + entry.Value.Label + StringTable.CachedString1957() + entry.Value.Unit + StringTable.CachedString1957() + entry.Value.Code + StringTable.CachedString1957() + entry.Value.Expression.Replace(StringTable.SwapTextFirst(), StringTable.SwapTextSecond()) + StringTable.LineEnclosure());
                                     }
                                 }
                                 break;
@@ -127,42 +127,42 @@ namespace App
                             {
                                 // Alternative unit spellings are folded onto the RankText forms.
                                 // The two texts checked last both become RankText25.
-                                if (ItemAncestry.Value.Unit == StringTable.AltRankText23())
+                                if (entry.Value.Unit == StringTable.AltRankText23())
                                 {
-                                    ItemAncestry.Value.Unit = StringTable.RankText23();
+                                    entry.Value.Unit = StringTable.RankText23();
                                 }
-                                else if (ItemAncestry.Value.Unit == StringTable.CachedString1942())
+                                else if (entry.Value.Unit == StringTable.CachedString1942())
                                 {
-                                    ItemAncestry.Value.Unit = StringTable.RankText24();
+                                    entry.Value.Unit = StringTable.RankText24();
                                 }
-                                else if (ItemAncestry.Value.Unit == StringTable.CachedString1943() || ItemAncestry.Value.Unit == StringTable.CachedString1944())
+                                else if (entry.Value.Unit == StringTable.CachedString1943() || entry.Value.Unit == StringTable.CachedString1944())
                                 {
-                                    ItemAncestry.Value.Unit = StringTable.RankText25();
+                                    entry.Value.Unit = StringTable.RankText25();
                                 }
 
-                                sw.WriteLine(ItemAncestry.Value.Label + StringTable.FieldSeparator() + ItemAncestry.Value.Unit + StringTable.FieldSeparator() + ItemAncestry.Value.Code + StringTable.FieldSeparator() + ItemAncestry.Value.Expression.Replace(StringTable.SwapTextFirst(),
+                                sw.WriteLine(entry.Value.Label + StringTable.FieldSeparator() + entry.Value.Unit + StringTable.FieldSeparator() + entry.Value.Code + StringTable.FieldSeparator() + entry.Value.Expression.Replace(StringTable.SwapTextFirst(),
                                     StringTable.SwapTextSecond()));
                                 break;
                             }
                         case GeneticTestProvider.Ancestry:
                             {
-                                string AllSNP = string.Empty;
-                                string AllSNP2 = string.Empty;
+                                string firstAllele = string.Empty;
+                                string secondAllele = string.Empty;
 
                                 // This layout maps the other way: RankText spellings become the
                                 // alternative ones, and CachedString1944 is written as
                                 // CachedString1943.
-                                if (ItemAncestry.Value.Unit == StringTable.RankText23())
+                                if (entry.Value.Unit == StringTable.RankText23())
                                 {
-                                    ItemAncestry.Value.Unit = StringTable.AltRankText23();
+                                    entry.Value.Unit = StringTable.AltRankText23();
                                 }
-                                else if (ItemAncestry.Value.Unit == StringTable.RankText24())
+                                else if (entry.Value.Unit == StringTable.RankText24())
                                 {
-                                    ItemAncestry.Value.Unit = StringTable.CachedString1942();
+                                    entry.Value.Unit = StringTable.CachedString1942();
                                 }
-                                else if (ItemAncestry.Value.Unit == StringTable.RankText25() || ItemAncestry.Value.Unit == StringTable.CachedString1944())
+                                else if (entry.Value.Unit == StringTable.RankText25() || entry.Value.Unit == StringTable.CachedString1944())
                                 {
-                                    ItemAncestry.Value.Unit = StringTable.CachedString1943();
+                                    entry.Value.Unit = StringTable.CachedString1943();
                                 }
 
                                 // The first and second characters of Expression each get their own
@@ -170,50 +170,50 @@ namespace App
                                 // one-character value leaves the second column empty. The swap
                                 // runs opposite to the TwentyThreeAndMe branch, and indexing [0]
                                 // relies on the blank check above.
-                                AllSNP = ItemAncestry.Value.Expression[0].ToString().Replace(StringTable.SwapTextSecond(),
+                                firstAllele = entry.Value.Expression[0].ToString().Replace(StringTable.SwapTextSecond(),
                                     StringTable.SwapTextFirst());
-                                AllSNP2 = string.Empty;
-                                if (ItemAncestry.Value.Expression.Length > 1)
+                                secondAllele = string.Empty;
+                                if (entry.Value.Expression.Length > 1)
                                 {
-                                    AllSNP2 = ItemAncestry.Value.Expression[1].ToString().Replace(StringTable.SwapTextSecond(), StringTable.SwapTextFirst());
+                                    secondAllele = entry.Value.Expression[1].ToString().Replace(StringTable.SwapTextSecond(), StringTable.SwapTextFirst());
                                 }
 
-                                sw.WriteLine(ItemAncestry.Value.Label + StringTable.FieldSeparator() + ItemAncestry.Value.Unit + StringTable.FieldSeparator() + ItemAncestry.Value.Code + StringTable.FieldSeparator() + AllSNP + StringTable.FieldSeparator() + AllSNP2);
+                                sw.WriteLine(entry.Value.Label + StringTable.FieldSeparator() + entry.Value.Unit + StringTable.FieldSeparator() + entry.Value.Code + StringTable.FieldSeparator() + firstAllele + StringTable.FieldSeparator() + secondAllele);
 
                                 break;
                             }
                         case GeneticTestProvider.Genographic:
                             {
-                                string AllSNPa = string.Empty;
-                                string AllSNPb = string.Empty;
+                                string firstAllele = string.Empty;
+                                string secondAllele = string.Empty;
 
                                 // This layout uses AltFieldSeparator and has no Code column. Units
                                 // 1943 and 1944 become CachedString1958.
-                                if (ItemAncestry.Value.Unit == StringTable.AltRankText23())
+                                if (entry.Value.Unit == StringTable.AltRankText23())
                                 {
-                                    ItemAncestry.Value.Unit = StringTable.RankText23();
+                                    entry.Value.Unit = StringTable.RankText23();
                                 }
-                                else if (ItemAncestry.Value.Unit == StringTable.CachedString1942())
+                                else if (entry.Value.Unit == StringTable.CachedString1942())
                                 {
-                                    ItemAncestry.Value.Unit = StringTable.RankText24();
+                                    entry.Value.Unit = StringTable.RankText24();
                                 }
-                                else if (ItemAncestry.Value.Unit == StringTable.CachedString1943() || ItemAncestry.Value.Unit == StringTable.CachedString1944())
+                                else if (entry.Value.Unit == StringTable.CachedString1943() || entry.Value.Unit == StringTable.CachedString1944())
                                 {
-                                    ItemAncestry.Value.Unit = StringTable.CachedString1958();
+                                    entry.Value.Unit = StringTable.CachedString1958();
                                 }
 
                                 // Splits Expression into two single-character columns, the same
                                 // way as the Ancestry branch.
-                                AllSNPa = ItemAncestry.Value.Expression[0].ToString().Replace(StringTable.SwapTextSecond(),
+                                firstAllele = entry.Value.Expression[0].ToString().Replace(StringTable.SwapTextSecond(),
                                      StringTable.SwapTextFirst());
-                                AllSNPb = string.Empty;
-                                if (ItemAncestry.Value.Expression.Length > 1)
+                                secondAllele = string.Empty;
+                                if (entry.Value.Expression.Length > 1)
                                 {
-                                    AllSNPb = ItemAncestry.Value.Expression[1].ToString().Replace(StringTable.SwapTextSecond(), StringTable.SwapTextFirst());
+                                    secondAllele = entry.Value.Expression[1].ToString().Replace(StringTable.SwapTextSecond(), StringTable.SwapTextFirst());
                                 }
 
-                                sw.WriteLine(ItemAncestry.Value.Label + StringTable.AltFieldSeparator() + ItemAncestry.Value.Unit + StringTable.AltFieldSeparator() + AllSNPa +
-                                    StringTable.AltFieldSeparator() + AllSNPb);
+                                sw.WriteLine(entry.Value.Label + StringTable.AltFieldSeparator() + entry.Value.Unit + StringTable.AltFieldSeparator() + firstAllele +
+                                    StringTable.AltFieldSeparator() + secondAllele);
 
                                 break;
                             }
@@ -223,30 +223,30 @@ namespace App
             }
         }
         /// <summary>
-        /// Copies Expression into each pCapsuleAnniv entry from the pCapsule entry keyed by its
-        /// upper-cased label, then exports pCapsuleAnniv. Unmatched entries keep their own
+        /// Copies Expression into each template entry from the kit entry keyed by its
+        /// upper-cased label, then exports template. Unmatched entries keep their own
         /// Expression, and a blank match becomes NoCallText.
         /// </summary>
-        public static void MergeValues(ParseResult pCapsule, ParseResult pCapsuleAnniv, string filePath, bool withString)
+        public static void MergeValues(ParseResult kit, ParseResult template, string filePath, bool withHeader)
         {
-            foreach (KeyValuePair<string, PageItem> ItemAncestry in pCapsuleAnniv.GetEntries())
+            foreach (KeyValuePair<string, PageItem> entry in template.GetEntries())
             {
-                // Matches only when pCapsule's keys are stored upper-case. ToUpper uses the
+                // Matches only when kit's keys are stored upper-case. ToUpper uses the
                 // current culture.
-                if (pCapsule.GetEntries().ContainsKey(ItemAncestry.Value.Label.ToUpper()))
+                if (kit.GetEntries().ContainsKey(entry.Value.Label.ToUpper()))
                 {
-                    PageItem ItemItemAnniv = pCapsule.GetEntries()[ItemAncestry.Value.Label.ToUpper()];
-                    if (!string.IsNullOrWhiteSpace(ItemItemAnniv.Expression))
+                    PageItem match = kit.GetEntries()[entry.Value.Label.ToUpper()];
+                    if (!string.IsNullOrWhiteSpace(match.Expression))
                     {
-                        ItemAncestry.Value.Expression = ItemItemAnniv.Expression;
+                        entry.Value.Expression = match.Expression;
                     }
                     else
                     {
-                        ItemAncestry.Value.Expression = TextHelpers.NoCallText;
+                        entry.Value.Expression = TextHelpers.NoCallText;
                     }
                 }
             }
-            Export(pCapsuleAnniv, filePath, withString);
+            Export(template, filePath, withHeader);
         }
         /// <summary>
         /// Writes the column header row for the format. DiyDodecad and any unlisted format get
