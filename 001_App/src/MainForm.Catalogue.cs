@@ -28,17 +28,17 @@ namespace App {
         }
 
         /// <summary>
-        /// Runs the calculator in the folder title on the raw DNA file inputText, with the run
+        /// Runs the calculator in the folder calculatorFolder on the raw DNA file dnaFile, with the run
         /// settings that the window's controls give.
         /// </summary>
-        private void RunCalculator(string title, string inputText, bool isBatch, bool flagOne, bool flagTwo) {
+        private void RunCalculator(string calculatorFolder, string dnaFile, bool isBatch, bool batchStep, bool lastFile) {
             ResultDisplayUpdater updater = new ResultDisplayUpdater();
             updater.owner = this;
-            updater.title = title;
-            updater.inputText = inputText;
+            updater.title = calculatorFolder;
+            updater.inputText = dnaFile;
             updater.isBatch = isBatch;
-            updater.flagOne = flagOne;
-            updater.flagTwo = flagTwo;
+            updater.flagOne = batchStep;
+            updater.flagTwo = lastFile;
 
             Invoke(new MethodInvoker(updater.ApplyDisplayState));
 
