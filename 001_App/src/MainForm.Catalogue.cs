@@ -65,8 +65,8 @@ namespace App {
             }
 
             RunState state = new RunState();
-            state.SetPrimaryOption(true);
-            state.SetSecondaryOption(!moreFilesFollow);
+            state.SetBatchStep(true);
+            state.SetLastFile(!moreFilesFollow);
 
             RunCalculatorFiles(calculatorFolder, dnaFile, state);
         }

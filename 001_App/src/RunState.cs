@@ -7,8 +7,8 @@ namespace App
     /// </summary>
     public class RunState
     {
-        private bool primaryOption;
-        private bool secondaryOption;
+        private bool batchStep;
+        private bool lastFile;
 
         public string Name { get; set; }
 
@@ -58,14 +58,14 @@ namespace App
 
         public ChoiceKind ProfileOptions { get; set; }
 
-        public void SetPrimaryOption(bool value)
+        public void SetBatchStep(bool value)
         {
-            primaryOption = value;
+            batchStep = value;
         }
 
-        public void SetSecondaryOption(bool value)
+        public void SetLastFile(bool value)
         {
-            secondaryOption = value;
+            lastFile = value;
         }
 
         /// <summary>
@@ -77,11 +77,11 @@ namespace App
         }
 
         /// <summary>
-        /// The primary option marks a run that is one step of a batch; its details stay hidden.
+        /// A run that is one step of a batch keeps its details hidden.
         /// </summary>
         public bool IsDetailHidden()
         {
-            return primaryOption;
+            return batchStep;
         }
 
         /// <summary>
@@ -93,11 +93,11 @@ namespace App
         }
 
         /// <summary>
-        /// More files of the batch follow: the secondary option marks the last one.
+        /// The run is a step of a batch and not its last file.
         /// </summary>
         public bool MoreFilesFollow()
         {
-            return primaryOption && !secondaryOption;
+            return batchStep && !lastFile;
         }
     }
 }

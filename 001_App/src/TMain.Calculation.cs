@@ -820,8 +820,8 @@ namespace App
                     {
                     return;
                     }
-                this.calculatorState.SetPrimaryOption(this.flagOne);
-                this.calculatorState.SetSecondaryOption(this.flagTwo);
+                this.calculatorState.SetBatchStep(this.flagOne);
+                this.calculatorState.SetLastFile(this.flagTwo);
 
                 if (this.isBatch)
                     {
