@@ -12,10 +12,10 @@ namespace App.Core
         private Color color;
         private String text;
 
-        public ColorLabel(Color c, String ls)
+        public ColorLabel(Color color, String text)
         {
-            this.SetColor(c);
-            this.SetText(ls);
+            this.SetColor(color);
+            this.SetText(text);
         }
 
         #region Set and Get Functions
@@ -25,9 +25,9 @@ namespace App.Core
             return this.color;
         }
 
-        public void SetColor(Color c)
+        public void SetColor(Color color)
         {
-            this.color = c;
+            this.color = color;
         }
 
         public String GetText()
@@ -35,9 +35,9 @@ namespace App.Core
             return this.text;
         }
 
-        public void SetText(String ls)
+        public void SetText(String text)
         {
-            this.text = ls;
+            this.text = text;
         }
 
         #endregion

@@ -16,9 +16,9 @@ namespace App.Core
             StringBuilder stringBuilder2 = new StringBuilder(inputString.Length);
             for (int i = 0; i < inputString.Length; i++)
             {
-                char smbl = stringBuilder[i];
-                smbl = (char)(smbl ^ key);
-                stringBuilder2.Append(smbl);
+                char character = stringBuilder[i];
+                character = (char)(character ^ key);
+                stringBuilder2.Append(character);
             }
             return TextCodec.Base64Encode(stringBuilder2.ToString());
         }
@@ -31,9 +31,9 @@ namespace App.Core
             StringBuilder stringBuilder2 = new StringBuilder(stringBuilder.Length);
             for (int i = 0; i < stringBuilder.Length; i++)
             {
-                char smbl = stringBuilder[i];
-                smbl = (char)(smbl ^ key);
-                stringBuilder2.Append(smbl);
+                char character = stringBuilder[i];
+                character = (char)(character ^ key);
+                stringBuilder2.Append(character);
             }
             return stringBuilder2.ToString();
         }
