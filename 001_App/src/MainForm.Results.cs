@@ -225,8 +225,8 @@ namespace App {
                 Owner.fileListView.Items.Clear();
                 Owner.fileListView.Columns.Clear();
                 Owner.fileListView.Columns.AddRange(new ColumnHeader[] { Owner.nameColumn, Owner.sizeColumn });
-                ((Control)Owner.pieChart).Visible = true;
-                ((Control)Owner.mainCartesianChart).Visible = false;
+                Owner.pieChart.Visible = true;
+                Owner.mainCartesianChart.Visible = false;
             }
         }
 
@@ -319,7 +319,7 @@ namespace App {
                 foreach (IGrouping<LetterCode, App.Core.WeightResult> group in Report.Weights.GroupBy(CallbackCache.Instance.WeightSource).OrderBy(CallbackCache.Instance.GroupKey)) {
                     Owner.fileListView.Columns.Add(((int)group.Key).ToString()).TextAlign = HorizontalAlignment.Right;
                 }
-                ((Control)Owner.pieChart).Tag = null;
+                Owner.pieChart.Tag = null;
             }
 
             internal string FormatPointLabel(ChartPoint point) {
