@@ -204,9 +204,9 @@ namespace App.Core
             return c;
         }
 
-        public static double LogRatio(double a, double b, double c)
+        public static double LogRatio(double value, double logBase, double tolerance)
         {
-            return WeightOptimizer.ApproximateLog(a, c) / WeightOptimizer.ApproximateLog(b, c);
+            return WeightOptimizer.ApproximateLog(value, tolerance) / WeightOptimizer.ApproximateLog(logBase, tolerance);
         }
 
         public static double ScaledLog(double x, double tolerance)
