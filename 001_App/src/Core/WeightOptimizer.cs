@@ -298,25 +298,25 @@ namespace App.Core
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        private double[] EstimateGradient(double[] q, Func<double[], double> yHatFunc, double EPSILON)
+        private double[] EstimateGradient(double[] q, Func<double[], double> function, double step)
         {
-            double baseValue = yHatFunc(q);
-            double[] array = new double[q.Length];
+            double baseValue = function(q);
+            double[] gradient = new double[q.Length];
             Parallel.For(0, q.Length, delegate (int j)
             {
-                double[] array3 = new double[q.Length];
+                double[] offset = new double[q.Length];
                 // Perturbs only component j, e.g. q = [0.5, 0.5] with step h gives [0.5 + h, 0.5].
-                array3[j] = EPSILON;
-                double[] array4 = Elementwise.Add(q, array3);
-                double num = yHatFunc(array4) - baseValue;
-                array[j] = num / EPSILON;
+                offset[j] = step;
+                double[] shifted = Elementwise.Add(q, offset);
+                double difference = function(shifted) - baseValue;
+                gradient[j] = difference / step;
                 bool flag5 = this.Throttled;
                 if (flag5)
                 {
                     Thread.Sleep(this.DelayMilliseconds);
                 }
             });
-            return array;
+            return gradient;
         }
 
         /// <summary>
@@ -347,13 +347,13 @@ namespace App.Core
                     upperBounds.Add(1.0);
                 }
                 // The equality constraint makes the proportions sum to one. Its tolerance is 1e-7.
-                Func<double[], double> funcYHatModel = (double[] w) => Matrix.Sum(w) - 1.0;
+                Func<double[], double> constraint = (double[] w) => Matrix.Sum(w) - 1.0;
                 nLoptSolver.AddEqualZeroConstraint(delegate (double[] data, double[] grads)
                 {
                     bool hasGradient = grads != null;
                     if (hasGradient)
                     {
-                        double[] constraintGradient = this.EstimateGradient(data, funcYHatModel, this.gradientStep);
+                        double[] constraintGradient = this.EstimateGradient(data, constraint, this.gradientStep);
                         for (int g = 0; g < grads.Length; g++)
                         {
                             grads[g] = constraintGradient[g];
@@ -364,11 +364,8 @@ namespace App.Core
                     {
                         Thread.Sleep(this.DelayMilliseconds);
                     }
-                    return funcYHatModel(data);
+                    return constraint(data);
                 }, 1E-07);
-                // lastValue is overwritten on every evaluation, and nothing reads it after
-                // Optimize.
-                double lastValue = 0.0;
                 nLoptSolver.SetMinObjective(delegate (double[] data, double[] grads)
                 {
                     bool hasGradient = grads != null;
@@ -385,9 +382,7 @@ namespace App.Core
                     {
                         Thread.Sleep(this.DelayMilliseconds);
                     }
-                    double value = this.ComputeObjective(data);
-                    lastValue = value;
-                    return value;
+                    return this.ComputeObjective(data);
                 });
                 double[] array = observedProportions;
                 nLoptSolver.SetLowerBounds(lowerBounds.ToArray());
