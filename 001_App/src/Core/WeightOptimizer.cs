@@ -324,14 +324,14 @@ namespace App.Core
         /// minimizing the negative log-likelihood of the data with each proportion
         /// bounded to [0, 1] and the proportions constrained to sum to one.
         /// </summary>
-        /// <param name="observedProportions">Initial proportions for each ancestry component (usually starting uniform).</param>
+        /// <param name="startProportions">Initial proportions for each ancestry component (usually starting uniform).</param>
         /// <param name="tolerance">Optimization tolerance for convergence (default 1e-7).</param>
         /// <param name="maxEvaluations">Maximum number of objective function evaluations (default 1000).</param>
         /// <returns>Optimized mixture proportions for each component.</returns>
-        private List<double> Solve(double[] observedProportions, double tolerance = 1E-07, int maxEvaluations = 1000)
+        private List<double> Solve(double[] startProportions, double tolerance = 1E-07, int maxEvaluations = 1000)
         {
             List<double> result;
-            using (NLoptSolver nLoptSolver = new NLoptSolver(NLoptAlgorithm.LD_SLSQP, (uint)observedProportions.Length, tolerance, maxEvaluations, null))
+            using (NLoptSolver nLoptSolver = new NLoptSolver(NLoptAlgorithm.LD_SLSQP, (uint)startProportions.Length, tolerance, maxEvaluations, null))
             {
                 // The square root of double machine epsilon, about 1.49e-8, is the usual
                 // forward-difference step size.
@@ -341,7 +341,7 @@ namespace App.Core
                 WeightOptimizer.lnTwo = WeightOptimizer.ApproximateLog(2.0, 0.001);
                 List<double> lowerBounds = new List<double>();
                 List<double> upperBounds = new List<double>();
-                for (int i = 0; i < observedProportions.Length; i++)
+                for (int i = 0; i < startProportions.Length; i++)
                 {
                     lowerBounds.Add(0.0);
                     upperBounds.Add(1.0);
@@ -384,19 +384,19 @@ namespace App.Core
                     }
                     return this.ComputeObjective(data);
                 });
-                double[] array = observedProportions;
+                double[] proportions = startProportions;
                 nLoptSolver.SetLowerBounds(lowerBounds.ToArray());
                 nLoptSolver.SetUpperBounds(upperBounds.ToArray());
-                // Optimize updates array in place. Because array aliases observedProportions, a
-                // retry starts from the already-optimised values.
-                nLoptSolver.Optimize(array, out double? optF);
+                // Optimize updates proportions in place. Because proportions aliases
+                // startProportions, a retry starts from the already-optimised values.
+                nLoptSolver.Optimize(proportions, out double? optF);
                 // A single component always counts as moved. Otherwise the solve has moved if any
                 // neighbouring values differ or any later component is zero. Identical nonzero
                 // values mean the solver stayed at the uniform start.
-                bool moved = array.Length < 2;
-                for (int j = 1; j < array.Length; j++)
+                bool moved = proportions.Length < 2;
+                for (int j = 1; j < proportions.Length; j++)
                 {
-                    bool changed = array[j - 1] != array[j] || array[j] == 0.0;
+                    bool changed = proportions[j - 1] != proportions[j] || proportions[j] == 0.0;
                     if (changed)
                     {
                         moved = true;
@@ -408,11 +408,11 @@ namespace App.Core
                     // On no movement, drops every other marker and solves again, until one marker
                     // is left; then the unmoved values stand.
                     this.HalveData();
-                    result = this.Solve(observedProportions, tolerance, maxEvaluations);
+                    result = this.Solve(startProportions, tolerance, maxEvaluations);
                 }
                 else
                 {
-                    result = array.ToList<double>();
+                    result = proportions.ToList<double>();
                 }
             }
             return result;
