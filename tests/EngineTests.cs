@@ -34,7 +34,7 @@ namespace App.Tests
                 };
                 double mixed = first.Zip(mix, (p, q) => p * q).Sum();
                 string call = (random.NextDouble() < mixed ? "A" : "G") + (random.NextDouble() < mixed ? "A" : "G");
-                entries[key.ToUpper()] = new PageItem { Label = key, Expression = call };
+                entries[key.ToUpper()] = new PageItem { Label = key, Genotype = call };
             }
         }
 
@@ -79,7 +79,7 @@ namespace App.Tests
             // No-calls do not match, which leaves 99 matched markers.
             foreach (PageItem entry in entries.Values.Skip(99))
             {
-                entry.Expression = "--";
+                entry.Genotype = "--";
             }
             WeightOptimizer optimizer = new WeightOptimizer();
 

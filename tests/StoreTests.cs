@@ -59,7 +59,7 @@ namespace App.Tests
             Assert.Equal(format, parsed.GetFormat());
             KeyValuePair<string, PageItem> entry = Assert.Single(parsed.GetEntries());
             Assert.Equal("RS10", entry.Key);
-            Assert.Equal(new[] { "rs10", "1", position, "AG" }, new[] { entry.Value.Label, entry.Value.Unit, entry.Value.Code, entry.Value.Expression });
+            Assert.Equal(new[] { "rs10", "1", position, "AG" }, new[] { entry.Value.Label, entry.Value.Unit, entry.Value.Position, entry.Value.Genotype });
             Assert.Equal(string.Join(Environment.NewLine, text.Split('\n').Where(l => l.StartsWith("#"))), parsed.GetHeader());
         }
     }

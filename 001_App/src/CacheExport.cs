@@ -10,7 +10,7 @@ namespace App
 
     /// <summary>
     /// Writes parsed entries to a text file in one service's layout, ordered by Unit rank and then
-    /// by numeric Code. Export rewrites Unit and Expression on the PageItem objects it writes, so
+    /// by numeric Position. Export rewrites Unit and Genotype on the PageItem objects it writes, so
     /// the caller's entries keep the exported spellings afterwards.
     /// </summary>
     public static class CacheExport
@@ -27,8 +27,8 @@ namespace App
         }
 
         /// <summary>
-        /// Orders by the rank of Unit, then by Code read as an unsigned number. Units that map to
-        /// no rank get rank 0 and come first.
+        /// Orders by the rank of Unit, then by Position read as an unsigned number. Units that map
+        /// to no rank get rank 0 and come first.
         /// </summary>
         private static IOrderedEnumerable<KeyValuePair<string, PageItem>> SortByRank(ParseResult kit)
         {
@@ -50,12 +50,12 @@ namespace App
         }
 
         /// <summary>
-        /// A Code that is not numeric sorts as position 0 within its rank.
+        /// A Position that is not numeric sorts as 0 within its rank.
         /// </summary>
         private static ulong ParseSortValue(KeyValuePair<string, PageItem> item)
         {
-            if (!TextExtensions.IsNumeric(item.Value.Code)) return 0;
-            return Convert.ToUInt64(item.Value.Code);
+            if (!TextExtensions.IsNumeric(item.Value.Position)) return 0;
+            return Convert.ToUInt64(item.Value.Position);
         }
 
         /// <summary>
@@ -93,11 +93,11 @@ namespace App
 
                 foreach (KeyValuePair<string, PageItem> entry in sortedEntries)
                 {
-                    // Later cases index the first character of Expression, so a blank value is
+                    // Later cases index the first character of Genotype, so a blank value is
                     // replaced before any case runs.
-                    if (string.IsNullOrWhiteSpace(entry.Value.Expression))
+                    if (string.IsNullOrWhiteSpace(entry.Value.Genotype))
                     {
-                        entry.Value.Expression = TextHelpers.NoCallText;
+                        entry.Value.Genotype = TextHelpers.NoCallText;
                     }
                     // A format with no case here gets only the header lines and no entry lines.
                     switch (kit.GetFormat())
@@ -117,7 +117,7 @@ namespace App
                                         {
                                             entry.Value.Unit = StringTable.RankText24();
                                         }
-                                        sw.WriteLine(StringTable.LineEnclosure() + entry.Value.Label + StringTable.CachedString1957() + entry.Value.Unit + StringTable.CachedString1957() + entry.Value.Code + StringTable.CachedString1957() + entry.Value.Expression.Replace(StringTable.SwapTextFirst(), StringTable.SwapTextSecond()) + StringTable.LineEnclosure());
+                                        sw.WriteLine(StringTable.LineEnclosure() + entry.Value.Label + StringTable.CachedString1957() + entry.Value.Unit + StringTable.CachedString1957() + entry.Value.Position + StringTable.CachedString1957() + entry.Value.Genotype.Replace(StringTable.SwapTextFirst(), StringTable.SwapTextSecond()) + StringTable.LineEnclosure());
                                     }
                                 }
                                 break;
@@ -140,7 +140,7 @@ namespace App
                                     entry.Value.Unit = StringTable.RankText25();
                                 }
 
-                                sw.WriteLine(entry.Value.Label + StringTable.FieldSeparator() + entry.Value.Unit + StringTable.FieldSeparator() + entry.Value.Code + StringTable.FieldSeparator() + entry.Value.Expression.Replace(StringTable.SwapTextFirst(),
+                                sw.WriteLine(entry.Value.Label + StringTable.FieldSeparator() + entry.Value.Unit + StringTable.FieldSeparator() + entry.Value.Position + StringTable.FieldSeparator() + entry.Value.Genotype.Replace(StringTable.SwapTextFirst(),
                                     StringTable.SwapTextSecond()));
                                 break;
                             }
@@ -165,20 +165,20 @@ namespace App
                                     entry.Value.Unit = StringTable.CachedString1943();
                                 }
 
-                                // The first and second characters of Expression each get their own
+                                // The first and second characters of Genotype each get their own
                                 // column. Characters past the second are dropped, and a
                                 // one-character value leaves the second column empty. The swap
                                 // runs opposite to the TwentyThreeAndMe branch, and indexing [0]
                                 // relies on the blank check above.
-                                firstAllele = entry.Value.Expression[0].ToString().Replace(StringTable.SwapTextSecond(),
+                                firstAllele = entry.Value.Genotype[0].ToString().Replace(StringTable.SwapTextSecond(),
                                     StringTable.SwapTextFirst());
                                 secondAllele = string.Empty;
-                                if (entry.Value.Expression.Length > 1)
+                                if (entry.Value.Genotype.Length > 1)
                                 {
-                                    secondAllele = entry.Value.Expression[1].ToString().Replace(StringTable.SwapTextSecond(), StringTable.SwapTextFirst());
+                                    secondAllele = entry.Value.Genotype[1].ToString().Replace(StringTable.SwapTextSecond(), StringTable.SwapTextFirst());
                                 }
 
-                                sw.WriteLine(entry.Value.Label + StringTable.FieldSeparator() + entry.Value.Unit + StringTable.FieldSeparator() + entry.Value.Code + StringTable.FieldSeparator() + firstAllele + StringTable.FieldSeparator() + secondAllele);
+                                sw.WriteLine(entry.Value.Label + StringTable.FieldSeparator() + entry.Value.Unit + StringTable.FieldSeparator() + entry.Value.Position + StringTable.FieldSeparator() + firstAllele + StringTable.FieldSeparator() + secondAllele);
 
                                 break;
                             }
@@ -187,7 +187,7 @@ namespace App
                                 string firstAllele = string.Empty;
                                 string secondAllele = string.Empty;
 
-                                // This layout uses AltFieldSeparator and has no Code column. Units
+                                // This layout uses AltFieldSeparator and has no Position column. Units
                                 // 1943 and 1944 become CachedString1958.
                                 if (entry.Value.Unit == StringTable.AltRankText23())
                                 {
@@ -202,14 +202,14 @@ namespace App
                                     entry.Value.Unit = StringTable.CachedString1958();
                                 }
 
-                                // Splits Expression into two single-character columns, the same
+                                // Splits Genotype into two single-character columns, the same
                                 // way as the Ancestry branch.
-                                firstAllele = entry.Value.Expression[0].ToString().Replace(StringTable.SwapTextSecond(),
+                                firstAllele = entry.Value.Genotype[0].ToString().Replace(StringTable.SwapTextSecond(),
                                      StringTable.SwapTextFirst());
                                 secondAllele = string.Empty;
-                                if (entry.Value.Expression.Length > 1)
+                                if (entry.Value.Genotype.Length > 1)
                                 {
-                                    secondAllele = entry.Value.Expression[1].ToString().Replace(StringTable.SwapTextSecond(), StringTable.SwapTextFirst());
+                                    secondAllele = entry.Value.Genotype[1].ToString().Replace(StringTable.SwapTextSecond(), StringTable.SwapTextFirst());
                                 }
 
                                 sw.WriteLine(entry.Value.Label + StringTable.AltFieldSeparator() + entry.Value.Unit + StringTable.AltFieldSeparator() + firstAllele +
@@ -223,9 +223,9 @@ namespace App
             }
         }
         /// <summary>
-        /// Copies Expression into each template entry from the kit entry keyed by its
+        /// Copies Genotype into each template entry from the kit entry keyed by its
         /// upper-cased label, then exports template. Unmatched entries keep their own
-        /// Expression, and a blank match becomes NoCallText.
+        /// Genotype, and a blank match becomes NoCallText.
         /// </summary>
         public static void MergeValues(ParseResult kit, ParseResult template, string filePath, bool withHeader)
         {
@@ -236,13 +236,13 @@ namespace App
                 if (kit.GetEntries().ContainsKey(entry.Value.Label.ToUpper()))
                 {
                     PageItem match = kit.GetEntries()[entry.Value.Label.ToUpper()];
-                    if (!string.IsNullOrWhiteSpace(match.Expression))
+                    if (!string.IsNullOrWhiteSpace(match.Genotype))
                     {
-                        entry.Value.Expression = match.Expression;
+                        entry.Value.Genotype = match.Genotype;
                     }
                     else
                     {
-                        entry.Value.Expression = TextHelpers.NoCallText;
+                        entry.Value.Genotype = TextHelpers.NoCallText;
                     }
                 }
             }

@@ -3,22 +3,22 @@ namespace App
     public class PageItem
     {
 
-        private string codeText;
-        private int numberValue;
+        private string positionText;
+        private int positionNumber;
         private string label;
         private string unit;
-        private string expression;
+        private string genotype;
 
-        private string CodeText
+        private string PositionText
         {
-            get { return codeText; }
-            set { codeText = value; }
+            get { return positionText; }
+            set { positionText = value; }
         }
 
-        private int NumberValue
+        private int PositionNumberValue
         {
-            get { return numberValue; }
-            set { numberValue = value; }
+            get { return positionNumber; }
+            set { positionNumber = value; }
         }
 
         public string Label
@@ -34,30 +34,30 @@ namespace App
         }
 
         /// <summary>
-        /// Setting Code also refreshes Number. TryParse writes 0 on failure, so a null, non-numeric
-        /// or out-of-range code gives Number 0, while "123" gives 123.
+        /// Setting Position also refreshes PositionNumber. TryParse writes 0 on failure, so a null,
+        /// non-numeric or out-of-range position gives PositionNumber 0, while "123" gives 123.
         /// </summary>
-        public string Code
+        public string Position
         {
-            get { return CodeText; }
+            get { return PositionText; }
             set
             {
-                CodeText = value;
+                PositionText = value;
                 int parsed = -1;
-                int.TryParse(Code, out parsed);
-                NumberValue = parsed;
+                int.TryParse(Position, out parsed);
+                PositionNumberValue = parsed;
             }
         }
 
-        public int Number
+        public int PositionNumber
         {
-            get { return NumberValue; }
+            get { return PositionNumberValue; }
         }
 
-        public string Expression
+        public string Genotype
         {
-            get { return expression; }
-            set { expression = value; }
+            get { return genotype; }
+            set { genotype = value; }
         }
 
         /// <summary>

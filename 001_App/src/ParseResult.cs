@@ -71,8 +71,8 @@ namespace App
 
             if (lineFormat == GeneticTestProvider.Ancestry)
             {
-                item.Code = fields[2];
-                item.Expression = fields[3] + fields[4];
+                item.Position = fields[2];
+                item.Genotype = fields[3] + fields[4];
             }
             else if (fields.Length != 4)
             {
@@ -80,14 +80,14 @@ namespace App
             }
             else if (lineFormat == GeneticTestProvider.Genographic)
             {
-                item.Expression = fields[2] + fields[3];
+                item.Genotype = fields[2] + fields[3];
             }
             else
             {
-                item.Code = fields[2];
-                item.Expression = fields[3];
+                item.Position = fields[2];
+                item.Genotype = fields[3];
             }
-            if (item.Expression.Length > 2)
+            if (item.Genotype.Length > 2)
             {
                 return null;
             }

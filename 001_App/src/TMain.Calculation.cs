@@ -1075,7 +1075,7 @@ namespace App
                 {
                 // Both ends of the range are inclusive, and the kind must match too. With start
                 // 100 and end 200, numbers 100 and 200 match and 201 does not.
-                return this.range.Source == entry.Value.Chromosome && this.range.StartNanos <= entry.Value.Number && !(entry.Value.Number > this.range.EndNanos);
+                return this.range.Source == entry.Value.Chromosome && this.range.StartNanos <= entry.Value.PositionNumber && !(entry.Value.PositionNumber > this.range.EndNanos);
                 }
             }
 

@@ -44,18 +44,18 @@ namespace App.Core
                         PageItem entry = entries[key];
                         // Only two-character calls that neither helper rejects become matched
                         // markers.
-                        if (entry.Expression.Length == 2 && !TextHelpers.IsIndel(entry.Expression) && !TextHelpers.IsNoCall(entry.Expression))
+                        if (entry.Genotype.Length == 2 && !TextHelpers.IsIndel(entry.Genotype) && !TextHelpers.IsNoCall(entry.Genotype))
                         {
                             this.matchedCandidates.Add(pair.Value);
                             pair.Value.Label = entry.Label;
                             // Each count is the number of characters in the call equal to the
                             // group's first letter, so a call of two matching letters gives 2.
-                            pair.Value.FirstMatchCount = entry.Expression.ToUpper().Count((char q) => q == pair.Value.FirstGroup.ToUpper()[0]);
-                            pair.Value.SecondMatchCount = entry.Expression.ToUpper().Count((char q) => q == pair.Value.SecondGroup.ToUpper()[0]);
+                            pair.Value.FirstMatchCount = entry.Genotype.ToUpper().Count((char q) => q == pair.Value.FirstGroup.ToUpper()[0]);
+                            pair.Value.SecondMatchCount = entry.Genotype.ToUpper().Count((char q) => q == pair.Value.SecondGroup.ToUpper()[0]);
                             pair.Value.MissingCount = 2 - pair.Value.FirstMatchCount;
                         }
                         // ExcludedCount is checked separately from matching.
-                        if (TextHelpers.IsValidPair(entry.Expression))
+                        if (TextHelpers.IsValidPair(entry.Genotype))
                         {
                             this.ExcludedCount++;
                         }
