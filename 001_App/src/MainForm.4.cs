@@ -77,7 +77,7 @@ public partial class MainForm : Form {
 					System.Math.Round(this.Data.Value, 1)
 				};
 				series.DataLabels = true;
-				series.LabelPoint = this.RowState.Context.baf ?? (this.RowState.Context.baf = new Func<ChartPoint, string>(this.RowState.Context.A));
+				series.LabelPoint = this.RowState.Context.PointLabel ?? (this.RowState.Context.PointLabel = new Func<ChartPoint, string>(this.RowState.Context.FormatPointLabel));
 				this.RowState.Context.Series.Add(series);
 				if (!this.RowState.Context.HasPrevious) {
 					// The cell colour comes from a 100-entry table indexed by the whole-number
@@ -124,7 +124,7 @@ public partial class MainForm : Form {
 			// each entry appears at most once. The per-file list below is still filled every time.
 			foreach (ListViewItem listViewItem in this.Owner.resultListView.Items) {
 				// Every row Tag must be an AnalysisOptions, otherwise this cast throws.
-				if (((AnalysisOptions) listViewItem.Tag).A() == this.Entry.A()) {
+				if (((AnalysisOptions) listViewItem.Tag).GetKey() == this.Entry.GetKey()) {
 					listed = true;
 					break;
 				}
@@ -135,7 +135,7 @@ public partial class MainForm : Form {
 				listViewItem.SubItems.Add(this.Owner.runningCalculatorName);
 				// The third column shows E with the format from StringTable.Bi and the suffix from
 				// StringTable.bh, formatted with the given culture.
-				listViewItem.SubItems.Add(this.Report.E().ToString(StringTable.Bi(), this.Culture) + StringTable.bh());
+				listViewItem.SubItems.Add(this.Report.GetMatchRate().ToString(StringTable.Bi(), this.Culture) + StringTable.bh());
 				foreach (WeightResult weight in this.Report.Weights)
 					listViewItem.SubItems.Add(weight.Percentage.ToString(StringTable.Bi(), this.Culture));
 				listViewItem.Tag = this.Entry;
@@ -156,7 +156,7 @@ public partial class MainForm : Form {
 
 		internal void ClearInput() => this.Owner.distanceTableTextBox.Text = string.Empty;
 
-		internal void ReadInput() => this.Settings.a = this.Owner.distanceTableTextBox.Text;
+		internal void ReadInput() => this.Settings.ChartDataText = this.Owner.distanceTableTextBox.Text;
 
 		internal Observation CreateItem(WeightResult result) {
 			Observation observation = new Observation();
@@ -169,9 +169,9 @@ public partial class MainForm : Form {
 
 		internal double ComputeValue(WeightResult result) => result.Percentage * this.Settings.Scale;
 
-		internal void ShowFileName() => this.Owner.summaryTextBox.Text = this.Settings.afh;
+		internal void ShowFileName() => this.Owner.summaryTextBox.Text = this.Settings.LabelText;
 
-		internal void ShowLabel() => this.Owner.coefficientsTextBox.Text = this.Settings.B;
+		internal void ShowLabel() => this.Owner.coefficientsTextBox.Text = this.Settings.CoefficientText;
 	}
 
 	private sealed class TextPairUpdater {
@@ -195,8 +195,8 @@ public partial class MainForm : Form {
 			// Settings, so Settings always holds exactly what is displayed.
 			this.Parent.Owner.coefficientsTextBox.Text = this.Parent.Owner.FormatCoefficients(this.Results, this.Threshold);
 			this.Parent.Owner.summaryTextBox.Text = this.LabelText;
-			this.Parent.Settings.B = this.Parent.Owner.coefficientsTextBox.Text;
-			this.Parent.Settings.afh = this.Parent.Owner.summaryTextBox.Text;
+			this.Parent.Settings.CoefficientText = this.Parent.Owner.coefficientsTextBox.Text;
+			this.Parent.Settings.LabelText = this.Parent.Owner.summaryTextBox.Text;
 		}
 	}
 
@@ -245,18 +245,18 @@ public partial class MainForm : Form {
 			spreadHeader.TextAlign = HorizontalAlignment.Right;
 			spreadHeader.Tag = StringTable.TI();
 			this.Owner.metricsListView.Items.Clear();
-			// Rows are ordered by bjs descending. Each zone list is searched for the record whose
+			// Rows are ordered by value, descending. Each zone list is searched for the record whose
 			// name matches the sample; FirstOrDefault returns null when nothing matches, and
 			// calling b() on that null throws.
-			foreach (Sample sample in this.Correlations.OrderByDescending<Sample, double>(item => item.bjs())) {
+			foreach (Sample sample in this.Correlations.OrderByDescending<Sample, double>(item => item.GetValue())) {
 				MainForm.ItemMatcher matcher = new MainForm.ItemMatcher();
 				matcher.Item = sample;
-				ListViewItem listViewItem = this.Owner.metricsListView.Items.Add(matcher.Item.A().Name);
-				listViewItem.SubItems.Add(matcher.Item.bjs().ToString(StringTable.tY()));
-				listViewItem.SubItems.Add(this.Distances.FirstOrDefault<ZoneRecord>(new Func<ZoneRecord, bool>(matcher.MatchesFirst)).b().ToString(StringTable.Cg()));
-				listViewItem.SubItems.Add(this.LargestDifferences.FirstOrDefault<ZoneRecord>(new Func<ZoneRecord, bool>(matcher.MatchesSecond)).b().ToString(StringTable.Cg()));
-				listViewItem.SubItems.Add(this.MeanDifferences.FirstOrDefault<ZoneRecord>(new Func<ZoneRecord, bool>(matcher.MatchesThird)).b().ToString(StringTable.Cg()));
-				listViewItem.SubItems.Add(this.Spreads.FirstOrDefault<ZoneRecord>(new Func<ZoneRecord, bool>(matcher.MatchesFourth)).b().ToString(StringTable.tY()));
+				ListViewItem listViewItem = this.Owner.metricsListView.Items.Add(matcher.Item.GetColumn().Name);
+				listViewItem.SubItems.Add(matcher.Item.GetValue().ToString(StringTable.tY()));
+				listViewItem.SubItems.Add(this.Distances.FirstOrDefault<ZoneRecord>(new Func<ZoneRecord, bool>(matcher.MatchesFirst)).GetValue().ToString(StringTable.Cg()));
+				listViewItem.SubItems.Add(this.LargestDifferences.FirstOrDefault<ZoneRecord>(new Func<ZoneRecord, bool>(matcher.MatchesSecond)).GetValue().ToString(StringTable.Cg()));
+				listViewItem.SubItems.Add(this.MeanDifferences.FirstOrDefault<ZoneRecord>(new Func<ZoneRecord, bool>(matcher.MatchesThird)).GetValue().ToString(StringTable.Cg()));
+				listViewItem.SubItems.Add(this.Spreads.FirstOrDefault<ZoneRecord>(new Func<ZoneRecord, bool>(matcher.MatchesFourth)).GetValue().ToString(StringTable.tY()));
 			}
 			ListViewExporter.AutoSizeColumns(this.Owner.metricsListView);
 		}
@@ -265,13 +265,13 @@ public partial class MainForm : Form {
 	private sealed class ItemMatcher {
 		public Sample Item;
 
-		internal bool MatchesFirst(ZoneRecord zone) => zone.A().Name == this.Item.A().Name;
+		internal bool MatchesFirst(ZoneRecord zone) => zone.GetColumn().Name == this.Item.GetColumn().Name;
 
-		internal bool MatchesSecond(ZoneRecord zone) => zone.A().Name == this.Item.A().Name;
+		internal bool MatchesSecond(ZoneRecord zone) => zone.GetColumn().Name == this.Item.GetColumn().Name;
 
-		internal bool MatchesThird(ZoneRecord zone) => zone.A().Name == this.Item.A().Name;
+		internal bool MatchesThird(ZoneRecord zone) => zone.GetColumn().Name == this.Item.GetColumn().Name;
 
-		internal bool MatchesFourth(ZoneRecord zone) => zone.A().Name == this.Item.A().Name;
+		internal bool MatchesFourth(ZoneRecord zone) => zone.GetColumn().Name == this.Item.GetColumn().Name;
 	}
 
 	private sealed class ColumnGridEndUpdater {
@@ -305,19 +305,19 @@ public partial class MainForm : Form {
 			List<Color> reds = this.Parent.Owner.GetColorGradient(Color.White, Color.Red, 100).ToList<Color>();
 			row = 0;
 			foreach (Sample sample in this.Items) {
-				ListViewItem.ListViewSubItem listViewSubItem = this.Parent.Owner.correlationListView.Items[row].SubItems.Add(sample.bjs() != 0.0 ? sample.bjs().ToString(StringTable.tY()) : string.Empty);
+				ListViewItem.ListViewSubItem listViewSubItem = this.Parent.Owner.correlationListView.Items[row].SubItems.Add(sample.GetValue() != 0.0 ? sample.GetValue().ToString(StringTable.tY()) : string.Empty);
 				// The absolute value is floored after scaling by 100, so 0.537 gives 53 and -0.42
 				// gives 42. Values of 1 or more are capped at 99 to stay inside the 100-colour
 				// ramps.
-				int index = (int) System.Math.Abs(System.Math.Floor(sample.bjs() * 100.0));
+				int index = (int) System.Math.Abs(System.Math.Floor(sample.GetValue() * 100.0));
 				if (index >= 100)
 					index = 99;
 				// Values in [0, 1) use the white-to-blue ramp and exactly 1 is shown black.
 				// Anything else, either negative or above 1, uses the white-to-red ramp at the
 				// capped index.
-				if (sample.bjs() >= 0.0 && sample.bjs() < 1.0)
+				if (sample.GetValue() >= 0.0 && sample.GetValue() < 1.0)
 					listViewSubItem.BackColor = blues[index];
-				else if (sample.bjs() == 1.0)
+				else if (sample.GetValue() == 1.0)
 					listViewSubItem.BackColor = Color.Black;
 				else
 					listViewSubItem.BackColor = reds[index];
@@ -358,8 +358,8 @@ public partial class MainForm : Form {
 			}
 			// Average and Max throw on an empty Items list, so at least one record is required
 			// here.
-			double average = this.Items.Average<ZoneRecord>(zone => zone.b());
-			double max = this.Items.Max<ZoneRecord>(zone => zone.b());
+			double average = this.Items.Average<ZoneRecord>(zone => zone.GetValue());
+			double max = this.Items.Max<ZoneRecord>(zone => zone.GetValue());
 			List<Color> blues = this.Parent.Owner.GetColorGradient(Color.White, Color.Blue, 100).ToList<Color>();
 			List<Color> reds = this.Parent.Owner.GetColorGradient(Color.White, Color.Red, 100).ToList<Color>();
 			row = 0;
@@ -368,18 +368,18 @@ public partial class MainForm : Form {
 				// The index is the value's share of the maximum in percent: with a maximum of 8, a
 				// value of 2 gives 25. Zero or negative values use 0, and the maximum itself is
 				// capped at 99.
-				int index = zone.b() <= 0.0 ? 0 : (int) System.Math.Floor(100.0 * zone.b() / max);
+				int index = zone.GetValue() <= 0.0 ? 0 : (int) System.Math.Floor(100.0 * zone.GetValue() / max);
 				if (index >= 100)
 					index = 99;
-				ListViewItem.ListViewSubItem listViewSubItem = listViewItem.SubItems.Add(zone.b() > 0.0 ? zone.b().ToString(StringTable.Cg()) : StringTable.au());
+				ListViewItem.ListViewSubItem listViewSubItem = listViewItem.SubItems.Add(zone.GetValue() > 0.0 ? zone.GetValue().ToString(StringTable.Cg()) : StringTable.au());
 				// Values below the average take the blue ramp and zero is black. Values above the
 				// average, up to the maximum, take the red ramp; a value equal to the average keeps
 				// the default background.
-				if (zone.b() > 0.0 && zone.b() < average)
+				if (zone.GetValue() > 0.0 && zone.GetValue() < average)
 					listViewSubItem.BackColor = blues[index];
-				else if (zone.b() == 0.0)
+				else if (zone.GetValue() == 0.0)
 					listViewSubItem.BackColor = Color.Black;
-				else if (zone.b() > average && zone.b() <= max)
+				else if (zone.GetValue() > average && zone.GetValue() <= max)
 					listViewSubItem.BackColor = reds[index];
 				// As in the column grid, the row index wraps after Columns.Count items, so Items is
 				// laid out row-major across the rows added above.
@@ -396,8 +396,8 @@ public partial class MainForm : Form {
 		public AnalysisOptions Settings;
 
 		internal void SaveSelection() {
-			this.Owner.resultFilterComboBox.SelectedIndex = this.Settings.agb;
-			this.Settings.a = this.Owner.distanceTableTextBox.Text;
+			this.Owner.resultFilterComboBox.SelectedIndex = this.Settings.FilterIndex;
+			this.Settings.ChartDataText = this.Owner.distanceTableTextBox.Text;
 		}
 	}
 
@@ -429,7 +429,7 @@ public partial class MainForm : Form {
 		public AnalysisResult Result;
 		public Dataset Data;
 
-		internal void BuildResult() => this.Result = F.A(this.Data, this.Source, this.Options.afx, this.Options.afu, this.Options.afy);
+		internal void BuildResult() => this.Result = GroupFitter.Analyse(this.Data, this.Source, this.Options.FitFirst, this.Options.FitSecond, this.Options.FitThird);
 	}
 
 	private sealed class LogAppender {
@@ -483,19 +483,19 @@ public partial class MainForm : Form {
 		internal void FinishRun() {
 			// The timing summary is shown and logged only when k() is Primary; for any other value
 			// the caption is cleared.
-			if (this.Run.k() == PrimaryMode.Primary) {
-				this.Owner.summaryCaptionLabel.Text = string.Format(StringTable.ty(), this.Report.D(), this.Report.c(), this.Report.E(), this.Elapsed.TotalSeconds);
-				this.Owner.Log(string.Format(StringTable.tZ(), this.Report.D(), this.Report.c(), this.Report.E(), this.Elapsed.TotalSeconds));
+			if (this.Run.GetMode() == PrimaryMode.Primary) {
+				this.Owner.summaryCaptionLabel.Text = string.Format(StringTable.ty(), this.Report.GetMatchedCount(), this.Report.GetMarkerCount(), this.Report.GetMatchRate(), this.Elapsed.TotalSeconds);
+				this.Owner.Log(string.Format(StringTable.tZ(), this.Report.GetMatchedCount(), this.Report.GetMarkerCount(), this.Report.GetMatchRate(), this.Elapsed.TotalSeconds));
 			} else
 				this.Owner.summaryCaptionLabel.Text = string.Empty;
 		}
 
 		internal void CompleteRun() {
-			string text = StringTable.tz() + this.Report.D().ToString() + StringTable.UA();
+			string text = StringTable.tz() + this.Report.GetMatchedCount().ToString() + StringTable.UA();
 			this.Owner.Log(text);
-			// The message box appears only when m() is false; the completion text is always
+			// The message box appears only when MoreFilesFollow() is false; the completion text is always
 			// logged.
-			if (this.Run.m())
+			if (this.Run.MoreFilesFollow())
 				return;
 			MessageBox.Show(this.Owner, text, StringTable.Ua());
 		}
@@ -514,7 +514,7 @@ public partial class MainForm : Form {
 			this.Owner.trendChart.Series.Clear();
 			this.Owner.lineChart.Series.Clear();
 			this.Owner.summaryTextBox.Text = string.Empty;
-			this.Owner.browserHintLabel.Text = StringTable.tq() + Path.GetFileName(this.Entry.c);
+			this.Owner.browserHintLabel.Text = StringTable.tq() + Path.GetFileName(this.Entry.InputFile);
 			if (this.Owner.logTextBox.Text.Length < 2)
 				return;
 			// The caret is placed two characters before the end of the log before scrolling. The
@@ -525,7 +525,7 @@ public partial class MainForm : Form {
 		}
 
 		internal void AddEntry() {
-			this.Owner.a(this.Entry.Report);
+			this.Owner.SetShownReport(this.Entry.Report);
 			// As in the report listing, columns are reset only when the folder changes. Rows are
 			// de-duplicated on the entry key, so repeated runs of the same entry do not add rows.
 			if (this.Owner.listedCalculatorId != this.Owner.runningCalculatorId) {
@@ -537,29 +537,29 @@ public partial class MainForm : Form {
 			}
 			bool listed = false;
 			foreach (ListViewItem listViewItem in this.Owner.resultListView.Items) {
-				if (((AnalysisOptions) listViewItem.Tag).A() == this.Entry.A()) {
+				if (((AnalysisOptions) listViewItem.Tag).GetKey() == this.Entry.GetKey()) {
 					listed = true;
 					break;
 				}
 			}
 			if (!listed) {
 				this.Owner.resultListView.BeginUpdate();
-				ListViewItem listViewItem = this.Owner.resultListView.Items.Add(Path.GetFileName(this.Entry.c));
+				ListViewItem listViewItem = this.Owner.resultListView.Items.Add(Path.GetFileName(this.Entry.InputFile));
 				listViewItem.SubItems.Add(this.Owner.runningCalculatorName);
 				listViewItem.Tag = this.Entry;
 				ListViewExporter.AutoSizeColumns(this.Owner.resultListView);
 				this.Owner.resultListView.EndUpdate();
 			}
-			this.Owner.A(this.Entry.Report);
+			this.Owner.ShowShareButton(this.Entry.Report);
 		}
 
 		internal void ShowCaption() => this.Owner.statusMessageLabel.Text = StringTable.BR();
 
-		internal void SaveText() => this.Entry.afh = this.Owner.summaryTextBox.Text;
+		internal void SaveText() => this.Entry.LabelText = this.Owner.summaryTextBox.Text;
 
-		internal void RestoreText() => this.Owner.summaryTextBox.Text = this.Entry.afh;
+		internal void RestoreText() => this.Owner.summaryTextBox.Text = this.Entry.LabelText;
 
-		internal void RefreshView() => this.Owner.c();
+		internal void RefreshView() => this.Owner.AutoSizeFileList();
 
 		internal void ShowTabs() {
 			this.Owner.statusTimeLabel.Text = string.Empty;
@@ -571,21 +571,21 @@ public partial class MainForm : Form {
 					// In Secondary mode the hidden tab is removed and added again, which moves it
 					// to the last position before it is selected. In Primary mode it is only
 					// removed, and the input tab is selected.
-					if (this.Entry.afk == PrimaryMode.Secondary) {
+					if (this.Entry.Mode == PrimaryMode.Secondary) {
 						this.Owner.windowTabs.SelectedTab = this.Owner.resultsTab;
 						this.Owner.mainTabs.TabPages.Remove(this.Owner.hiddenTab);
 						this.Owner.mainTabs.TabPages.Add(this.Owner.hiddenTab);
 						this.Owner.mainTabs.SelectedTab = this.Owner.hiddenTab;
-					} else if (this.Entry.afk == PrimaryMode.Primary) {
+					} else if (this.Entry.Mode == PrimaryMode.Primary) {
 						this.Owner.mainTabs.TabPages.Remove(this.Owner.hiddenTab);
 						this.Owner.windowTabs.SelectedTab = this.Owner.resultsTab;
 						this.Owner.mainTabs.SelectedTab = this.Owner.weightChartsTab;
 					}
-					this.Owner.b();
+					this.Owner.ActivateWindow();
 				}
-				if (!this.Entry.afz)
+				if (!this.Entry.DetailsShown)
 					return;
-				this.Owner.I();
+				this.Owner.ShowDetailPanel();
 			} catch {
 			}
 		}
@@ -670,7 +670,7 @@ public partial class MainForm : Form {
 
 		internal void BuildSeries() {
 			RowSeries rowSeries = new RowSeries();
-			rowSeries.Title = this.Value.ToString(StringTable.Bi()) + StringTable.Co() + this.Source.A;
+			rowSeries.Title = this.Value.ToString(StringTable.Bi()) + StringTable.Co() + this.Source.Name;
 			ChartValues<double> chartValues = new ChartValues<double>();
 			chartValues.Add(this.Value);
 			rowSeries.Values = chartValues;

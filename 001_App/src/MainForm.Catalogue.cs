@@ -28,17 +28,17 @@ namespace App {
         }
 
         /// <summary>
-        /// Runs the calculator in the folder title on the raw DNA file inputText, with the run
+        /// Runs the calculator in the folder calculatorFolder on the raw DNA file dnaFile, with the run
         /// settings that the window's controls give.
         /// </summary>
-        private void RunCalculator(string title, string inputText, bool isBatch, bool flagOne, bool flagTwo) {
+        private void RunCalculator(string calculatorFolder, string dnaFile, bool isBatch, bool batchStep, bool lastFile) {
             ResultDisplayUpdater updater = new ResultDisplayUpdater();
             updater.owner = this;
-            updater.calculatorFolder = title;
-            updater.dnaFile = inputText;
+            updater.calculatorFolder = calculatorFolder;
+            updater.dnaFile = dnaFile;
             updater.isBatch = isBatch;
-            updater.isBatchStep = flagOne;
-            updater.isLastFile = flagTwo;
+            updater.isBatchStep = batchStep;
+            updater.isLastFile = lastFile;
 
             Invoke(new MethodInvoker(updater.ApplyDisplayState));
 
@@ -65,8 +65,8 @@ namespace App {
             }
 
             RunState state = new RunState();
-            state.SetPrimaryOption(true);
-            state.SetSecondaryOption(!moreFilesFollow);
+            state.SetBatchStep(true);
+            state.SetLastFile(!moreFilesFollow);
 
             RunCalculatorFiles(calculatorFolder, dnaFile, state);
         }
@@ -123,8 +123,8 @@ namespace App {
 
             AnalysisOptions options = new AnalysisOptions();
             options.Report = report;
-            options.afk = state.Mode;
-            options.c = dnaFile;
+            options.Mode = state.Mode;
+            options.InputFile = dnaFile;
             options.Components = names.Count;
             options.DataFilePath = state.DataFilePath;
             options.RunAnalysis = state.HasDetails();

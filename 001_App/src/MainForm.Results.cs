@@ -53,27 +53,27 @@ namespace App {
         /// <summary>
         /// The shown report is the one that the table save (OnWeightsSaveDialogFileOk) writes.
         /// </summary>
-        private void a(App.Core.RunReport report) {
+        private void SetShownReport(App.Core.RunReport report) {
             shownReport = report;
         }
 
         /// <summary>
         /// A listed report with components can be shared (OnDetailLoadClick).
         /// </summary>
-        private void A(App.Core.RunReport report) {
+        private void ShowShareButton(App.Core.RunReport report) {
             shareLinkButton.Visible = true;
             shareLinkButton.Enabled = report.Weights.Count > 0;
         }
 
-        private void c() {
+        private void AutoSizeFileList() {
             ListViewExporter.AutoSizeColumns(componentsListView);
         }
 
-        private void b() {
+        private void ActivateWindow() {
             Activate();
         }
 
-        private void I() {
+        private void ShowDetailPanel() {
             innerSplit.Panel2Collapsed = false;
         }
 
@@ -182,7 +182,7 @@ namespace App {
                 // A new run takes its detail panel from the window as the run left it; a stored
                 // run keeps its own.
                 if (RefreshInputs) {
-                    Job.afz = !Owner.innerSplit.Panel2Collapsed;
+                    Job.DetailsShown = !Owner.innerSplit.Panel2Collapsed;
                 }
                 if (!KeepResults) {
                     View().ResetView();
@@ -193,7 +193,7 @@ namespace App {
                 ResultViewUpdater view = View();
                 view.AddEntry();
                 // The summary is the analysis's own text when it left one, else the components.
-                if (Job.afh == null) {
+                if (Job.LabelText == null) {
                     TextUpdater text = new TextUpdater();
                     text.Parent = view;
                     text.Text = Job.Summary ?? string.Join(Environment.NewLine, Job.Report.Weights.OrderByDescending(CallbackCache.Instance.WeightPercentage));
@@ -225,8 +225,8 @@ namespace App {
                 Owner.componentsListView.Items.Clear();
                 Owner.componentsListView.Columns.Clear();
                 Owner.componentsListView.Columns.AddRange(new ColumnHeader[] { Owner.nameColumn, Owner.sizeColumn });
-                ((Control)Owner.pieChart).Visible = true;
-                ((Control)Owner.mainCartesianChart).Visible = false;
+                Owner.pieChart.Visible = true;
+                Owner.mainCartesianChart.Visible = false;
             }
         }
 
@@ -308,7 +308,7 @@ namespace App {
             public List<System.Drawing.Color> Colors;
             public bool IsFirst;
             public bool HasPrevious;
-            public Func<ChartPoint, string> baf;
+            public Func<ChartPoint, string> PointLabel;
 
             // The component list becomes a heat map, one column per group in the order that the
             // rows are published; the pie shares nothing while it is hidden.
@@ -319,10 +319,10 @@ namespace App {
                 foreach (IGrouping<LetterCode, App.Core.WeightResult> group in Report.Weights.GroupBy(CallbackCache.Instance.WeightSource).OrderBy(CallbackCache.Instance.GroupKey)) {
                     Owner.componentsListView.Columns.Add(((int)group.Key).ToString()).TextAlign = HorizontalAlignment.Right;
                 }
-                ((Control)Owner.pieChart).Tag = null;
+                Owner.pieChart.Tag = null;
             }
 
-            internal string A(ChartPoint point) {
+            internal string FormatPointLabel(ChartPoint point) {
                 return point.X.ToString(StringTable.Bi()) + StringTable.bh();
             }
         }

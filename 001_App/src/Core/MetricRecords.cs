@@ -1,7 +1,7 @@
 namespace App.Core
 {
     /// <summary>
-    /// A population column with its distance to the sample.
+    /// A population column with its correlation.
     /// </summary>
     public class Sample
     {
@@ -14,12 +14,12 @@ namespace App.Core
             this.value = value;
         }
 
-        public ColumnInfo A()
+        public ColumnInfo GetColumn()
         {
             return column;
         }
 
-        public double bjs()
+        public double GetValue()
         {
             return value;
         }
@@ -39,12 +39,12 @@ namespace App.Core
             this.value = value;
         }
 
-        public ColumnInfo A()
+        public ColumnInfo GetColumn()
         {
             return column;
         }
 
-        public double b()
+        public double GetValue()
         {
             return value;
         }

@@ -30,34 +30,32 @@ namespace App.Core
             this.Names = names;
             this.TotalCount = this.Names.Count;
             this.ExcludedCount = 0;
-            Dictionary<string, PageItem> raw = entries;
-            Dictionary<string, Candidate> sourceCalc = candidates;
             this.matchedCandidates = new List<Candidate>();
-            using (Dictionary<string, Candidate>.Enumerator enumerator = sourceCalc.GetEnumerator())
+            using (Dictionary<string, Candidate>.Enumerator enumerator = candidates.GetEnumerator())
             {
                 while (enumerator.MoveNext())
                 {
-                    KeyValuePair<string, Candidate> jinfo = enumerator.Current;
+                    KeyValuePair<string, Candidate> pair = enumerator.Current;
                     // Genotype lookup uses the upper-cased key, so entries must be keyed in upper
                     // case.
-                    string snpnameJ = jinfo.Value.Key.ToUpper();
-                    if (raw.ContainsKey(snpnameJ))
+                    string key = pair.Value.Key.ToUpper();
+                    if (entries.ContainsKey(key))
                     {
-                        PageItem sinfo = raw[snpnameJ];
+                        PageItem entry = entries[key];
                         // Only two-character calls that neither helper rejects become matched
                         // markers.
-                        if (sinfo.Expression.Length == 2 && !TextHelpers.IsAffirmative(sinfo.Expression) && !TextHelpers.IsDashOption(sinfo.Expression))
+                        if (entry.Genotype.Length == 2 && !TextHelpers.IsIndel(entry.Genotype) && !TextHelpers.IsNoCall(entry.Genotype))
                         {
-                            this.matchedCandidates.Add(jinfo.Value);
-                            jinfo.Value.Label = sinfo.Label;
+                            this.matchedCandidates.Add(pair.Value);
+                            pair.Value.Label = entry.Label;
                             // Each count is the number of characters in the call equal to the
                             // group's first letter, so a call of two matching letters gives 2.
-                            jinfo.Value.FirstMatchCount = sinfo.Expression.ToUpper().Count((char q) => q == jinfo.Value.FirstGroup.ToUpper()[0]);
-                            jinfo.Value.SecondMatchCount = sinfo.Expression.ToUpper().Count((char q) => q == jinfo.Value.SecondGroup.ToUpper()[0]);
-                            jinfo.Value.MissingCount = 2 - jinfo.Value.FirstMatchCount;
+                            pair.Value.FirstMatchCount = entry.Genotype.ToUpper().Count((char q) => q == pair.Value.FirstGroup.ToUpper()[0]);
+                            pair.Value.SecondMatchCount = entry.Genotype.ToUpper().Count((char q) => q == pair.Value.SecondGroup.ToUpper()[0]);
+                            pair.Value.MissingCount = 2 - pair.Value.FirstMatchCount;
                         }
                         // ExcludedCount is checked separately from matching.
-                        if (TextHelpers.IsValidPair(sinfo.Expression))
+                        if (TextHelpers.IsValidPair(entry.Genotype))
                         {
                             this.ExcludedCount++;
                         }
@@ -65,20 +63,18 @@ namespace App.Core
                 }
             }
             this.MatchedCount = this.matchedCandidates.Count;
-            this.CandidateCount = sourceCalc.Count;
+            this.CandidateCount = candidates.Count;
             // Percentage of reference markers found, e.g. 450 of 600 gives 75.0. Zero candidates
             // divides by zero and gives NaN.
-            this.MatchRate = (double)this.MatchedCount / (double)this.CandidateCount * 100.0;
-            bool flag2 = this.MatchedCount < minimumMatches;
+            this.MatchRate = (double)this.MatchedCount / this.CandidateCount * 100.0;
             List<WeightResult> result;
-            if (flag2)
+            if (this.MatchedCount < minimumMatches)
             {
                 result = new List<WeightResult>();
             }
             else
             {
-                bool flag3 = this.MatchCounted != null;
-                if (flag3)
+                if (this.MatchCounted != null)
                 {
                     this.MatchCounted(this, candidates.Count, this.matchedCandidates.Count);
                 }
@@ -98,26 +94,26 @@ namespace App.Core
             this.secondFeatures = (from q in list select q.SecondFeatures.ToArray()).ToArray<double[]>();
             this.firstCounts = (from q in list select q.FirstMatchCount).ToArray<int>();
             this.secondCounts = (from q in list select q.SecondMatchCount).ToArray<int>();
-            List<double> list2 = new List<double>(this.TotalCount);
+            List<double> start = new List<double>(this.TotalCount);
             for (int j = 0; j < this.TotalCount; j++)
             {
                 // Uniform start, e.g. 4 populations start at 0.25 each. The float division loses
                 // precision in the starting values only.
-                float item = 1f / (float)this.TotalCount;
-                list2.Add((double)item);
+                float item = 1f / this.TotalCount;
+                start.Add(item);
             }
-            List<double> list3 = this.Solve(list2.ToArray(), 1E-07, 1000);
-            List<WeightResult> list4 = new List<WeightResult>();
+            List<double> proportions = this.Solve(start.ToArray(), 1E-07, 1000);
+            List<WeightResult> weights = new List<WeightResult>();
             for (int i = 0; i < this.Names.Count; i++)
             {
                 WeightResult weight = new WeightResult();
                 weight.Name = this.Names[i];
                 // Proportions become percentages rounded to two decimals, so the rounded values
                 // need not add to exactly 100.
-                weight.Percentage = Math.Round(list3[i] * 100.0, 2);
-                list4.Add(weight);
+                weight.Percentage = Math.Round(proportions[i] * 100.0, 2);
+                weights.Add(weight);
             }
-            return list4;
+            return weights;
         }
 
         /// <summary>
@@ -128,26 +124,26 @@ namespace App.Core
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         private double ComputeObjective(double[] q)
         {
-            double[] result = new double[0];
-            double[] result2 = new double[0];
-            double[] result3 = new double[0];
-            double[] result4 = new double[0];
-            double num = 0.0;
-            double num2 = 0.0;
-            Task task = Task.Run(delegate ()
+            double[] firstLogs = new double[0];
+            double[] firstTerms = new double[0];
+            double[] secondLogs = new double[0];
+            double[] secondTerms = new double[0];
+            double firstSum = 0.0;
+            double secondSum = 0.0;
+            Task firstTask = Task.Run(delegate ()
             {
                 // Negative dot products contribute 0 instead of an undefined log. A dot product of
                 // exactly zero still gives -Infinity.
-                result = Matrix.Apply<double, double>(Matrix.Dot(this.firstFeatures, q), (double x) => (x >= 0.0) ? Math.Log(x) : 0.0);
-                result2 = Elementwise.Multiply(result, this.secondCounts);
-                num = Matrix.Sum(result2);
+                firstLogs = Matrix.Apply<double, double>(Matrix.Dot(this.firstFeatures, q), (double x) => (x >= 0.0) ? Math.Log(x) : 0.0);
+                firstTerms = Elementwise.Multiply(firstLogs, this.secondCounts);
+                firstSum = Matrix.Sum(firstTerms);
             });
-            Task task2 = Task.Run(delegate ()
+            Task secondTask = Task.Run(delegate ()
             {
                 // This half uses a different floor: values below 1e-8 contribute the log of 1e-20.
-                result3 = Matrix.Apply<double, double>(Matrix.Dot(this.secondFeatures, q), (double x) => (x >= 1E-08) ? Math.Log(x) : Math.Log(1E-20));
-                result4 = Elementwise.Multiply(result3, this.firstCounts);
-                num2 = Matrix.Sum(result4);
+                secondLogs = Matrix.Apply<double, double>(Matrix.Dot(this.secondFeatures, q), (double x) => (x >= 1E-08) ? Math.Log(x) : Math.Log(1E-20));
+                secondTerms = Elementwise.Multiply(secondLogs, this.firstCounts);
+                secondSum = Matrix.Sum(secondTerms);
             });
             bool flag = this.Throttled;
             if (flag)
@@ -156,11 +152,11 @@ namespace App.Core
             }
             Task.WaitAll(new Task[]
             {
-                task,
-                task2
+                firstTask,
+                secondTask
             });
             // Negated because the solver minimises.
-            return -(num + num2);
+            return -(firstSum + secondSum);
         }
 
         private static double[][] CreateMatrix(int x, int y)
@@ -186,21 +182,20 @@ namespace App.Core
         /// </summary>
         private static double[][] Multiply(double[][] x, double[][] y)
         {
-            int num = x.Length;
-            int num2 = x[0].Length;
-            int num3 = y.Length;
-            int num4 = y[0].Length;
-            bool flag = num2 != num3;
-            if (flag)
+            int rows = x.Length;
+            int inner = x[0].Length;
+            int otherRows = y.Length;
+            int columns = y[0].Length;
+            if (inner != otherRows)
             {
                 throw new Exception(StringTable.tk());
             }
-            double[][] c = WeightOptimizer.CreateMatrix(num, num4);
-            Parallel.For(0, num, delegate (int i)
+            double[][] c = WeightOptimizer.CreateMatrix(rows, columns);
+            Parallel.For(0, rows, delegate (int i)
             {
-                for (int j = 0; j < num4; j++)
+                for (int j = 0; j < columns; j++)
                 {
-                    for (int k = 0; k < num2; k++)
+                    for (int k = 0; k < inner; k++)
                     {
                         c[i][j] += x[i][k] * y[k][j];
                     }
@@ -209,9 +204,9 @@ namespace App.Core
             return c;
         }
 
-        public static double LogRatio(double a, double b, double c)
+        public static double LogRatio(double value, double logBase, double tolerance)
         {
-            return WeightOptimizer.ApproximateLog(a, c) / WeightOptimizer.ApproximateLog(b, c);
+            return WeightOptimizer.ApproximateLog(value, tolerance) / WeightOptimizer.ApproximateLog(logBase, tolerance);
         }
 
         public static double ScaledLog(double x, double tolerance)
@@ -225,31 +220,30 @@ namespace App.Core
         /// </summary>
         public static double ApproximateLog(double y, double tolerance)
         {
-            double num = y - 1.0;
-            double num2 = num;
+            double current = y - 1.0;
+            double next = current;
             do
             {
-                num = num2;
-                num2 = num + 2.0 * (y - Math.Exp(num)) / (y + Math.Exp(num));
+                current = next;
+                next = current + 2.0 * (y - Math.Exp(current)) / (y + Math.Exp(current));
             }
-            while (Math.Abs(num - num2) > tolerance);
-            return num2;
+            while (Math.Abs(current - next) > tolerance);
+            return next;
         }
 
         private static double[] MultiplyVector(double[][] x, double[] w)
         {
-            int num = x.Length;
-            int num2 = x[0].Length;
-            int num3 = w.Length;
-            bool flag = num2 != num3;
-            if (flag)
+            int rows = x.Length;
+            int columns = x[0].Length;
+            int length = w.Length;
+            if (columns != length)
             {
                 throw new Exception(StringTable.tk());
             }
-            double[] yhats = new double[num];
-            Parallel.For(0, num, delegate (int j)
+            double[] yhats = new double[rows];
+            Parallel.For(0, rows, delegate (int j)
             {
-                for (int k = 0; k < num2; k++)
+                for (int k = 0; k < columns; k++)
                 {
                     yhats[j] += x[j][k] * w[k];
                 }
@@ -260,71 +254,69 @@ namespace App.Core
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
         private static double[] WeightedLogProduct(double[][] x, double[] w, int[] targets)
         {
-            int num = x.Length;
-            int num2 = x[0].Length;
-            int num3 = w.Length;
-            bool flag = num2 != num3;
-            if (flag)
+            int rows = x.Length;
+            int columns = x[0].Length;
+            int length = w.Length;
+            if (columns != length)
             {
                 throw new Exception(StringTable.tk());
             }
-            double[] yhats = new double[num];
-            Parallel.For(0, num, delegate (int j)
+            double[] yhats = new double[rows];
+            Parallel.For(0, rows, delegate (int j)
             {
-                for (int k = 0; k < num2; k++)
+                for (int k = 0; k < columns; k++)
                 {
                     yhats[j] += x[j][k] * w[k];
                 }
                 // Same log floor as the first half of ComputeObjective.
                 yhats[j] = ((yhats[j] >= 0.0) ? Math.Log(yhats[j]) : 0.0);
-                yhats[j] *= (double)targets[j];
+                yhats[j] *= targets[j];
             });
             return yhats;
         }
 
         private static double[] WeightedLogProductSequential(double[][] x, double[] w, int[] targets)
         {
-            int num = x.Length;
-            int num2 = x[0].Length;
-            int num3 = w.Length;
-            bool flag = num2 != num3;
-            if (flag)
+            int rows = x.Length;
+            int columns = x[0].Length;
+            int length = w.Length;
+            if (columns != length)
             {
                 throw new Exception(StringTable.tk());
             }
-            double[] array = new double[num];
-            for (int i = 0; i < num; i++)
+            double[] array = new double[rows];
+            for (int i = 0; i < rows; i++)
             {
-                for (int j = 0; j < num2; j++)
+                for (int j = 0; j < columns; j++)
                 {
                     array[i] += x[i][j] * w[j];
                 }
                 array[i] = ((array[i] >= 0.0) ? Math.Log(array[i]) : 0.0);
-                array[i] *= (double)targets[i];
+                array[i] *= targets[i];
             }
             return array;
         }
 
         [MethodImpl(MethodImplOptions.AggressiveInlining)]
-        private double[] EstimateGradient(double[] q, Func<double[], double> yHatFunc, double EPSILON)
+        private double[] EstimateGradient(double[] q, Func<double[], double> function, double step)
         {
-            double baseValue = yHatFunc(q);
-            double[] array = new double[q.Length];
+            double baseValue = function(q);
+            double[] gradient = new double[q.Length];
             Parallel.For(0, q.Length, delegate (int j)
             {
-                double[] array3 = new double[q.Length];
+                double[] offset = new double[q.Length];
                 // Perturbs only component j, e.g. q = [0.5, 0.5] with step h gives [0.5 + h, 0.5].
-                array3[j] = EPSILON;
-                double[] array4 = Elementwise.Add(q, array3);
-                double num = yHatFunc(array4) - baseValue;
-                array[j] = num / EPSILON;
+                offset[j] = step;
+                double[] shifted = Elementwise.Add(q, offset);
+                double difference = function(shifted) - baseValue;
+                gradient[j] = difference / step;
                 bool flag5 = this.Throttled;
                 if (flag5)
                 {
                     Thread.Sleep(this.DelayMilliseconds);
                 }
             });
-            return array;
+            return gradient;
         }
 
         /// <summary>
@@ -332,14 +324,14 @@ namespace App.Core
         /// minimizing the negative log-likelihood of the data with each proportion
         /// bounded to [0, 1] and the proportions constrained to sum to one.
         /// </summary>
-        /// <param name="observedProportions">Initial proportions for each ancestry component (usually starting uniform).</param>
+        /// <param name="startProportions">Initial proportions for each ancestry component (usually starting uniform).</param>
         /// <param name="tolerance">Optimization tolerance for convergence (default 1e-7).</param>
         /// <param name="maxEvaluations">Maximum number of objective function evaluations (default 1000).</param>
         /// <returns>Optimized mixture proportions for each component.</returns>
-        private List<double> Solve(double[] observedProportions, double tolerance = 1E-07, int maxEvaluations = 1000)
+        private List<double> Solve(double[] startProportions, double tolerance = 1E-07, int maxEvaluations = 1000)
         {
             List<double> result;
-            using (NLoptSolver nLoptSolver = new NLoptSolver(NLoptAlgorithm.LD_SLSQP, (uint)observedProportions.Length, tolerance, maxEvaluations, null))
+            using (NLoptSolver nLoptSolver = new NLoptSolver(NLoptAlgorithm.LD_SLSQP, (uint)startProportions.Length, tolerance, maxEvaluations, null))
             {
                 // The square root of double machine epsilon, about 1.49e-8, is the usual
                 // forward-difference step size.
@@ -347,22 +339,21 @@ namespace App.Core
                 // Stored in a static field, so concurrent optimizers share it. Only ScaledLog
                 // reads it.
                 WeightOptimizer.lnTwo = WeightOptimizer.ApproximateLog(2.0, 0.001);
-                List<double> list = new List<double>();
-                List<double> list2 = new List<double>();
-                for (int i = 0; i < observedProportions.Length; i++)
+                List<double> lowerBounds = new List<double>();
+                List<double> upperBounds = new List<double>();
+                for (int i = 0; i < startProportions.Length; i++)
                 {
-                    list.Add(0.0);
-                    list2.Add(1.0);
+                    lowerBounds.Add(0.0);
+                    upperBounds.Add(1.0);
                 }
                 // The equality constraint makes the proportions sum to one. Its tolerance is 1e-7.
-                Func<double[], double> funcYHatModel = (double[] w) => Matrix.Sum(w) - 1.0;
-                double num = 1E-07;
+                Func<double[], double> constraint = (double[] w) => Matrix.Sum(w) - 1.0;
                 nLoptSolver.AddEqualZeroConstraint(delegate (double[] data, double[] grads)
                 {
                     bool hasGradient = grads != null;
                     if (hasGradient)
                     {
-                        double[] constraintGradient = this.EstimateGradient(data, funcYHatModel, this.gradientStep);
+                        double[] constraintGradient = this.EstimateGradient(data, constraint, this.gradientStep);
                         for (int g = 0; g < grads.Length; g++)
                         {
                             grads[g] = constraintGradient[g];
@@ -373,11 +364,8 @@ namespace App.Core
                     {
                         Thread.Sleep(this.DelayMilliseconds);
                     }
-                    return funcYHatModel(data);
-                }, num);
-                // lastValue is overwritten on every evaluation, and nothing reads it after
-                // Optimize.
-                double lastValue = 0.0;
+                    return constraint(data);
+                }, 1E-07);
                 nLoptSolver.SetMinObjective(delegate (double[] data, double[] grads)
                 {
                     bool hasGradient = grads != null;
@@ -394,23 +382,21 @@ namespace App.Core
                     {
                         Thread.Sleep(this.DelayMilliseconds);
                     }
-                    double value = this.ComputeObjective(data);
-                    lastValue = value;
-                    return value;
+                    return this.ComputeObjective(data);
                 });
-                double[] array = observedProportions;
-                nLoptSolver.SetLowerBounds(list.ToArray());
-                nLoptSolver.SetUpperBounds(list2.ToArray());
-                // Optimize updates array in place. Because array aliases observedProportions, a
-                // retry starts from the already-optimised values.
-                nLoptSolver.Optimize(array, out double? optF);
+                double[] proportions = startProportions;
+                nLoptSolver.SetLowerBounds(lowerBounds.ToArray());
+                nLoptSolver.SetUpperBounds(upperBounds.ToArray());
+                // Optimize updates proportions in place. Because proportions aliases
+                // startProportions, a retry starts from the already-optimised values.
+                nLoptSolver.Optimize(proportions, out double? optF);
                 // A single component always counts as moved. Otherwise the solve has moved if any
                 // neighbouring values differ or any later component is zero. Identical nonzero
                 // values mean the solver stayed at the uniform start.
-                bool moved = array.Length < 2;
-                for (int j = 1; j < array.Length; j++)
+                bool moved = proportions.Length < 2;
+                for (int j = 1; j < proportions.Length; j++)
                 {
-                    bool changed = array[j - 1] != array[j] || array[j] == 0.0;
+                    bool changed = proportions[j - 1] != proportions[j] || proportions[j] == 0.0;
                     if (changed)
                     {
                         moved = true;
@@ -422,11 +408,11 @@ namespace App.Core
                     // On no movement, drops every other marker and solves again, until one marker
                     // is left; then the unmoved values stand.
                     this.HalveData();
-                    result = this.Solve(observedProportions, tolerance, maxEvaluations);
+                    result = this.Solve(startProportions, tolerance, maxEvaluations);
                 }
                 else
                 {
-                    result = array.ToList<double>();
+                    result = proportions.ToList<double>();
                 }
             }
             return result;
@@ -434,23 +420,23 @@ namespace App.Core
 
         private void HalveData()
         {
-            List<double[]> list = new List<double[]>();
-            List<double[]> list2 = new List<double[]>();
-            List<int> list3 = new List<int>();
-            List<int> list4 = new List<int>();
+            List<double[]> keptFirstFeatures = new List<double[]>();
+            List<double[]> keptSecondFeatures = new List<double[]>();
+            List<int> keptFirstCounts = new List<int>();
+            List<int> keptSecondCounts = new List<int>();
             // Keeps even-indexed markers, so 5 markers become 3. All four arrays must stay
             // index-aligned.
             for (int i = 0; i < this.firstFeatures.Length; i += 2)
             {
-                list.Add(this.firstFeatures[i]);
-                list2.Add(this.secondFeatures[i]);
-                list3.Add(this.firstCounts[i]);
-                list4.Add(this.secondCounts[i]);
+                keptFirstFeatures.Add(this.firstFeatures[i]);
+                keptSecondFeatures.Add(this.secondFeatures[i]);
+                keptFirstCounts.Add(this.firstCounts[i]);
+                keptSecondCounts.Add(this.secondCounts[i]);
             }
-            this.firstFeatures = list.ToArray();
-            this.secondFeatures = list2.ToArray();
-            this.firstCounts = list3.ToArray();
-            this.secondCounts = list4.ToArray();
+            this.firstFeatures = keptFirstFeatures.ToArray();
+            this.secondFeatures = keptSecondFeatures.ToArray();
+            this.firstCounts = keptFirstCounts.ToArray();
+            this.secondCounts = keptSecondCounts.ToArray();
         }
 
         private double EvaluateObjective(double[] q)
