@@ -247,7 +247,7 @@ public partial class MainForm : Form {
 			this.Owner.metricsListView.Items.Clear();
 			// Rows are ordered by value, descending. Each zone list is searched for the record whose
 			// name matches the sample; FirstOrDefault returns null when nothing matches, and
-			// calling b() on that null throws.
+			// calling GetValue() on that null throws.
 			foreach (Sample sample in this.Correlations.OrderByDescending<Sample, double>(item => item.GetValue())) {
 				MainForm.ItemMatcher matcher = new MainForm.ItemMatcher();
 				matcher.Item = sample;
@@ -481,7 +481,7 @@ public partial class MainForm : Form {
 		}
 
 		internal void FinishRun() {
-			// The timing summary is shown and logged only when k() is Primary; for any other value
+			// The timing summary is shown and logged only when GetMode() is Primary; for any other value
 			// the caption is cleared.
 			if (this.Run.GetMode() == PrimaryMode.Primary) {
 				this.Owner.summaryCaptionLabel.Text = string.Format(StringTable.ty(), this.Report.GetMatchedCount(), this.Report.GetMarkerCount(), this.Report.GetMatchRate(), this.Elapsed.TotalSeconds);
@@ -564,7 +564,7 @@ public partial class MainForm : Form {
 		internal void ShowTabs() {
 			this.Owner.statusTimeLabel.Text = string.Empty;
 			this.Owner.runTimer.Stop();
-			// Any exception from switching tabs, from b() or from I() is swallowed, so a failure
+			// Any exception from switching tabs, from ActivateWindow() or from ShowDetailPanel() is swallowed, so a failure
 			// here never reaches the caller.
 			try {
 				if (this.SwitchTabs) {
