@@ -50,7 +50,7 @@ namespace App.Tests
             ui.IsBackground = true;
             ui.Start();
             Assert.True(shown.Wait(TimeSpan.FromSeconds(30)));
-            // What the batch sets for each calculator and file (TMain.Calculation.cs BatchRunner).
+            // What the batch sets for each calculator and file (MainForm.Calculation.cs BatchRunner).
             Set("runningCalculatorId", "5b0f1d2e-8c4a-4e7b-9d3f-1a2b3c4d5e6f");
             Set("runningCalculatorName", "Stand-in calculator");
         }
@@ -64,7 +64,7 @@ namespace App.Tests
         [Fact]
         public void FinishedRunListsComponentsByShareWithOneSliceEach()
         {
-            // A one-character log: ResetView's caret must not go below 0 (MainForm.4.cs).
+            // A one-character log: ResetView's caret must not go below 0 (MainForm.ViewUpdaters.cs).
             OnUi(() => Get<RichTextBox>("logTextBox").Text = "x");
 
             RunJob(Job(("Southmark", 31.00), ("Eastvale", 8.98), ("Northland", 60.02)));

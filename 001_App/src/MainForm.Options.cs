@@ -16,7 +16,7 @@ using Localization;
 
 namespace App {
     public partial class MainForm {
-        // The run reads the name when it starts (TMain.Calculation.cs copies it to detailTextBox).
+        // The run reads the name when it starts (MainForm.Calculation.cs copies it to detailTextBox).
         private void OnRemarksTextChanged(object sender, EventArgs e) {
         }
 

@@ -128,7 +128,7 @@ namespace App {
         }
 
         /// <summary>
-        /// Copies the share link of the shown result (TMain.Calculation.cs).
+        /// Copies the share link of the shown result (MainForm.Calculation.cs).
         /// </summary>
         private void OnDetailLoadClick(object sender, EventArgs e) {
             CopyResultAsyncStateMachine stateMachine = new CopyResultAsyncStateMachine();
@@ -168,7 +168,7 @@ namespace App {
             public bool KeepResults;
             public bool RefreshInputs;
 
-            // The result view of MainForm.4.cs for this job; a shown run switches to its tab.
+            // The result view of MainForm.ViewUpdaters.cs for this job; a shown run switches to its tab.
             private ResultViewUpdater View() {
                 ResultViewUpdater view = new ResultViewUpdater();
                 view.Owner = Owner;
@@ -238,7 +238,7 @@ namespace App {
             private PieChartBinder binder;
 
             // The pie, its column twin and the list are drawn by the result view's binder
-            // (MainForm.4.cs); its Tag items are the shown components.
+            // (MainForm.ViewUpdaters.cs); its Tag items are the shown components.
             internal PieChartBinder Binder() {
                 if (binder == null) {
                     binder = new PieChartBinder();

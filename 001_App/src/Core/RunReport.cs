@@ -31,7 +31,7 @@ namespace App.Core
         /// </summary>
         public double MatchRate { get; set; }
 
-        // The three figures of the timing caption (MainForm.4.cs RunStatusUpdater).
+        // The three figures of the timing caption (MainForm.ViewUpdaters.cs RunStatusUpdater).
         public double GetMatchRate()
         {
             return MatchRate;

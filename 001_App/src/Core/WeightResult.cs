@@ -22,7 +22,7 @@ namespace App.Core
         public double PercentageSpread { get; set; }
 
         /// <summary>
-        /// The component as a shared result holds it (the share link, TMain.Calculation.cs).
+        /// The component as a shared result holds it (the share link, MainForm.Calculation.cs).
         /// </summary>
         public CalculatorComponentResult GetCalculatorComponentResult()
         {
