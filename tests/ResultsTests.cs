@@ -132,7 +132,7 @@ namespace App.Tests
                 // A run enables this button (BuildRunSettings) and the reset after it disables it.
                 Get<ToolStripButton>("zoomOutButton").Enabled = true;
                 stored.Items[0].Selected = true;
-                Call("OnResultCopyClick", null, EventArgs.Empty);
+                Call("OnResultShowClick", null, EventArgs.Empty);
             });
 
             DateTime end = DateTime.Now.AddSeconds(20);
@@ -150,7 +150,7 @@ namespace App.Tests
         }
 
         /// <summary>
-        /// The copy (OnDetailLoadClick) cannot reach the clipboard here: it replaces the link's
+        /// The copy (OnShareLinkClick) cannot reach the clipboard here: it replaces the link's
         /// line-break token, whose text is blank, and string.Replace refuses an empty old value.
         /// So the test takes the step before: the pie's Tag as the copy reads it, and the link.
         /// </summary>

@@ -226,77 +226,77 @@ namespace App {
             }
         }
 
-        private void OnListAddClick(object sender, EventArgs e) {
+        private void OnPopulationsSaveClick(object sender, EventArgs e) {
             SaveText(ListViewExporter.ToText(populationsListView));
         }
 
-        private void OnListRemoveClick(object sender, EventArgs e) {
+        private void OnPopulationsCopyClick(object sender, EventArgs e) {
             CopyText(ListViewExporter.ToText(populationsListView));
         }
 
-        private void OnListClearClick(object sender, EventArgs e) {
+        private void OnPopulationsRecalculateClick(object sender, EventArgs e) {
             StartAnalysis(GetUncheckedColumns());
         }
 
         /// <summary>
         /// Sorts the metrics by the clicked column, the other way round on a second click.
         /// </summary>
-        private void OnTreeColumnClick(object sender, ColumnClickEventArgs e) {
+        private void OnMetricsColumnClick(object sender, ColumnClickEventArgs e) {
             itemSorter.Order = itemSorter.Column == e.Column && itemSorter.Order == SortOrder.Ascending ? SortOrder.Descending : SortOrder.Ascending;
             itemSorter.Column = e.Column;
             metricsListView.Sort();
         }
 
-        private void OnTreeExpandClick(object sender, EventArgs e) {
+        private void OnMetricsSaveClick(object sender, EventArgs e) {
             SaveText(ListViewExporter.ToText(metricsListView));
         }
 
-        private void OnTreeCollapseClick(object sender, EventArgs e) {
+        private void OnMetricsCopyClick(object sender, EventArgs e) {
             CopyText(ListViewExporter.ToText(metricsListView));
         }
 
-        private void OnTreeSecondExpandClick(object sender, EventArgs e) {
+        private void OnCorrelationSaveClick(object sender, EventArgs e) {
             SaveText(ListViewExporter.ToText(correlationListView));
         }
 
-        private void OnTreeSecondCollapseClick(object sender, EventArgs e) {
+        private void OnCorrelationCopyClick(object sender, EventArgs e) {
             CopyText(ListViewExporter.ToText(correlationListView));
         }
 
-        private void OnTreeThirdExpandClick(object sender, EventArgs e) {
+        private void OnDifferenceSaveClick(object sender, EventArgs e) {
             SaveText(ListViewExporter.ToText(differenceListView));
         }
 
-        private void OnTreeThirdCollapseClick(object sender, EventArgs e) {
+        private void OnDifferenceCopyClick(object sender, EventArgs e) {
             CopyText(ListViewExporter.ToText(differenceListView));
         }
 
-        private void OnHelpClick(object sender, EventArgs e) {
+        private void OnSummaryTextSaveClick(object sender, EventArgs e) {
             SaveText(summaryTextBox.Text);
         }
 
-        private void OnAddItemClick(object sender, EventArgs e) {
+        private void OnSummaryTextCopyClick(object sender, EventArgs e) {
             CopyText(summaryTextBox.Text);
         }
 
         /// <summary>
         /// Shows the chosen group's result; the 22 entries stand for the group keys 1 to 22.
         /// </summary>
-        private void OnBrowserFilterChanged(object sender, EventArgs e) {
+        private void OnSummaryGroupChanged(object sender, EventArgs e) {
             string text;
             if (shownJob?.GroupResults != null && shownJob.GroupResults.TryGetValue(summaryGroupComboBox.SelectedIndex + 1, out text)) {
                 summaryTextBox.Text = text;
             }
         }
 
-        private void OnBrowserCopyClick(object sender, EventArgs e) {
+        private void OnCoefficientsCopyClick(object sender, EventArgs e) {
             CopyText(coefficientsTextBox.Text);
         }
 
         /// <summary>
         /// A population's node, of a fit or of a label, selects that population in the lists.
         /// </summary>
-        private void OnFolderTreeAfterSelect(object sender, TreeViewEventArgs e) {
+        private void OnResultTreeAfterSelect(object sender, TreeViewEventArgs e) {
             string name = (e.Node.Tag as ColumnInfo)?.Name ?? e.Node.Tag as string;
             if (name == null) {
                 return;
@@ -308,40 +308,40 @@ namespace App {
             }
         }
 
-        private void OnFolderRefreshClick(object sender, EventArgs e) {
+        private void OnResultTreeRefreshClick(object sender, EventArgs e) {
             DisplayResult(shownJob?.Result);
         }
 
-        private void OnBrowserSaveClick(object sender, EventArgs e) {
+        private void OnCoefficientsSaveClick(object sender, EventArgs e) {
             SaveText(coefficientsTextBox.Text);
         }
 
         /// <summary>
         /// Shows or hides the plot's toolbar.
         /// </summary>
-        private void OnGridTabDoubleClick(object sender, EventArgs e) {
+        private void OnClusterTabDoubleClick(object sender, EventArgs e) {
             clusterToolStrip.Visible = !clusterToolStrip.Visible;
         }
 
-        private void OnGridAddClick(object sender, EventArgs e) {
+        private void OnClusterSaveClick(object sender, EventArgs e) {
             SaveImage(clusterPanel);
         }
 
-        private void OnGridRemoveClick(object sender, EventArgs e) {
+        private void OnClusterCopyClick(object sender, EventArgs e) {
             CopyImage(clusterPanel);
         }
 
         private void OnGridFilterChanged(object sender, EventArgs e) {
         }
 
-        private void OnTextSaveClick(object sender, EventArgs e) {
+        private void OnDistanceTableSaveClick(object sender, EventArgs e) {
             SaveText(distanceTableTextBox.Text);
         }
 
         /// <summary>
         /// Analyses the shown run against a reference data file of the user's choice.
         /// </summary>
-        private void OnAveragesLoadClick(object sender, EventArgs e) {
+        private void OnReferenceLoadClick(object sender, EventArgs e) {
             if (shownJob == null || openFileDialog.ShowDialog() != DialogResult.OK) {
                 return;
             }
@@ -349,14 +349,14 @@ namespace App {
             StartAnalysis(new List<string>());
         }
 
-        private void OnTextOpenClick(object sender, EventArgs e) {
+        private void OnDistanceTableCopyClick(object sender, EventArgs e) {
             CopyText(distanceTableTextBox.Text);
         }
 
         /// <summary>
         /// Shows the chosen group's chart table; the entries stand for the group keys 1 to 22.
         /// </summary>
-        private void OnBrowserSortChanged(object sender, EventArgs e) {
+        private void OnTableGroupChanged(object sender, EventArgs e) {
             string table;
             if (shownJob?.GroupTables != null && shownJob.GroupTables.TryGetValue(tableGroupComboBox.SelectedIndex + 1, out table)) {
                 distanceTableTextBox.Text = table;
@@ -402,7 +402,7 @@ namespace App {
         private void OnExportPrintClick(object sender, EventArgs e) {
         }
 
-        private void OnSideOpenClick(object sender, EventArgs e) {
+        private void OnSideCopyClick(object sender, EventArgs e) {
             CopyText(sideTextBox.Text);
         }
 

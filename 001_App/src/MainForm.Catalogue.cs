@@ -192,16 +192,16 @@ namespace App {
             mainCartesianChart.Series.Clear();
         }
 
-        private void OnHistoryItemChecked(object sender, ItemCheckedEventArgs e) {
+        private void OnCatalogueItemChecked(object sender, ItemCheckedEventArgs e) {
         }
 
-        private void OnHistorySelectedIndexChanged(object sender, EventArgs e) {
+        private void OnCatalogueSelectedIndexChanged(object sender, EventArgs e) {
             if (catalogueListView.SelectedItems.Count > 0 && catalogueListView.SelectedItems[0].Tag is Calculator calculator) {
                 descriptionTextBox.Text = calculator.Description;
             }
         }
 
-        private void OnHistoryRefreshClick(object sender, EventArgs e) {
+        private void OnCatalogueRefreshClick(object sender, EventArgs e) {
             StoreLoader loader = new StoreLoader();
             loader.owner = this;
             loader.store = new Authenticator();
@@ -215,17 +215,17 @@ namespace App {
         private void OnZoomOutClick(object sender, EventArgs e) {
         }
 
-        private void OnResultListSelectedIndexChanged(object sender, EventArgs e) {
+        private void OnKitListSelectedIndexChanged(object sender, EventArgs e) {
         }
 
-        private void OnClearClick(object sender, EventArgs e) {
+        private void OnKitClearClick(object sender, EventArgs e) {
             kitListBox.Items.Clear();
         }
 
         /// <summary>
         /// Runs the selected calculators on each raw DNA file of the list, one after another.
         /// </summary>
-        private void OnBrowserRunClick(object sender, EventArgs e) {
+        private void OnBatchRunClick(object sender, EventArgs e) {
             BatchRunner batch = new BatchRunner();
             batch.owner = this;
             batch.files = kitListBox.Items.Cast<object>().Select(item => item.ToString()).ToList();
@@ -241,7 +241,7 @@ namespace App {
         /// <summary>
         /// Adds raw DNA files to the list that a run goes through.
         /// </summary>
-        private void OnResultButtonClick(object sender, EventArgs e) {
+        private void OnKitAddClick(object sender, EventArgs e) {
             if (openFileDialog.ShowDialog() != DialogResult.OK) {
                 return;
             }

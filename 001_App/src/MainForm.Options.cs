@@ -27,7 +27,7 @@ namespace App {
         /// <summary>
         /// The visible depth box stands for the hidden one that the profile and the run read.
         /// </summary>
-        private void OnGraphNumericValueChanged(object sender, EventArgs e) {
+        private void OnVisibleDepthValueChanged(object sender, EventArgs e) {
             depthNumeric.Value = visibleDepthNumeric.Value;
         }
 

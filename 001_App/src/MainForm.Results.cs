@@ -58,7 +58,7 @@ namespace App {
         }
 
         /// <summary>
-        /// A listed report with components can be shared (OnDetailLoadClick).
+        /// A listed report with components can be shared (OnShareLinkClick).
         /// </summary>
         private void ShowShareButton(App.Core.RunReport report) {
             shareLinkButton.Visible = true;
@@ -94,7 +94,7 @@ namespace App {
         private void OnResultPrintClick(object sender, EventArgs e) {
         }
 
-        private void OnResultOpenClick(object sender, EventArgs e) {
+        private void OnResultCopyClick(object sender, EventArgs e) {
             CopyText(ListViewExporter.ToText(resultListView));
         }
 
@@ -106,7 +106,7 @@ namespace App {
         /// Shows the selected stored run again, with the file, texts and model result it keeps.
         /// RunJob invokes onto the UI thread, so it runs on a task.
         /// </summary>
-        private void OnResultCopyClick(object sender, EventArgs e) {
+        private void OnResultShowClick(object sender, EventArgs e) {
             if (resultListView.SelectedItems.Count == 0) {
                 return;
             }
@@ -117,20 +117,20 @@ namespace App {
         /// <summary>
         /// The component table of the shown run goes to the file chosen (OnWeightsSaveDialogFileOk).
         /// </summary>
-        private void OnDetailSaveClick(object sender, EventArgs e) {
+        private void OnWeightsSaveClick(object sender, EventArgs e) {
             if (shownReport != null) {
                 weightsSaveDialog.ShowDialog();
             }
         }
 
-        private void OnFooterClick(object sender, EventArgs e) {
+        private void OnChartPanelCopyClick(object sender, EventArgs e) {
             CopyImage(chartPanel);
         }
 
         /// <summary>
         /// Copies the share link of the shown result (TMain.Calculation.cs).
         /// </summary>
-        private void OnDetailLoadClick(object sender, EventArgs e) {
+        private void OnShareLinkClick(object sender, EventArgs e) {
             CopyResultAsyncStateMachine stateMachine = new CopyResultAsyncStateMachine();
             stateMachine.owner = this;
             stateMachine.builder = AsyncVoidMethodBuilder.Create();
@@ -144,11 +144,11 @@ namespace App {
         private void OnExportShareClick(object sender, EventArgs e) {
         }
 
-        private void OnReportDeleteClick(object sender, EventArgs e) {
+        private void OnComponentsSaveClick(object sender, EventArgs e) {
             SaveText(ListViewExporter.ToText(componentsListView));
         }
 
-        private void OnZoomInClick(object sender, EventArgs e) {
+        private void OnComponentsCopyClick(object sender, EventArgs e) {
             CopyText(ListViewExporter.ToText(componentsListView));
         }
 
@@ -158,7 +158,7 @@ namespace App {
         private void OnPrimaryRefreshClick(object sender, EventArgs e) {
         }
 
-        private void OnBrowserClick(object sender, EventArgs e) {
+        private void OnPrimaryCopyClick(object sender, EventArgs e) {
             CopyImage(primaryView);
         }
 

@@ -136,11 +136,11 @@ namespace App {
             builder.BuildChart();
         }
 
-        private void OnReportAddClick(object sender, EventArgs e) {
+        private void OnReportCopyClick(object sender, EventArgs e) {
             CopyText(ListViewExporter.ToText(reportListView));
         }
 
-        private void OnReportEditClick(object sender, EventArgs e) {
+        private void OnReportSaveClick(object sender, EventArgs e) {
             SaveText(ListViewExporter.ToText(reportListView));
         }
 
@@ -151,22 +151,22 @@ namespace App {
             scatterPlot.Elevation = Math.PI / 2 * scatterTrackBar.Value / scatterTrackBar.Maximum;
         }
 
-        private void OnExportAddClick(object sender, EventArgs e) {
+        private void OnExportChartSaveClick(object sender, EventArgs e) {
             SaveImage(resultChart);
         }
 
-        private void OnExportEditClick(object sender, EventArgs e) {
+        private void OnExportChartCopyClick(object sender, EventArgs e) {
             CopyImage(resultChart);
         }
 
         private void OnExportDeleteClick(object sender, EventArgs e) {
         }
 
-        private void OnExportOptionOneClick(object sender, EventArgs e) {
+        private void OnExportListSaveClick(object sender, EventArgs e) {
             SaveText(ListViewExporter.ToText(exportListView));
         }
 
-        private void OnExportOptionTwoClick(object sender, EventArgs e) {
+        private void OnExportListCopyClick(object sender, EventArgs e) {
             CopyText(ListViewExporter.ToText(exportListView));
         }
 
@@ -177,7 +177,7 @@ namespace App {
             reportChart.Series[e.Index].Enabled = e.NewValue == CheckState.Checked;
         }
 
-        private void OnChartShowClick(object sender, EventArgs e) {
+        private void OnChartCopyClick(object sender, EventArgs e) {
             CopyImage(reportChart);
         }
 
@@ -187,7 +187,7 @@ namespace App {
         private void OnChartResetClick(object sender, EventArgs e) {
         }
 
-        private void OnChartExportClick(object sender, EventArgs e) {
+        private void OnChartSaveClick(object sender, EventArgs e) {
             SaveImage(reportChart);
         }
     }

@@ -852,7 +852,7 @@ namespace App {
 
         private void OnMainFormLoad(object sender, EventArgs e) {
             // The refresh button of the catalogue is hidden, so the catalogue is loaded here.
-            OnHistoryRefreshClick(sender, e);
+            OnCatalogueRefreshClick(sender, e);
         }
 
         private void OnWindowTabsSelecting(object sender, TabControlCancelEventArgs e) {
