@@ -106,9 +106,9 @@ public partial class MainForm : Form {
 
 		internal void AddReportToList() {
 			string fileName = Path.GetFileName(this.Owner.runningFilePath);
-			// The result columns are rebuilt only when the status text differs from the last
-			// folder, and the status text then records it; otherwise existing rows are kept and
-			// new rows are appended under the same columns.
+			// The result columns are rebuilt only when the running calculator differs from the
+			// listed one (runningCalculatorId against listedCalculatorId), which then records it;
+			// otherwise existing rows are kept and new rows are appended under the same columns.
 			if (this.Owner.listedCalculatorId != this.Owner.runningCalculatorId) {
 				this.Owner.resultListView.Columns.Clear();
 				this.Owner.resultListView.Items.Clear();
@@ -570,7 +570,7 @@ public partial class MainForm : Form {
 				if (this.SwitchTabs) {
 					// In Secondary mode the hidden tab is removed and added again, which moves it
 					// to the last position before it is selected. In Primary mode it is only
-					// removed, and the input tab is selected.
+					// removed, and the weight charts tab is selected.
 					if (this.Entry.Mode == PrimaryMode.Secondary) {
 						this.Owner.windowTabs.SelectedTab = this.Owner.resultsTab;
 						this.Owner.mainTabs.TabPages.Remove(this.Owner.hiddenTab);

@@ -413,7 +413,7 @@ namespace App {
             public double[][] Points;
 
             /// <summary>
-            /// Plots the rows in the grid tab at their first two principal components, one label
+            /// Plots the rows in the cluster tab at their first two principal components, one label
             /// per population coloured by its cluster. The last row is the sample, marked by the
             /// tab's bold label.
             /// </summary>
