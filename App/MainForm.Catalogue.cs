@@ -293,11 +293,11 @@ namespace App {
         private void OnSaveCheckedChanged(object sender, EventArgs e) {
         }
 
-        private void OnLineZoomClick(object sender, EventArgs e) {
+        private void OnLogCopyClick(object sender, EventArgs e) {
             CopyText(logTextBox.Text);
         }
 
-        private void OnLineResetClick(object sender, EventArgs e) {
+        private void OnLogSaveClick(object sender, EventArgs e) {
             SaveText(logTextBox.Text);
         }
     }

@@ -152,9 +152,9 @@ namespace App
 			logTab = new TabPage();
 			logTextBox = new RichTextBox();
 			progressBar = new ProgressBar();
-			lineToolStrip = new ToolStrip();
-			lineZoomButton = new ToolStripButton();
-			lineResetButton = new ToolStripButton();
+			logToolStrip = new ToolStrip();
+			logCopyButton = new ToolStripButton();
+			logSaveButton = new ToolStripButton();
 			resultsTab = new TabPage();
 			innerSplit = new SplitContainer();
 			mainTabs = new TabControl();
@@ -432,7 +432,7 @@ namespace App
 			((System.ComponentModel.ISupportInitialize)limitsMinNumeric).BeginInit();
 			((System.ComponentModel.ISupportInitialize)limitsMaxNumeric).BeginInit();
 			logTab.SuspendLayout();
-			lineToolStrip.SuspendLayout();
+			logToolStrip.SuspendLayout();
 			resultsTab.SuspendLayout();
 			((System.ComponentModel.ISupportInitialize)innerSplit).BeginInit();
 			innerSplit.Panel1.SuspendLayout();
@@ -1623,7 +1623,7 @@ namespace App
 			footerInfoLabel.Text = StringTable.EL();
 			logTab.Controls.Add(logTextBox);
 			logTab.Controls.Add(progressBar);
-			logTab.Controls.Add(lineToolStrip);
+			logTab.Controls.Add(logToolStrip);
 			logTab.Location = new System.Drawing.Point(4, 22);
 			logTab.Name = StringTable.El();
 			logTab.Padding = new Padding(3);
@@ -1644,30 +1644,30 @@ namespace App
 			progressBar.Name = StringTable.En();
 			progressBar.Size = new System.Drawing.Size(1370, 28);
 			progressBar.TabIndex = 34;
-			lineToolStrip.ImageScalingSize = new System.Drawing.Size(20, 20);
-			lineToolStrip.Items.AddRange(new ToolStripItem[]
+			logToolStrip.ImageScalingSize = new System.Drawing.Size(20, 20);
+			logToolStrip.Items.AddRange(new ToolStripItem[]
 			{
-			lineZoomButton,
-			lineResetButton
+			logCopyButton,
+			logSaveButton
 			});
-			lineToolStrip.Location = new System.Drawing.Point(3, 3);
-			lineToolStrip.Name = StringTable.EO();
-			lineToolStrip.Size = new System.Drawing.Size(1370, 27);
-			lineToolStrip.TabIndex = 40;
-			lineToolStrip.Text = StringTable.EO();
-			lineZoomButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.Eo());
-			lineZoomButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			lineZoomButton.Name = StringTable.EP();
-			lineZoomButton.Size = new System.Drawing.Size(67, 24);
-			lineZoomButton.Text = StringTable.Ep();
-			lineZoomButton.Click += new EventHandler(OnLineZoomClick);
-			lineResetButton.BackColor = System.Drawing.Color.Transparent;
-			lineResetButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.EQ());
-			lineResetButton.ImageTransparentColor = System.Drawing.Color.Magenta;
-			lineResetButton.Name = StringTable.Eq();
-			lineResetButton.Size = new System.Drawing.Size(107, 24);
-			lineResetButton.Text = StringTable.ER();
-			lineResetButton.Click += new EventHandler(OnLineResetClick);
+			logToolStrip.Location = new System.Drawing.Point(3, 3);
+			logToolStrip.Name = StringTable.EO();
+			logToolStrip.Size = new System.Drawing.Size(1370, 27);
+			logToolStrip.TabIndex = 40;
+			logToolStrip.Text = StringTable.EO();
+			logCopyButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.Eo());
+			logCopyButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			logCopyButton.Name = StringTable.EP();
+			logCopyButton.Size = new System.Drawing.Size(67, 24);
+			logCopyButton.Text = StringTable.Ep();
+			logCopyButton.Click += new EventHandler(OnLogCopyClick);
+			logSaveButton.BackColor = System.Drawing.Color.Transparent;
+			logSaveButton.Image = (System.Drawing.Image)componentResourceManager.GetObject(StringTable.EQ());
+			logSaveButton.ImageTransparentColor = System.Drawing.Color.Magenta;
+			logSaveButton.Name = StringTable.Eq();
+			logSaveButton.Size = new System.Drawing.Size(107, 24);
+			logSaveButton.Text = StringTable.ER();
+			logSaveButton.Click += new EventHandler(OnLogSaveClick);
 			resultsTab.Controls.Add(innerSplit);
 			resultsTab.Controls.Add(chartSplitter);
 			resultsTab.Controls.Add(browserOptionsPanel);
@@ -3666,8 +3666,8 @@ namespace App
 			((System.ComponentModel.ISupportInitialize)limitsMaxNumeric).EndInit();
 			logTab.ResumeLayout(false);
 			logTab.PerformLayout();
-			lineToolStrip.ResumeLayout(false);
-			lineToolStrip.PerformLayout();
+			logToolStrip.ResumeLayout(false);
+			logToolStrip.PerformLayout();
 			resultsTab.ResumeLayout(false);
 			innerSplit.Panel1.ResumeLayout(false);
 			innerSplit.Panel2.ResumeLayout(false);

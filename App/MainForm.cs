@@ -213,9 +213,9 @@ namespace App {
         private ToolStripSeparator distanceSeparator;
         private CartesianChart lineChart;
         private Splitter lineSplitter;
-        private ToolStrip lineToolStrip;
-        private ToolStripButton lineZoomButton;
-        private ToolStripButton lineResetButton;
+        private ToolStrip logToolStrip;
+        private ToolStripButton logCopyButton;
+        private ToolStripButton logSaveButton;
         private Panel lineLeftPanel;
         private Panel lineRightPanel;
         private DataGridView lineDataGrid;
